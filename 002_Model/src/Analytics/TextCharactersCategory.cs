@@ -1,0 +1,13 @@
+using Model.Helpers;
+
+namespace Model.Analytics;
+
+/// <summary>
+/// Classifies a name by the kinds of characters it uses.
+/// </summary>
+public enum TextCharactersCategory
+{
+    AsciiOnly,
+    AsciiOrSpecial,
+    AsciiOrEmoji
+}

@@ -1,0 +1,8 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace ViewModels.DialogsAndWindows;
+
+public partial class NonCalvetroPerson : Person
+{
+
+}

@@ -1,0 +1,9 @@
+namespace ViewModels.Services.Interfaces;
+
+/// <summary>
+/// Opens the debug window.
+/// </summary>
+public interface IDebugWindowService
+{
+	void ShowDebugWindow();
+}

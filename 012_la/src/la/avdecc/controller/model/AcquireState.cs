@@ -1,0 +1,17 @@
+namespace la.avdecc.controller.model
+{
+    using global::System;
+
+    /// <summary>
+    /// Undefined is zero, so a default value means no state has been set.
+    /// </summary>
+    public enum AcquireState : uint {
+    Undefined = 0,
+    NotSupported,
+    NotAcquired,
+    AcquireInProgress,
+    Acquired,
+    AcquiredByOther,
+    ReleaseInProgress
+  }
+}
