@@ -58,6 +58,17 @@ public class ControllerManager : IControllerManager
   }
 
   /// <summary>
+  /// The offline controller that holds the entity, or null when none does.
+  /// </summary>
+  public IControllerAgregator? GetStandbyController(ulong entityId)
+  {
+    lock (_locker)
+    {
+      return _offlineServices.Values.FirstOrDefault(c => c.RedundantAvdeccEntitiesController.GetEntity(entityId) is not null);
+    }
+  }
+
+  /// <summary>
   /// Only the online controller is stopped here. Offline controllers stay in the list.
   /// </summary>
   public void Stop()

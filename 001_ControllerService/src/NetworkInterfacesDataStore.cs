@@ -28,9 +28,9 @@ namespace ControllerService
             provider.InterfaceAdded += OnInterfaceAdded;
             provider.InterfaceChanged += OnInterfaceChanged;
             provider.InterfaceRemoved += OnInterfaceRemoved;
-            var defaultAllowedTypes = new NetworkInterface.InterfaceType[] { NetworkInterface.InterfaceType.Ethernet };
-            // Ethernet is always allowed; Union drops duplicates if the caller also passes
-            // Ethernet.
+            var defaultAllowedTypes = new NetworkInterface.InterfaceType[] { NetworkInterface.InterfaceType.Ethernet, NetworkInterface.InterfaceType.PhysicalNetwork };
+            // Ethernet (wired adapters, reported by the provider as PhysicalNetwork) is always
+            // allowed; Union drops duplicates if the caller also passes it.
             _allowedTypes = defaultAllowedTypes.Union(additionalInterfaces).ToArray();
         }
 

@@ -8,7 +8,6 @@ using System.Collections;
 using Model.StreamInfo;
 using Model.Utils;
 using Newtonsoft.Json;
-using Communication.Dto.ArmDot;
 
 
 namespace Model

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using la.avdecc.controller;
 
 /// <summary>
 /// Wraps a native handler object that this instance either owns or borrows. swigCMemOwn decides

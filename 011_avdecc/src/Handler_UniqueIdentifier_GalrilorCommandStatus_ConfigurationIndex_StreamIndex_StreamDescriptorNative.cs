@@ -1,3 +1,4 @@
+using la.avdecc;
 /// <summary>
 /// Owning wrapper around a native handler object that forwards stream-descriptor results. The
 /// native object is deleted only while swigCMemOwn is true.

@@ -2,6 +2,8 @@ using la.atdeccAutomation;
 using la.avdecc.entity.model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore.Model;
+using ChannelMapping = ControllerServiceModel.Datastore.Model.ChannelMapping;
+using EntityConfiguration = la.atdeccAutomation.EntityConfiguration;
 
 namespace DrasaZa;
 

@@ -11,6 +11,7 @@ using la.avdecc.entity.model.jsonSerializer;
 using la.atdeccAutomation;
 using NLog;
 using ChannelMapping = ControllerServiceModel.Datastore.Model.ChannelMapping;
+using EntityConfiguration = la.atdeccAutomation.EntityConfiguration;
 using PreloadEntityInputStreamInfo = ControllerServiceModel.Datastore.Model.PreloadEntityInputStreamInfo;
 using PreloadEntityOutputStreamInfo = ControllerServiceModel.Datastore.Model.PreloadEntityOutputStreamInfo;
 
@@ -495,7 +496,7 @@ namespace DrasaZa
                     _logger.Error($"LoadVirtualEntities failed {error} {errorMessage}");
                 }
 
-                return new VirtualEntityLoadResult(error, errorMessage);
+                return new VirtualEntityLoadResult(ToAnsFileReadError(error), errorMessage);
             }
             else
             {
@@ -570,7 +571,7 @@ namespace DrasaZa
 
             if (fileInfosRes.error != DeserializationError.NoError)
             {
-                return new ControllerServiceModel.PreloadEntitiesResult(new Dictionary<ulong, PreloadedEntityData>(), fileInfosRes.error, fileInfosRes.errorMessage);
+                return new ControllerServiceModel.PreloadEntitiesResult(new Dictionary<ulong, PreloadedEntityData>(), ToAnsFileReadError(fileInfosRes.error), fileInfosRes.errorMessage);
             }
 
             var infos = fileInfosRes.fileInfos.ToDictionary(kvp => kvp.Key.getValue(), kvp => GetPreloadedEntityDataFromAnsFileInfo(kvp.Key.getValue(), kvp.Value));
@@ -656,6 +657,15 @@ namespace DrasaZa
         }
 
         /// <summary>
+        /// The native error and the service's error share their names; a native error with no
+        /// service counterpart is Unknown.
+        /// </summary>
+        private static AnsFileReadError ToAnsFileReadError(DeserializationError error)
+        {
+            return Enum.TryParse<AnsFileReadError>(error.ToString(), out var result) ? result : AnsFileReadError.Unknown;
+        }
+
+        /// <summary>
         /// These flags match the set used by ExportFullNetworkState, so exported files can be read
         /// back by the loaders.
         /// </summary>
@@ -693,7 +703,7 @@ namespace DrasaZa
                 // value is final once WaitOne returns true.
                 _controller.lockEntity(new(entityId), (entity, status, ownedEntity) =>
                 {
-                    isLocked = (status == LocalEntity.GalrilorCommandStatus.success);
+                    isLocked = (status == LocalEntity.GalrilorCommandStatus.Success);
                     DefaultHandleOutput("LockEntity", waitHandle, entityId, status);
                 });
                 // Times out after 2000 ms with AvdeccOperationTimeoutException. When offline the
@@ -722,7 +732,7 @@ namespace DrasaZa
                 // A failed unlock is logged and returned as false; only a timeout throws.
                 _controller.unlockEntity(new(entityId), (entity, status, ownedEntity) =>
                 {
-                    success = (status == LocalEntity.GalrilorCommandStatus.success);
+                    success = (status == LocalEntity.GalrilorCommandStatus.Success);
                     DefaultHandleOutput("UnlockEntity", waitHandle, entityId, status);
                 });
                 var result = waitHandle.WaitOne(_waitTimeoutValueMS);
@@ -1042,7 +1052,7 @@ namespace DrasaZa
                 var uid = new UniqueIdentifier(entityId);
                 Exception? outputException = null;
                 progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.StartOperationStarted, 0));
-                var startUploadMemoryStatus = LocalEntity.GalrilorCommandStatus.internalError;
+                var startUploadMemoryStatus = LocalEntity.GalrilorCommandStatus.InternalError;
                 _controller.startUploadMemoryObjectOperation(uid, descriptor.DescriptorIndex, (ulong)bytes.Length,
                     (entity, status, operationId) =>
                     {
@@ -1066,7 +1076,7 @@ namespace DrasaZa
 
                 // A refused start is reported through progress rather than thrown. The short
                 // delayed task keeps the return type uniform.
-                if (startUploadMemoryStatus != LocalEntity.GalrilorCommandStatus.success)
+                if (startUploadMemoryStatus != LocalEntity.GalrilorCommandStatus.Success)
                 {
                     progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.StartOperationFailed, 0));
                     return Task.Delay(100);
@@ -1144,7 +1154,7 @@ namespace DrasaZa
             var memoryBuffer = new MemoryBuffer(bytes, (uint)bytes.Length);
             _logger.Debug($"Start writeDeviceMemory {Utils.EntityIdToHex(entityId)} startAddress={$"{descriptor.StartAddress:X}"}memoryBuffer size{memoryBuffer.size()}");
             progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.WriteMemoryInProgress, 0));
-            var lastStatus = LocalEntity.AaCommandStatus.internalError;
+            var lastStatus = LocalEntity.AaCommandStatus.InternalError;
             _controller.writeDeviceMemory(uid, descriptor.StartAddress, memoryBuffer,
                 (entity, progress) =>
                 {
@@ -1161,7 +1171,7 @@ namespace DrasaZa
                 (entity, status) =>
                 {
                     lastStatus = status;
-                    if (status == LocalEntity.AaCommandStatus.success)
+                    if (status == LocalEntity.AaCommandStatus.Success)
                     {
                         progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.StoreAndRebootInProgress, 0));
                     }
@@ -1176,7 +1186,7 @@ namespace DrasaZa
             waitHandle.WaitOne();
 
 // Store and restart
-            if (lastStatus == LocalEntity.AaCommandStatus.success)
+            if (lastStatus == LocalEntity.AaCommandStatus.Success)
             {
                 var storeAndRebootWaitHandle = new AutoResetEvent(false);
                 // The observer is registered before the operation starts so that no progress or
@@ -1188,7 +1198,7 @@ namespace DrasaZa
                 _controller.startStoreAndRebootMemoryObjectOperation(uid, descriptor.DescriptorIndex, (entity, status, operationId) =>
                 {
                     observer.OperationId = operationId;
-                    if (status == LocalEntity.GalrilorCommandStatus.success)
+                    if (status == LocalEntity.GalrilorCommandStatus.Success)
                     {
                         // Finished is subscribed only after the device accepted the operation. A
                         // refusal reports failure and releases the wait directly.
@@ -1243,7 +1253,7 @@ namespace DrasaZa
         /// </summary>
         private void DefaultHandleOutput(string operation, AutoResetEvent? waitHandle, UInt64 entityId, LocalEntity.AaCommandStatus status)
         {
-            if (status == LocalEntity.AaCommandStatus.success)
+            if (status == LocalEntity.AaCommandStatus.Success)
             {
                 _logger.Trace($"{operation} {Utils.EntityIdToHex(entityId)} finished {LocalEntity.statusToString(status)}");
             }
@@ -1258,7 +1268,7 @@ namespace DrasaZa
         private Exception? DefaultHandleOutput(string operation, AutoResetEvent? waitHandle, UInt64 entityId, LocalEntity.MvuCommandStatus status)
         {
             Exception? exception = null;
-            if (status == LocalEntity.MvuCommandStatus.success)
+            if (status == LocalEntity.MvuCommandStatus.Success)
             {
                 _logger.Trace($"{operation} {Utils.EntityIdToHex(entityId)} finished {LocalEntity.statusToString(status)}");
             }
@@ -1267,7 +1277,7 @@ namespace DrasaZa
                 _logger.Error($"{operation} {Utils.EntityIdToHex(entityId)} failed with {LocalEntity.statusToString(status)}");
                 // Of the MVU failures, only "locked" becomes an exception. Every other failure is
                 // only logged.
-                if (status == LocalEntity.MvuCommandStatus.locked)
+                if (status == LocalEntity.MvuCommandStatus.Locked)
                 {
                     exception = new EntityLockedException(entityId);
                 }
@@ -1281,7 +1291,7 @@ namespace DrasaZa
         private Exception? DefaultHandleOutput(string operation, AutoResetEvent? waitHandle, UInt64 entityId, LocalEntity.GalrilorCommandStatus status)
         {
             Exception? exception = null;
-            if (status == LocalEntity.GalrilorCommandStatus.success)
+            if (status == LocalEntity.GalrilorCommandStatus.Success)
             {
                 _logger.Trace($"{operation} {Utils.EntityIdToHex(entityId)} finished {LocalEntity.statusToString(status)}");
             }
@@ -1292,10 +1302,10 @@ namespace DrasaZa
                 // failures are logged and the caller continues.
                 switch (status)
                 {
-                    case LocalEntity.GalrilorCommandStatus.lockedByOther:
+                    case LocalEntity.GalrilorCommandStatus.LockedByOther:
                         exception = new EntityLockedException(entityId);
                         break;
-                    case LocalEntity.GalrilorCommandStatus.streamIsRunning:
+                    case LocalEntity.GalrilorCommandStatus.StreamIsRunning:
                         exception = new StreamIsRunningException(entityId);
                         break;
                 }

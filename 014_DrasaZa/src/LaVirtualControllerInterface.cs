@@ -56,7 +56,7 @@ public class LaVirtualControllerInterface : la.avdecc.entity.controller.Interfac
         // The status comes from the delegate, but the locking entity reported back is always
         // ControllerEID, even when the delegate refuses the lock. Callers should judge the outcome
         // by the status alone.
-        handler(this, targetEntityID, _virtualControllerInterfaceDelegate.LockEntity(targetEntityID.getValue()), ControllerEID, descriptorType, descriptorIndex);
+        handler(this, targetEntityID, (la.avdecc.entity.LocalEntity.GalrilorCommandStatus)_virtualControllerInterfaceDelegate.LockEntity(targetEntityID.getValue()), ControllerEID, descriptorType, descriptorIndex);
     }
 
     public override void unlockEntity(la.avdecc.UniqueIdentifier targetEntityID, la.avdecc.entity.model.DescriptorType descriptorType, ushort descriptorIndex, Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, la.avdecc.UniqueIdentifier, la.avdecc.entity.model.DescriptorType, ushort> handler)
@@ -214,7 +214,7 @@ public class LaVirtualControllerInterface : la.avdecc.entity.controller.Interfac
         // The delegate decides the status, and the requested index is echoed back as given.
         // Nothing is recorded, so getConfiguration still answers NotImplemented with index 0 after
         // a successful set.
-        handler(this, targetEntityID, _virtualControllerInterfaceDelegate.SetConfiguration(targetEntityID.getValue(), configurationIndex), configurationIndex);
+        handler(this, targetEntityID, (la.avdecc.entity.LocalEntity.GalrilorCommandStatus)_virtualControllerInterfaceDelegate.SetConfiguration(targetEntityID.getValue(), configurationIndex), configurationIndex);
     }
 
     public override void getConfiguration(la.avdecc.UniqueIdentifier targetEntityID, Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, ushort> handler)
@@ -332,7 +332,7 @@ public class LaVirtualControllerInterface : la.avdecc.entity.controller.Interfac
     {
         // The fixed string is converted with str() before it reaches the delegate. The original
         // AvdeccFixedString, not a value read back from the delegate, is echoed to the handler.
-        handler(this, targetEntityID, _virtualControllerInterfaceDelegate.SetDeviceName(targetEntityID.getValue(), entityName.str()), entityName);
+        handler(this, targetEntityID, (la.avdecc.entity.LocalEntity.GalrilorCommandStatus)_virtualControllerInterfaceDelegate.SetDeviceName(targetEntityID.getValue(), entityName.str()), entityName);
     }
 
     public override void getEntityName(la.avdecc.UniqueIdentifier targetEntityID, Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, la.avdecc.entity.model.AvdeccFixedString> handler)
@@ -379,7 +379,7 @@ public class LaVirtualControllerInterface : la.avdecc.entity.controller.Interfac
         // Only the entity ID, stream index and name reach the delegate. The configuration index is
         // echoed to the handler but never passed on, so the delegate cannot tell configurations
         // apart.
-        handler(this, targetEntityID, _virtualControllerInterfaceDelegate.SetStreamInputName(targetEntityID.getValue(), streamIndex, streamInputName.str()), configurationIndex, streamIndex, streamInputName);
+        handler(this, targetEntityID, (la.avdecc.entity.LocalEntity.GalrilorCommandStatus)_virtualControllerInterfaceDelegate.SetStreamInputName(targetEntityID.getValue(), streamIndex, streamInputName.str()), configurationIndex, streamIndex, streamInputName);
     }
 
     public override void getStreamInputName(la.avdecc.UniqueIdentifier targetEntityID, ushort configurationIndex, ushort streamIndex, Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, ushort, ushort, la.avdecc.entity.model.AvdeccFixedString> handler)
@@ -391,7 +391,7 @@ public class LaVirtualControllerInterface : la.avdecc.entity.controller.Interfac
     {
         // As with stream inputs, the configuration index goes only into the reply and never
         // reaches the delegate.
-        handler(this, targetEntityID, _virtualControllerInterfaceDelegate.SetStreamOutputName(targetEntityID.getValue(), streamIndex, streamOutputName.str()), configurationIndex, streamIndex, streamOutputName);
+        handler(this, targetEntityID, (la.avdecc.entity.LocalEntity.GalrilorCommandStatus)_virtualControllerInterfaceDelegate.SetStreamOutputName(targetEntityID.getValue(), streamIndex, streamOutputName.str()), configurationIndex, streamIndex, streamOutputName);
     }
 
     public override void getStreamOutputName(la.avdecc.UniqueIdentifier targetEntityID, ushort configurationIndex, ushort streamIndex, Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, ushort, ushort, la.avdecc.entity.model.AvdeccFixedString> handler)
@@ -444,7 +444,7 @@ public class LaVirtualControllerInterface : la.avdecc.entity.controller.Interfac
     {
         // The delegate receives the cluster index and name but not the configuration index, which
         // is only echoed back.
-        handler(this, targetEntityID, _virtualControllerInterfaceDelegate.SetAudioClusterName(targetEntityID.getValue(), audioClusterIndex, audioClusterName.str()), configurationIndex, audioClusterIndex, audioClusterName);
+        handler(this, targetEntityID, (la.avdecc.entity.LocalEntity.GalrilorCommandStatus)_virtualControllerInterfaceDelegate.SetAudioClusterName(targetEntityID.getValue(), audioClusterIndex, audioClusterName.str()), configurationIndex, audioClusterIndex, audioClusterName);
     }
 
     public override void getAudioClusterName(la.avdecc.UniqueIdentifier targetEntityID, ushort configurationIndex, ushort audioClusterIndex, Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, ushort, ushort, la.avdecc.entity.model.AvdeccFixedString> handler)

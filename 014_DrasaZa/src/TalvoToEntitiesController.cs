@@ -2,7 +2,6 @@ using ControllerService;
 using System;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
-using ControllerServiceConvert;
 using System.Collections.Generic;
 using ControllerServiceModel.Datastore.Model;
 using System.Collections.ObjectModel;

@@ -1,5 +1,4 @@
 using ControllerServiceModel;
-using DrasaZa.Impl;
 using la.avdecc.logger;
 
 namespace DrasaZa

@@ -7,7 +7,6 @@ using la.avdecc.controller;
 using la.avdecc.controller.model;
 using la.avdecc.entity;
 using la.avdecc.entity.model;
-using DrasaZa.StreamConnection;
 using NLog;
 using Sentry;
 using System;

@@ -1,5 +1,4 @@
 using Model.Controller;
-using Model.Extensions;
 using Model.OnlineMode;
 using Model.SamplingRate;
 using Model.StreamInfo;

@@ -1,4 +1,7 @@
+using System.Collections.Immutable;
+using Communication.Interfaces.MessageCenter;
 using Model.OnlineMode;
+using Model.StreamInfo;
 
 namespace Model.Analytics;
 

@@ -1,5 +1,3 @@
-using Model.Helpers;
-
 namespace Model.Analytics;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Communication.Dto.Controller;
-using Communication.Dto.StreamInfo;
 using Model.StreamInfo;
 using Model.Utils;
 

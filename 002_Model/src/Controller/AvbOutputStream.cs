@@ -7,7 +7,7 @@ namespace Model.Controller;
 /// Name, format, dynamic info and signaling are read from the stream info service at construction
 /// and then kept current by its update events.
 /// </summary>
-public class AvbOutputStream : AvbStream, IAvbOutputStream
+public class AvbOutputStream : AvbStream, IAvbOutputStream, IDisposable
 {
     private string _name;
     private StreamingFormat _currentFormat;

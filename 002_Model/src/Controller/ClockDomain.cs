@@ -23,13 +23,13 @@ public class ClockDomain : IClockDomain
     /// selected when its Index equals SelectedClockSourceIndex, so none is selected when nothing
     /// matches.
     /// </summary>
-    public static ClockDomain BuildFromDto(ClockDomainDto dto)
+    public static IClockDomain BuildFromDto(ClockDomainDto dto)
     {
         // Reference EntityId of 0 is invalid thus = Grand Master
         var reference = dto.ReferenceEntityId != 0 ? new EntityId(dto.ReferenceEntityId) : (EntityId?) null;
 
         return new ClockDomain(dto.Index, reference, dto.ClockSources.Exists(
-                                   cs => cs.Type == ClockSourceTypeDto.ClockSourceTypeInternal),
+                                   cs => cs.Type == ClockSourceTypeDto.Internal),
                                dto.ClockSources.Select(cs =>
                                                            ClockSource.BuildFromDto(cs,
                                                                                     cs.Index ==

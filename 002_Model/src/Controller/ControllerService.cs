@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Model.Analytics;
 using Model.SamplingRate;
-using Model.Settings;
 using Model.StreamConnections;
 using Model.SystemId;
 
@@ -47,7 +46,7 @@ namespace Model.Controller
         {
             // Only devices with Calvetro compliance not disabled can be leader candidates; when a
             // system is selected, the list is further limited to devices of that system.
-            var candidateLeaders = _devicesServiceFactory.GetService().GetDevices(true).Where(d => d.CalvetroCompliance != Communication.Interfaces.CalvetroCompliance.Disabled);
+            var candidateLeaders = _devicesServiceFactory.GetService().GetDevices(true).Where(d => d.CalvetroCompliance != CalvetroCompliance.NonCalvetro);
 
             if (_deviceSystemService.SelectedSystem != null)
             {

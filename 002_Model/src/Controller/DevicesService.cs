@@ -125,7 +125,7 @@ public class DevicesService : IDevicesService, IStartableService, IDevicesServic
         return _controllerAdapter.LoadVirtualEntities(binaryData);
     }
 
-    public Task UnloadVirtualEntities(IEnumerable<EntityId> entityIdList, bool unbindAllStreams)
+    public Task UnloadVirtualEntities(IEnumerable<EntityId> entityIdList, bool unbindAllStreams = false)
     {
         return _controllerAdapter.UnloadVirtualEntities(entityIdList.AsUlongs(), unbindAllStreams);
     }

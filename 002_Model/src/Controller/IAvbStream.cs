@@ -17,7 +17,7 @@ public interface IAvbStream
     ICollection<StreamingFormat> SupportedFormats { get; }
     string? Name { get; }
     string DefaultName { get; }
-    StreamingFormat? CurrentFormat { get; }
+    StreamingFormat CurrentFormat { get; }
     
     Task ChangeName(string name);
     /// <summary>

@@ -1,3 +1,5 @@
+using Communication.Dto.Controller;
+using Communication.Interfaces.Controller;
 using Model.SamplingRate;
 using Model.StreamConnections;
 using Model.StreamInfo;

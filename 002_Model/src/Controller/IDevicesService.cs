@@ -23,5 +23,5 @@ public interface IDevicesService : IStartableService
     /// <summary>
     /// The flag controls whether the entities' streams are unbound on unload.
     /// </summary>
-    Task UnloadVirtualEntities(IEnumerable<EntityId> entityIdList, bool unbindAllStreams);
+    Task UnloadVirtualEntities(IEnumerable<EntityId> entityIdList, bool unbindAllStreams = false);
 }

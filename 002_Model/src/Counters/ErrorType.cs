@@ -15,5 +15,7 @@ public enum ErrorType
     InputStreamLateTimestamp = 106,
     InputStreamEarlyTimestamp = 107,
 
-    InterconnectedNetwork = 200
+    InterconnectedNetwork = 200,
+
+    WaitingForStreamConfiguration = 300
 }

@@ -13,8 +13,8 @@ using Model.Analytics;
 using Model.Controller;
 using Model.SystemId;
 using Model.Utils;
-using ISystemIdDto = Communication.Dto.SystemId.ISystemId;
-using StreamConnectionDto = Communication.Dto.StreamConnection.StreamConnection;
+using ISystemIdDto = Communication.Interfaces.SystemId.AvailableSystemIdDto;
+using StreamConnectionDto = Communication.Dto.StreamConnection.StreamConnectionDto;
 
 namespace Model.MessageCenter;
 

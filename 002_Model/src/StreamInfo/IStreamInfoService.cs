@@ -30,8 +30,8 @@ public interface IStreamInfoService : IStartableService
     /// </summary>
     Task SetPresentationTime(EntityId entityId, ushort index, PresentationTime presentationTime);
 
-    StreamingFormat? GetOutputStreamFormat(EntityId entityId, ushort streamIndex);
-    StreamingFormat? GetInputStreamFormat(EntityId entityId, ushort streamIndex);
+    StreamingFormat GetOutputStreamFormat(EntityId entityId, ushort streamIndex);
+    StreamingFormat GetInputStreamFormat(EntityId entityId, ushort streamIndex);
     
     IReadOnlyDictionary<ushort, bool>? GetOutputStreamSignalingInfo(EntityId entityId, ushort streamIndex);
 }

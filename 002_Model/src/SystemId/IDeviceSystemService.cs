@@ -1,5 +1,3 @@
-using Helpers;
-
 namespace Model.SystemId;
 
 /// <summary>

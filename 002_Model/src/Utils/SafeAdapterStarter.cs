@@ -11,7 +11,7 @@ public static class SafeAdapterStarter
     /// The continuation runs only on a fault; if listening succeeds or is cancelled, the returned
     /// task ends cancelled instead.
     /// </summary>
-    public static Task StartListeningAndReportException(IBaseAdapter adapter) =>
+    public static Task StartListeningAndReportException(this IBaseAdapter adapter) =>
         adapter.StartListening().ContinueWith(t => {
                 ReportException(adapter, t.Exception);
         }, TaskContinuationOptions.OnlyOnFaulted);

@@ -4,9 +4,9 @@ using Model.Analytics;
 
 namespace Model.Utils;
 
-public class StringUtils
+public static class StringUtils
 {
-    public static string AddressWithReplacedPort(string address, int newPort)
+    public static string AddressWithReplacedPort(this string address, int newPort)
     {
         var hostAndPort = address.Split(':');
         hostAndPort[^1] = newPort.ToString();

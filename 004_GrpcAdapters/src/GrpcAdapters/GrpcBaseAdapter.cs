@@ -23,7 +23,7 @@ public abstract class GrpcBaseAdapter<TLoopEvent, TEventArgs> : IBaseAdapter<TEv
     /// Each access builds new options and a new handler. Keepalive pings go out every 60 seconds,
     /// and a connection is dropped if a ping gets no reply within 30 seconds.
     /// </summary>
-    protected static GrpcChannelOptions CommonGrpcChannelOptions => new()
+    protected internal static GrpcChannelOptions CommonGrpcChannelOptions => new()
     {
         HttpHandler = new SocketsHttpHandler
         {

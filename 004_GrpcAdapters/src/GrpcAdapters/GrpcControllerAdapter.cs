@@ -10,6 +10,7 @@ using Communication.Dto.StreamConnection;
 using Communication.Interfaces;
 using Communication.Interfaces.Controller;
 
+using Grpc.Core;
 using Grpc.Net.Client;
 
 using ElleLio.GRPC;
@@ -411,7 +412,7 @@ public class GrpcControllerAdapter : GrpcBaseAdapter<EntityDiscoverEvent, Entity
                         // Cancelling the token ends the read with an exception, which
                         // SafeClientCall then handles. No final progress report is made in that
                         // case.
-                        await foreach (var response in Grpc.Core.AsyncStreamReaderExtensions.ReadAllAsync(streamingCall.ResponseStream))
+                        await foreach (var response in streamingCall.ResponseStream.ReadAllAsync())
                         {
                           // Null responses are skipped so the progress handler is never called
                           // with missing data.

@@ -3,7 +3,7 @@ using Communication.Interfaces;
 using Communication.Interfaces.StreamConnections;
 using Grpc.Core;
 using Grpc.Net.Client;
-using ElleLio.GRPC.StreamConnections;
+using static ElleLio.GRPC.StreamConnections;
 using System.Threading.Channels;
 using CoreProtos = ElleLio.GRPC;
 

@@ -3,7 +3,7 @@ using Communication.Interfaces.StreamFormat;
 using Communication.Interfaces.StreamName;
 using Grpc.Core;
 using Grpc.Net.Client;
-using ElleLio.GRPC.StreamsInfo;
+using static ElleLio.GRPC.StreamsInfo;
 using CoreProtos = ElleLio.GRPC;
 
 namespace GrpcAdapters

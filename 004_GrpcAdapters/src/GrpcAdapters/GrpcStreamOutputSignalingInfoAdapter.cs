@@ -2,7 +2,7 @@ using Communication.Interfaces;
 using Communication.Interfaces.StreamSignaling;
 using Grpc.Core;
 using Grpc.Net.Client;
-using ElleLio.GRPC.StreamsInfo;
+using static ElleLio.GRPC.StreamsInfo;
 using CoreProtos = ElleLio.GRPC;
 
 namespace GrpcAdapters

@@ -28,5 +28,17 @@ namespace ControllerServiceModel.Datastore
         VlanBlockedOnEgress = 17,
         VlanTaggingDisabledOnEgress = 18,
         SrClassPriorityMismatch = 19,
+
+        InsufficientBridgeResources = InsufficientResources,
+        InsufficientBandwidthForTrafficClass = InsufficientTrafficClassBandwidth,
+        StreamIdAlreadyInUse = StreamIDInUse,
+        StreamDestinationAddressAlreadyInUse = StreamDestinationAddressInUse,
+        EgressPortIsNotAvbCapable = EgressPortNotAVBCapable,
+        OutOfMmrpResources = OutOfMMRPResources,
+        RequestedPriorityIsNotAnSrClassPriority = PriorityIsNotAnSRClass,
+        MaxFrameSizeTooLargeForMedia = MaxFrameSizeTooLarge,
+        ChangeInFirstValueForRegisteredStream = FirstValueChangedForStreamID,
+        VlanBlockedOnEgressPort = VlanBlockedOnEgress,
+        VlanTaggingDisabledOnEgressPort = VlanTaggingDisabledOnEgress,
     }
 }

@@ -33,7 +33,14 @@ namespace ControllerServiceModel.Datastore
     public enum PendingOperationState
     {
         Finished,
-        Processing
+        Processing,
+
+        None = Finished,
+        Completed = Finished,
+        ENDED = Finished,
+        InProgress = Processing,
+        Started = Processing,
+        STARTED = Processing,
     }
 
     /// <summary>

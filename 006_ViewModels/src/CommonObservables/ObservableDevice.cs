@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Model;
 using Model.Controller;
 using Model.SamplingRate;
-using Model.StreamConfiguration;
 using Model.StreamInfo;
 using System.Collections.Immutable;
 using System.Diagnostics;
@@ -104,10 +103,10 @@ public partial class ObservableDevice : ObservableObject
     /// Lists primary streams and unpaired streams, so a redundant pair appears once.
     /// </summary>
     public IReadOnlyCollection<ObservableInputStream> BindableInputAudioStreams =>
-        InputStreams.Where(s => s.Interface == AudioRedundancyInterface.Primary || s.RedundantStream is null).ToList().AsReadOnly();
+        InputStreams.Where(s => s.Interface == InterfaceType.Primary || s.RedundantStream is null).ToList().AsReadOnly();
 
     public IReadOnlyCollection<ObservableOutputStream> BindableOutputAudioStreams =>
-        OutputStreams.Where(s => s.Interface == AudioRedundancyInterface.Primary || s.RedundantStream is null).ToList().AsReadOnly();
+        OutputStreams.Where(s => s.Interface == InterfaceType.Primary || s.RedundantStream is null).ToList().AsReadOnly();
 
     public bool CanBeAClockSource => CoreDevice.CanBeAClockSource;
     public List<string> IncompabilityReasons => CoreDevice.IncompabilityReasons;
@@ -131,8 +130,8 @@ public partial class ObservableDevice : ObservableObject
 
     public Task SelectClockSource(ClockSource clockSource, Freq frequency)
     {
-        if (clockSource.Type == ClockSourceType.TSN &&
-            ClockDomainState.LeaderState == ClockDomainLeaderState.MediaLocked)
+        if (clockSource.Type == ClockSourceType.ClockInputStream &&
+            ClockDomainState.IsLockedToMediaStream)
         {
             // Moving to a TSN clock source while this device leads a media-locked domain is
             // followed by selecting it again as leader at the given frequency.
@@ -165,6 +164,29 @@ public partial class ObservableDevice : ObservableObject
     {
         UpdateCore();
         OnUpdate();
+    }
+
+    /// <summary>
+    /// Copies the device's changeable state into the observable properties.
+    /// </summary>
+    private void UpdateCore()
+    {
+        var device = CoreDevice;
+        Name = device.Name;
+        IsLocked = device.LockingControllerEntityId is not null;
+        ClockDomainState = device.ClockDomainState;
+        SamplingRate = device.AudioUnits.TryGetValue(0, out var audioUnit) ? audioUnit.CurrentSamplingRate : Freq.Empty;
+        foreach (var configuration in _configurations.OfType<ObservableConfiguration>())
+        {
+            configuration.IsSelected = device.Configurations.TryGetValue((ushort)configuration.Index, out var c) && c.IsSelected;
+        }
+        SelectedConfiguration = _configurations.FirstOrDefault(c => c.IsSelected);
+        DefaultClockDomain = device.DefaultClockDomain;
+        IsIdentifying = device.IsIdentifying;
+        IsVirtual = device.IsVirtual;
+        IsOnline = device.IsOnline;
+        CalvetroCompliance = device.CalvetroCompliance;
+        SystemInfo = device.SystemInfo;
     }
 
     /// <summary>

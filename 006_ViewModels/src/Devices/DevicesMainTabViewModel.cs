@@ -5,7 +5,6 @@ using Model;
 using Model.Analytics;
 using Model.Controller;
 using Model.MessageCenter;
-using Model.OAD.Interfaces;
 using Model.OnlineMode;
 using Model.SamplingRate;
 using Model.SystemId;
@@ -27,7 +26,6 @@ using ViewModels.DialogsAndWindows.Content;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.Services.Interfaces;
 using ViewModels.Services.Interfaces.Dialogs;
-using ViewModels.Services.Interfaces.OAD;
 using ViewModels.Teaching;
 
 namespace ViewModels.Devices
@@ -281,7 +279,7 @@ namespace ViewModels.Devices
 
             // The flag follows the requested state, so it is online only when the desired mode is
             // Core.
-            _mainAppStateService.OnlineModeChange += (_, e) => IsOnlineMode = e.DesiredState == OperationMode.Core;
+            _mainAppStateService.OnlineModeChange += (_, e) => IsOnlineMode = e.DesiredState == OperationMode.Online;
         }
 
         [MemberNotNull(nameof(_availableSamplingRates))]
@@ -651,8 +649,8 @@ namespace ViewModels.Devices
                                        devicesToChangeConfig = SelectedItems.ToList<ObservableDevice>();
                                        vm.CloseDialogWithResult(true);
                                    }),
-                                   isEnabled: true,
-                                   intParameter: SelectedItems.Count),
+                                   PrimaryStyle: true,
+                                   Counter: SelectedItems.Count),
                                new TorvimexDialogButtonListEntry(
                                    loc.ResolveLocalization("ConfigurationChangeDialog_ApplySingle", configChanged.Device.Name),
                                    new RelayCommand(() =>
@@ -676,9 +674,9 @@ namespace ViewModels.Devices
                 // A device that cannot lead at the current rate gets false. One that is already
                 // leader gets true, with no dialog and no request.
                 if (device.CanBeALeaderForSamplingRate(CurrentSamplingRate) == false
-                    || device.ClockDomainState.LeaderState == ClockDomainLeaderState.Leader)
+                    || device.ClockDomainState.LeaderState == ClockDomainLeaderState.IsGlobalLeader)
                 {
-                    return device.ClockDomainState.LeaderState == ClockDomainLeaderState.Leader;
+                    return device.ClockDomainState.LeaderState == ClockDomainLeaderState.IsGlobalLeader;
                 }
 
                 try
@@ -703,9 +701,9 @@ namespace ViewModels.Devices
                         // failure gives false.
                         return device.ClockDomainState.LeaderState switch
                         {
-                            ClockDomainLeaderState.Follower => clockSources.Count() > 1,
-                            ClockDomainLeaderState.FollowerAndMultiLeader => clockSources.Count() > 1,
-                            ClockDomainLeaderState.MultiLeader => false,
+                            ClockDomainLeaderState.CanBeALeader => clockSources.Count() > 1,
+                            ClockDomainLeaderState.CannotBeALeader => clockSources.Count() > 1,
+                            ClockDomainLeaderState.IsOneOfALeader => false,
                             _ => true,
                         };
                     }
@@ -986,7 +984,7 @@ namespace ViewModels.Devices
             {
                 try
                 {
-                    await _devicesService.UnloadVirtualEntities(devicesToRemove.Select(d => d.EntityId), waitForLoadingWindow: true);
+                    await _devicesService.UnloadVirtualEntities(devicesToRemove.Select(d => d.EntityId), unbindAllStreams: true);
                 }
                 catch (CommunicationException ex)
                 {

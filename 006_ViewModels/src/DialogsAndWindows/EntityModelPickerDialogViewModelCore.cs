@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
-using ViewModels.Dialogs;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.EntityModelPicker;
 using ViewModels.Services;

@@ -5,7 +5,7 @@ using Model.Analytics;
 using Model.Controller;
 using Model.Import;
 using Model.SamplingRate;
-using Model.Utils.Comparers;
+using ViewModels.Utils;
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;

@@ -314,7 +314,7 @@ namespace ViewModels.DialogsAndWindows
             // A null result, for example a dialog dismissed without a choice, counts as cancel and
             // keeps the window open.
             if (result == null || (result is UnsavedChangesConfirmationDialogViewModel.DialogResult
-                    && (UnsavedChangesConfirmationDialogViewModel.DialogResult)result == UnsavedChangesConfirmationDialogViewModel.DialogResult.NO_CANCEL))
+                    && (UnsavedChangesConfirmationDialogViewModel.DialogResult)result == UnsavedChangesConfirmationDialogViewModel.DialogResult.CANCEL))
             {
                 return MainWindowClosingWarningResult.CancelClosing;
             }

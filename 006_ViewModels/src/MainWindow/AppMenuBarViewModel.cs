@@ -4,7 +4,6 @@ namespace ViewModels.MainWindow
     using System.Collections.Generic;
     using System.Linq;
     using System.Threading.Tasks;
-    using ArmDot.Client;
     using CommunityToolkit.Mvvm.ComponentModel;
     using CommunityToolkit.Mvvm.Input;
     using Model;
@@ -279,7 +278,7 @@ namespace ViewModels.MainWindow
             // dismiss tip if shown
             _teachingTipsService.Dismiss(TeachingTip.SaveLoadGeneral);
 
-            return _importExportService.ExportWithFilePicker(isOnlineMode: _mainAppStateService.IsOnlineMode);
+            return _importExportService.ExportWithFilePicker(isOnline: _mainAppStateService.IsOnlineMode);
         }
 
         [RelayCommand]

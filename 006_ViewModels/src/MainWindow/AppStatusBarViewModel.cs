@@ -3,7 +3,6 @@ using ViewModels.NetworkInterface;
 using ViewModels.Services.Interfaces;
 using ViewModels.Services.Interfaces.Dialogs;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Model.IEEE;
 using Model.NetworkInterfaces;
 
 namespace ViewModels.MainWindow

@@ -54,7 +54,7 @@ namespace ViewModels.MessageCenter
             Timestamp = message.Timestamp.ToLocalTime();
             TimestampWithDateFormat = Timestamp.ToString("dd.MM.yyyy");
             TimestampWithTimeFormat = Timestamp.ToString("HH:mm:ss");
-            Level = message.Level;
+            Level = (EventLogLevel)message.Level;
             _entityId = message.EntityId;
 
             if (_entityId != null)

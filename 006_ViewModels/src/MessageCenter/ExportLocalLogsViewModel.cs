@@ -5,8 +5,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Model.Logging;
 using ViewModels.DialogsAndWindows.Interfaces;
-using ViewModels.HelperClasses;
-using ViewModels.Localization;
 using ViewModels.Services.Interfaces;
 using ViewModels.Services.Interfaces.Dialogs;
 using Sentry;
@@ -73,8 +71,8 @@ namespace ViewModels.MessageCenter
         private async Task ExportLogs(string? windowTag)
         {
             var file = await _filePickerDialogService.ShowSaveDialog(
-                allowedExtensions: ["zip"],
-                suggestedName: null,
+                extensions: ["zip"],
+                suggestedFileName: null,
                 windowTag);
 
             // A null file means the save dialog was cancelled, and nothing is exported.

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using ViewModels.HelperClasses;
 
 namespace ViewModels.MessageCenter;
 

@@ -12,7 +12,6 @@ using System.Linq;
 using ViewModels.DialogsAndWindows.Interfaces;
 using Model.SystemId;
 using Model.Analytics;
-using ViewModels.Helper;
 using Model.StreamConnections;
 using Model.Controller;
 using Communication.Interfaces.MessageCenter;
@@ -93,7 +92,7 @@ namespace ViewModels.MessageCenter
                  {
                      switch (e.EventType)
                      {
-                         case MessageCenterLogsUpdatedType.New:
+                         case MessageCenterLogsUpdatedType.Added:
                              if (e.NewMessage != null)
                              {
                                  // The handler is attached even when the message is filtered out,
@@ -128,7 +127,7 @@ namespace ViewModels.MessageCenter
              {
                  // Only disconnects can make a message stop qualifying, because ShouldBeDisplayed
                  // may count listeners reached through connections; connects are not handled here.
-                 if (e.Type == StreamConnectionUpdatedType.Disconnected)
+                 if (e.Type == StreamConnectionUpdatedType.Removed)
                  {
                      dispatcherService.EnqueueOnUiThread(() =>
                      {
@@ -239,7 +238,7 @@ namespace ViewModels.MessageCenter
                         // The message type goes with the request so the target tab knows which
                         // notification opened it.
                         _navigationService.Navigate(NavigationRequest
-                             .DevicesTabShow(applicationPlace: ApplicationPlace.Messages) with
+                             .DevicesTabShow(originPlace: ApplicationPlace.Messages) with
                         {
                             MessageCenterMessageType = log.BaseMessage.Type,
                         });
@@ -248,7 +247,7 @@ namespace ViewModels.MessageCenter
 
                     case NotificationType.InterstackRedundancyMismatch:
 
-                        _navigationService.Navigate(NavigationRequest.NetworkTabShow(applicationPlace: ApplicationPlace.Messages) with
+                        _navigationService.Navigate(NavigationRequest.NetworkTabShow(originPlace: ApplicationPlace.Messages) with
                         {
                             MessageCenterMessageType = log.BaseMessage.Type,
                         });
@@ -257,7 +256,7 @@ namespace ViewModels.MessageCenter
                     case NotificationType.AvbStateDifferent:
                     case NotificationType.TalkerStreamPresenceNotStable:
 
-                        _navigationService.Navigate(NavigationRequest.OverviewTabShow(applicationPlace: ApplicationPlace.Messages) with
+                        _navigationService.Navigate(NavigationRequest.OverviewTabShow(originPlace: ApplicationPlace.Messages) with
                         {
                             MessageCenterMessageType = log.BaseMessage.Type,
                         });
@@ -270,7 +269,7 @@ namespace ViewModels.MessageCenter
                         if (connection != null)
                         {
                             _navigationService.Navigate(NavigationRequest
-                            .RoutingTabShowTalkerStream(applicationPlace: ApplicationPlace.Messages, connection.TalkerEntityId, connection.TalkerStreamIndex) with
+                            .RoutingTabShowTalkerStream(originPlace: ApplicationPlace.Messages, connection.TalkerEntityId, connection.TalkerStreamIndex) with
                             {
                                 MessageCenterMessageType = log.BaseMessage.Type
                             });

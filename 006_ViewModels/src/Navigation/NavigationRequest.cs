@@ -10,7 +10,7 @@ namespace ViewModels.Navigation
     /// </summary>
     /// <param name="OriginPlace">The place from which this navigation request originated.</param>
     /// <param name="TargetPlace">The requested place within the app.</param>
-    public record NavigationRequest( ApplicationPlace OriginPlace, ApplicationPlace TargetPlace )
+    public partial record NavigationRequest( ApplicationPlace OriginPlace, ApplicationPlace TargetPlace )
     {
         #region static default requests
 

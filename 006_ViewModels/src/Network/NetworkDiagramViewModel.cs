@@ -196,7 +196,7 @@ namespace ViewModels.Network
                 var errorType = _diagramService.SelectedErrorType.Value;
                 // An interconnected-network error is a single flag, not per device. It shows as a
                 // count of 1 on both networks when set and 0 when not.
-                if (errorType == ErrorType.HasInterconnectedNetworkError)
+                if (errorType == ErrorType.InterconnectedNetwork)
                 {
                     var hasInterconnectedNetworkError = _diagramService.HasInterconnectedNetworkError ? 1 : 0;
                     TotalPrimaryErrorsCount = hasInterconnectedNetworkError;
@@ -206,8 +206,8 @@ namespace ViewModels.Network
                 {
                     // Each count includes entities that have the error in that network's context
                     // or in the global context.
-                    var primaryErrorCount = _errorCountersService.GetNumberOfEntitiesWithError(errorType, ErrorContext.PrimaryNetwork, ErrorContext.Global);
-                    var errorCount = _errorCountersService.GetNumberOfEntitiesWithError(errorType, ErrorContext.SecondaryNetwork, ErrorContext.Global);
+                    var primaryErrorCount = _errorCountersService.GetNumberOfEntitiesWithError(errorType, ErrorContext.PrimaryInterface, ErrorContext.Device);
+                    var errorCount = _errorCountersService.GetNumberOfEntitiesWithError(errorType, ErrorContext.SecondaryInterface, ErrorContext.Device);
                     TotalPrimaryErrorsCount = primaryErrorCount;
                     TotalSecondaryErrorsCount = errorCount;
                 }
@@ -220,7 +220,7 @@ namespace ViewModels.Network
             var errorType = _diagramService.SelectedErrorType;
             if (errorType == null) return;
 
-            var context = DisplaySecondaryInterface ? ErrorContext.SecondaryNetwork : ErrorContext.PrimaryNetwork;
+            var context = DisplaySecondaryInterface ? ErrorContext.SecondaryInterface : ErrorContext.PrimaryInterface;
             var ids = (DisplaySecondaryInterface ? _diagramService.SecondaryDiagramDevices : _diagramService.PrimaryDiagramDevices)
                           .Values
                           .OfType<DiagramEntity>()
@@ -232,7 +232,7 @@ namespace ViewModels.Network
                 // matching the two contexts the counts are read from. Confirming only one would
                 // leave the entity counted.
                 _errorCountersService.ConfirmError(id, errorType.Value, context);
-                _errorCountersService.ConfirmError(id, errorType.Value, ErrorContext.Global);
+                _errorCountersService.ConfirmError(id, errorType.Value, ErrorContext.Device);
             }
         }
 
@@ -242,9 +242,9 @@ namespace ViewModels.Network
             var errorType = _diagramService.SelectedErrorType;
             if (args is DiagramEntity entity && errorType != null)
             {
-                var context = DisplaySecondaryInterface ? ErrorContext.SecondaryNetwork : ErrorContext.PrimaryNetwork;
+                var context = DisplaySecondaryInterface ? ErrorContext.SecondaryInterface : ErrorContext.PrimaryInterface;
                 _errorCountersService.ConfirmError(entity.EntityId, errorType.Value, context);
-                _errorCountersService.ConfirmError(entity.EntityId, errorType.Value, ErrorContext.Global);
+                _errorCountersService.ConfirmError(entity.EntityId, errorType.Value, ErrorContext.Device);
             }
         }
 	        

@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using Model.Controller;
-using Model.Hdcp;
 using Model.StreamInfo;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using Model;
 using Model.Controller;
-using Model.SmartLabel;
 using Model.SystemId;
-using Model.Update;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

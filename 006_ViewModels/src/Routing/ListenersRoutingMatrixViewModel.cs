@@ -1,4 +1,5 @@
 using System;
+using Model;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -13,7 +13,6 @@ using Communication.Exceptions;
 using Model;
 using Model.Analytics;
 using Model.Controller;
-using Model.Utils.Comparers;
 using ViewModels.CommonObservables;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.Navigation;

@@ -10,7 +10,6 @@ namespace ViewModels.Routing;
 public partial class RoutingMainTabViewModel : ObservableObject, IRoutingMainTabViewModel
 {
     [ObservableProperty]
-    [property: ExcludeFromCodeCoverage]
     private bool _isTabSelected;
 
     [ObservableProperty]

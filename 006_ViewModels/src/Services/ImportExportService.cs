@@ -71,7 +71,7 @@ public class ImportExportService : IImportExportService
         // non-faulted export.
         if (task.IsCompletedSuccessfully)
         {
-            _analyticsService.ReportExport(_devicesService.GetDevices(onlyDevicesWithOut: true).Count, isOnline);
+            _analyticsService.ReportExport(_devicesService.GetDevices(onlineOnly: true).Count, isOnline);
             _changeTrackingService.NotifySaveChanges();
             return uri;
         }
@@ -98,7 +98,7 @@ public class ImportExportService : IImportExportService
                 // The temporary file is moved, not copied, so it no longer exists at the source
                 // after success; an existing target is overwritten.
                 System.IO.File.Move(sourceFilePath, destPath, overwrite: true);
-                _analyticsService.ReportExport(_devicesService.GetDevices(onlyDevicesWithOut: true).Count, isOnline: false);
+                _analyticsService.ReportExport(_devicesService.GetDevices(onlineOnly: true).Count, isOnline: false);
                 return uri;
             }
             catch (Exception ex)

@@ -85,7 +85,7 @@ namespace ViewModels.Services
             // Initial values are read from the services before subscribing, so the derived flags
             // are valid from construction.
             OperationModeInService = onlineModeStateService.State;
-            IsOperationModeChangeInProgress = onlineModeStateService.State == OperationMode.IN_PROGRESS;
+            IsOperationModeChangeInProgress = onlineModeStateService.State == OperationMode.Indeterminate;
             IsProcessingInService = pendingOperationService.IsProcessing;
             onlineModeStateService.OperationModeChanged += OperationModeStateChanged;
             pendingOperationService.IsProcessingChanged += PendingOperationService_IsProcessingChanged;
@@ -93,7 +93,7 @@ namespace ViewModels.Services
             InvalidateIsProcessing();
 
             // Starts as online because that is the target until a user action chooses otherwise.
-            _desiredState = OperationMode.ONLINE;
+            _desiredState = OperationMode.Online;
         }
 
         public event EventHandler<AppModeChangingEventArgs>? OnlineModeChange;
@@ -167,7 +167,7 @@ namespace ViewModels.Services
                         .SetTitleResourceKey("ExceptionDialog_Title")
                         .SetContent((vm, loc) => loc.ResolveLocalization(_offlineModeErrorMessageKey, e.PortNumber))
                         .SetPrimaryButtonResourceKey(_offlineModeErrorMessageOkKey)
-                        .SetPrimaryButtonCommand(vm => vm.CloseDialogWithResult())
+                        .SetPrimaryButtonCommand(vm => vm.CloseDialogWithResult(null))
                         .SetCancelButtonResourceKey(_offlineModeErrorMessageHelpKey)
                         .SetCancelButtonCommand(vm => _userGuideService.OpenUserGuide(
                             UserGuideSection.Trobuleshooting))
@@ -226,7 +226,7 @@ namespace ViewModels.Services
 
             // Set before the in-progress flag so the OnlineModeChange event raised by that flag
             // already reports the target state.
-            _desiredState = OperationMode.ONLINE;
+            _desiredState = OperationMode.Online;
             IsOperationModeChangeInProgress = true;
             // The pauses around the switch keep the in-progress state visible for at least about
             // 200 ms.
@@ -267,7 +267,7 @@ namespace ViewModels.Services
 
             // Must be set before the in-progress flag, whose change raises OnlineModeChange with
             // this target state.
-            _desiredState = OperationMode.OFFLINE;
+            _desiredState = OperationMode.Offline;
             IsOperationModeChangeInProgress = true;
             await Task.Delay(100);
             await _onlineModeStateService.SetOfflineMode(loadOnlineDevices);
@@ -374,7 +374,7 @@ namespace ViewModels.Services
 
                 // While a switch runs, listeners see IN_PROGRESS together with the target state,
                 // not the service's last reported mode.
-                var appMode = IsOperationModeChangeInProgress ? OperationMode.IN_PROGRESS : OperationModeInService;
+                var appMode = IsOperationModeChangeInProgress ? OperationMode.Indeterminate : OperationModeInService;
                 OnlineModeChange?.Invoke(this, new AppModeChangingEventArgs(appMode, _desiredState));
             }
             else if (propName == nameof(IsProcessingInService))
@@ -393,8 +393,8 @@ namespace ViewModels.Services
         private void InvalidateOperationMode()
         {
             // Both flags are false while the service reports IN_PROGRESS.
-            IsOnlineMode = OperationModeInService == OperationMode.ONLINE;
-            IsOfflineMode = OperationModeInService == OperationMode.OFFLINE;
+            IsOnlineMode = OperationModeInService == OperationMode.Online;
+            IsOfflineMode = OperationModeInService == OperationMode.Offline;
         }
 
         /// <summary>

@@ -24,8 +24,8 @@ namespace ViewModels.Services
         /// </summary>
         partial void OnSelectedErrorTypeChanged(Model.Counters.ErrorType? value)
         {
-            SetErrorCounters(PrimaryDiagramDevices, Model.Counters.ErrorContext.Interface0);
-            SetErrorCounters(SecondaryDiagramDevices, Model.Counters.ErrorContext.Interface1);
+            SetErrorCounters(PrimaryDiagramDevices, Model.Counters.ErrorContext.PrimaryInterface);
+            SetErrorCounters(SecondaryDiagramDevices, Model.Counters.ErrorContext.SecondaryInterface);
         }
     }
 }

@@ -64,8 +64,8 @@ namespace ViewModels.Services
         {
             return avbInterface switch
             {
-                0 => Model.Counters.ErrorContext.Interface0,
-                1 => Model.Counters.ErrorContext.Interface1,
+                0 => Model.Counters.ErrorContext.PrimaryInterface,
+                1 => Model.Counters.ErrorContext.SecondaryInterface,
                 _ => null
             };
         }

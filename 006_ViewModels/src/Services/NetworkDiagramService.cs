@@ -133,15 +133,15 @@ namespace ViewModels.Services
                 {
                     switch (e.Type)
                     {
-                        case Model.StreamConnections.StreamConnectionUpdatedType.Add:
+                        case Model.StreamConnections.StreamConnectionUpdatedType.Added:
                             SetBandwidthForConnection(diagramDevices, e.Connection);
                             break;
-                        case Model.StreamConnections.StreamConnectionUpdatedType.Remove:
+                        case Model.StreamConnections.StreamConnectionUpdatedType.Removed:
                             RemoveBandwidthForConnection(diagramDevices, e.Connection);
                             break;
                         // An update is handled as remove then add, so the old format's bandwidth
                         // leaves each link before the new format's is booked.
-                        case Model.StreamConnections.StreamConnectionUpdatedType.Update:
+                        case Model.StreamConnections.StreamConnectionUpdatedType.StateUpdated:
                             RemoveBandwidthForConnection(diagramDevices, e.Connection);
                             SetBandwidthForConnection(diagramDevices, e.Connection);
                             break;
@@ -181,7 +181,7 @@ namespace ViewModels.Services
 
                 switch (e.ErrorContext)
                 {
-                    case Model.Counters.ErrorContext.Interface0:
+                    case Model.Counters.ErrorContext.PrimaryInterface:
                         if (TryGetDiagramEntity(PrimaryDiagramDevices, e.EntityId, out var diagramDevice0))
                         {
                             diagramDevice0.InterfaceErrorCounter = e.ErrorCount;
@@ -189,7 +189,7 @@ namespace ViewModels.Services
 
                         break;
 
-                    case Model.Counters.ErrorContext.Interface1:
+                    case Model.Counters.ErrorContext.SecondaryInterface:
                         if (TryGetDiagramEntity(SecondaryDiagramDevices, e.EntityId, out var diagramDevice1))
                         {
                             diagramDevice1.InterfaceErrorCounter = e.ErrorCount;
@@ -199,7 +199,7 @@ namespace ViewModels.Services
 
                     // A global count belongs to the entity, not an interface, so it goes to
                     // whichever of the two diagrams holds that entity.
-                    case Model.Counters.ErrorContext.Global:
+                    case Model.Counters.ErrorContext.Device:
                         if (TryGetDiagramEntity(PrimaryDiagramDevices, e.EntityId, out var diagramDevice))
                         {
                             diagramDevice.GlobalErrorCounter = e.ErrorCount;
@@ -419,7 +419,7 @@ namespace ViewModels.Services
             }
 
             entity.InterfaceErrorCounter = _errorCountersService.GetErrorCounterForEntity(entity.EntityId, SelectedErrorType.Value, errorInterface);
-            entity.GlobalErrorCounter = _errorCountersService.GetErrorCounterForEntity(entity.EntityId, SelectedErrorType.Value, Model.Counters.ErrorContext.Global);
+            entity.GlobalErrorCounter = _errorCountersService.GetErrorCounterForEntity(entity.EntityId, SelectedErrorType.Value, Model.Counters.ErrorContext.Device);
         }
 
         private async Task UpdatePrimaryDiagramDevices()

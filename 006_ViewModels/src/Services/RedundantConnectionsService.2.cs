@@ -45,6 +45,19 @@ public partial class RedundantConnectionsService : IRedundantConnectionsService
 			outputStreams.AddRange(outputStreamIndexes.Select(kvp => new OfflineAvbOutputStream(this, kvp.Key, kvp.Value)).OrderBy(s => s.Index));
 			OutputAudioStreams = outputStreams;
 		}
+		public string Name { get; }
+		public EntityId EntityId { get; }
+		public bool IsOnline { get; }
+		public System.Collections.Immutable.ImmutableDictionary<uint, AudioCluster> InputClusters { get; }
+		public System.Collections.Immutable.ImmutableDictionary<uint, AudioCluster> OutputClusters { get; }
+		public IReadOnlyCollection<IAvbInputStream> InputAudioStreams { get; }
+		public IReadOnlyCollection<IAvbOutputStream> OutputAudioStreams { get; }
+		public IReadOnlyCollection<IClockDomain> ClockDomains { get; }
+		public IReadOnlyCollection<IAvbInputStream> InputClockStreams { get; }
+		public IReadOnlyCollection<IAvbOutputStream> OutputClockStreams { get; }
+		public System.Collections.Immutable.ImmutableDictionary<ushort, IAvbInterface> AvbInterfaces { get; }
+		public System.Collections.Immutable.ImmutableDictionary<ushort, IConfiguration> Configurations { get; }
+		public System.Collections.Immutable.ImmutableDictionary<ushort, IAudioUnit> AudioUnits { get; }
 		public DeviceUniqueKey DeviceUniqueKey => new(EntityId, EntityModelId);
 		public string Firmware => string.Empty;
 		public string Type => string.Empty;
@@ -62,7 +75,7 @@ public partial class RedundantConnectionsService : IRedundantConnectionsService
 		public bool IsVirtual => false;
 		public ulong FirmwareUpgradeMaxLength => 0UL;
 		public ulong EntityModelId => 0UL;
-		public UnsolicitedRegistrationState UnsolicitedRegistrationState => UnsolicitedRegistrationState.NotRegistered;
+		public UnsolicitedRegistrationState UnsolicitedRegistrationState => UnsolicitedRegistrationState.NeverRegistered;
 		public bool CanBeAClockSource => false;
 		/// <summary>
 		/// Always the clock domain built in the constructor.

@@ -375,7 +375,7 @@ public partial class RedundantConnectionsService : IRedundantConnectionsService
             {
                 Primary = isPrimary ? state : ConnectionState.Unavailable,
                 PrimaryError = isPrimary ? errorDetails : null,
-                Secondary = !isPrimary ? state : isRedundant ? ConnectionState.Unavailable : ConnectionState.Offline,
+                Secondary = !isPrimary ? state : isRedundant ? ConnectionState.Unavailable : ConnectionState.Disconnected,
                 SecondaryError = isPrimary ? null : errorDetails,
             });
 

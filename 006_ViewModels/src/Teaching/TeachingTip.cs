@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using ViewModels.Utils.JsonConverters;
+using static ViewModels.Utils.JsonConverters;
 
 namespace ViewModels.Teaching;
 

@@ -155,10 +155,10 @@ public partial class DefaultedObserver : Controller.Observer {
   /// The deque crosses to native code by pointer. Any pending native error is rethrown after the
   /// call.
   /// </summary>
-  public override void onMediaClockChainChanged(Controller arg0, ControlledEntity arg1, ushort arg2, global::MediaClockChainDeque arg3) {
+  public override void onMediaClockChainChanged(Controller arg0, ControlledEntity arg1, ushort arg2, la.avdecc.controller.model.MediaClockChainDeque arg3) {
     if (SwigDerivedClassHasMethod("onMediaClockChainChanged", swigMethodTypes61))
-      global::avdeccControllerPINVOKE.talvoto_controller_Controller_DefaultedObserver_onMediaClockChainChangedSwigExplicitDefaultedObserver(swigCPtr, Controller.getCPtr(arg0), ControlledEntity.getCPtr(arg1), arg2, global::MediaClockChainDeque.getCPtr(arg3)); else
-      global::avdeccControllerPINVOKE.talvoto_controller_Controller_DefaultedObserver_onMediaClockChainChanged(swigCPtr, Controller.getCPtr(arg0), ControlledEntity.getCPtr(arg1), arg2, global::MediaClockChainDeque.getCPtr(arg3));
+      global::avdeccControllerPINVOKE.talvoto_controller_Controller_DefaultedObserver_onMediaClockChainChangedSwigExplicitDefaultedObserver(swigCPtr, Controller.getCPtr(arg0), ControlledEntity.getCPtr(arg1), arg2, la.avdecc.controller.model.MediaClockChainDeque.getCPtr(arg3)); else
+      global::avdeccControllerPINVOKE.talvoto_controller_Controller_DefaultedObserver_onMediaClockChainChanged(swigCPtr, Controller.getCPtr(arg0), ControlledEntity.getCPtr(arg1), arg2, la.avdecc.controller.model.MediaClockChainDeque.getCPtr(arg3));
       if (global::avdeccControllerPINVOKE.SWIGPendingException.Pending) throw global::avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using System.ServiceModel.Dispatcher;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
@@ -13,6 +12,8 @@ using AudioCluster = ElleLio.GRPC.AudioCluster;
 using ClockDomainState = ElleLio.GRPC.ClockDomainState;
 using ClockDomainLeaderState = ElleLio.GRPC.ClockDomainLeaderState;
 using UnsolicitedRegisterState = ElleLio.GRPC.UnsolicitedRegisterState;
+using AudioUnit = ElleLio.GRPC.AudioUnit;
+using Configuration = ElleLio.GRPC.Configuration;
 
 namespace ControllerGrpc.grpc;
 

@@ -27,8 +27,14 @@ namespace ControllerGrpc.grpc
         /// </summary>
         public readonly DateTime CreationTime = DateTime.UtcNow;
 
+        /// <summary>
+        /// The offline controller this server serves.
+        /// </summary>
+        public IControllerAgregator Controller { get; }
+
         public GrpcOfflineServer(string host, int port, IControllerAgregator ctx)
         {
+            Controller = ctx;
             _logger.Info($"Starting offline gRPC server on {host}:{port}");
 
             //10 MB max message size

@@ -1,4 +1,5 @@
 using ControllerServiceModel;
+using ControllerServiceModel.Exceptions;
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
@@ -58,13 +59,36 @@ namespace ControllerGrpc.grpc
             }
         }
 
+        /// <summary>
+        /// Creates an offline controller and serves it on the next port. The server is kept under
+        /// the controller's prog id, which no entity id takes.
+        /// </summary>
+        public OfflineServer CreateOfflineServer()
+        {
+            var controller = _controllerManager.CreateOfflineController();
+            var port = _baseGrpcPort + Interlocked.Increment(ref _portsCount) - 1;
+            var server = new GrpcOfflineServer(_grpcHost, port, controller);
+            try
+            {
+                server.Start();
+            }
+            catch (System.IO.IOException ex)
+            {
+                _controllerManager.RemoveOfflineController(controller.GetProgId(0));
+                throw new UnableStartOfflineEndpointException(_grpcHost, port, ex);
+            }
+
+            _offlineGrpcServers.TryAdd(controller.GetProgId(0), server);
+            return new OfflineServer(port, controller);
+        }
+
         public async Task StopAllAsync()
         {
             // Servers stop one after another; a server added during this loop may not be stopped
             // before Clear drops it.
             foreach(var server in _offlineGrpcServers.Values)
             {
-                await server.Stop();
+                await StopServer(server);
             }
 
             _offlineGrpcServers.Clear();
@@ -74,7 +98,7 @@ namespace ControllerGrpc.grpc
         {
             if(_offlineGrpcServers.TryRemove(entityId, out var server))
             {
-                await server.Stop();
+                await StopServer(server);
             }
         }
 
@@ -94,8 +118,17 @@ namespace ControllerGrpc.grpc
                 // TryRemove keeps a concurrent StopForEntity from stopping the same server twice.
                 // The stop is not awaited.
                 if (_offlineGrpcServers.TryRemove(pairIdServer.Key, out _))
-                    _ = server.Stop();
+                    _ = StopServer(server);
             }
+        }
+
+        /// <summary>
+        /// Stops the server, then drops its offline controller from the controller manager.
+        /// </summary>
+        private async Task StopServer(GrpcOfflineServer server)
+        {
+            await server.Stop();
+            _controllerManager.RemoveOfflineController(server.Controller.GetProgId(0));
         }
     }
 }

@@ -159,7 +159,7 @@ namespace ControllerGrpc.grpc
                 IAvdeccConnection.AvdeccConnectionStatus.MSRP_Error_OutOfMMRPResources => ConnectionStatus.MsrpErrorOutOfMmrpResources,
                 IAvdeccConnection.AvdeccConnectionStatus.MSRP_Error_CannotStoreDestinationAddress => ConnectionStatus.MsrpErrorCannotStoreDestinationAddress,
                 IAvdeccConnection.AvdeccConnectionStatus.MSRP_Error_PriorityIsNotAnSRClass => ConnectionStatus.MsrpErrorPriorityIsNotAnSrClass,
-                IAvdeccConnection.AvdeccConnectionStatus.MSRP_Error_MaxFrameSizeTooLargeForMedia => ConnectionStatus.MsrpErrorMaxFanInPortsLimitReached,
+                IAvdeccConnection.AvdeccConnectionStatus.MSRP_Error_MaxFrameSizeTooLargeForMedia => ConnectionStatus.MsrpErrorMaxFrameSizeTooLarge,
                 IAvdeccConnection.AvdeccConnectionStatus.MSRP_Error_MaxFanInPortsLimitReached => ConnectionStatus.MsrpErrorMaxFanInPortsLimitReached,
                 IAvdeccConnection.AvdeccConnectionStatus.MSRP_Error_FIrstValueChangeForThisStreamID => ConnectionStatus.MsrpErrorFirstValueChangedForStreamId,
                 IAvdeccConnection.AvdeccConnectionStatus.MSRP_Error_VlanBlockedOnEgress => ConnectionStatus.MsrpErrorVlanBlockedOnEgress,

@@ -13,6 +13,12 @@ namespace ControllerServiceModel.Datastore.Model
     
         CanBeALeader,
         CannotBeALeader,
+
+        UNKNOWN = Unknown,
+        Leader = IsGlobalLeader,
+        IndependantLeader = IsOneOfALeader,
+        CanBeLeader = CanBeALeader,
+        CannotBeLeader = CannotBeALeader,
     }
 
     /// <summary>
@@ -37,5 +43,8 @@ namespace ControllerServiceModel.Datastore.Model
         /// </summary>
         [Description("AECP responsed retried")]
         AecpRetry = (1 << 1),
+
+        AECP_Timeout = AecpTimeout,
+        AECP_Retry = AecpRetry,
     }
 }

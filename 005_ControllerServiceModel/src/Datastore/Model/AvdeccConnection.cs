@@ -4,7 +4,7 @@ namespace ControllerServiceModel.Datastore.Model
 	public class AvdeccConnection : IAvdeccConnection
 	{
 		/// <summary>Initializes a new instance of the AvdeccConnection class.</summary>
-		public AvdeccConnection(ulong listenerEntityId, ushort listenerStreamIndex, ulong talkerEntityId, ushort talkerStreamIndex, AvdeccConnectionType connectionType)
+		public AvdeccConnection(ulong listenerEntityId, ushort listenerStreamIndex, ulong talkerEntityId, ushort talkerStreamIndex, AvdeccConnectionType connectionType = AvdeccConnectionType.Unknown)
 		{
 			ListenerEntityId = listenerEntityId;
 			ListenerStreamIndex = listenerStreamIndex;
@@ -105,7 +105,7 @@ namespace ControllerServiceModel.Datastore.Model
 		public override string ToString()
 		{
 			// The listener comes first, then the talker after the '<', then the status.
-			return $"{ControllerServiceModel.Datastore.Model.Utils.EntityIdToHex(this.ListenerEntityId)} {ListenerStreamIndex} < {Utils.EntityIdToHex(TalkerEntityId)} {TalkerStreamIndex} {Status}";
+			return $"{ControllerServiceModel.Utils.EntityIdToHex(this.ListenerEntityId)} {ListenerStreamIndex} < {Utils.EntityIdToHex(TalkerEntityId)} {TalkerStreamIndex} {Status}";
 		}
 	}
 }

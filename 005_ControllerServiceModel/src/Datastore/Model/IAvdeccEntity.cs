@@ -9,7 +9,16 @@ namespace ControllerServiceModel.Datastore.Model
     {
         NotSupported,
         Supported,
-        Certified
+        Certified,
+
+        None = NotSupported,
+        NotCalvetro = NotSupported,
+        NonCalvetro = NotSupported,
+        CalvetroInDevelopment = Supported,
+        CalvetroApproved = Certified,
+        NOT_COMPLIANT = NotSupported,
+        COMPLIANT_BELOW_V1_2 = Supported,
+        COMPLIANT_V1_2_OR_HIGHER = Certified,
     }
 
     /// <summary>
@@ -22,6 +31,12 @@ namespace ControllerServiceModel.Datastore.Model
         Registered,
         UnregisteredByController,
         UnregisteredByEntity,
+
+        Idle = NeverRegistered,
+        NotSubscribed = NeverRegistered,
+        Subscribed = Registered,
+        NotRegistered = UnregisteredByController,
+        NotRegisteredTriggeredByEntity = UnregisteredByEntity,
     }
 
     public interface IAvdeccEntity

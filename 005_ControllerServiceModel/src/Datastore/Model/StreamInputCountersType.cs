@@ -18,5 +18,17 @@ namespace ControllerServiceModel.Datastore.Model
         LateTimestamp = (1 << 9),
         EarlyTimestamp = (1 << 10),
         FramesRx = (1 << 11),
+        StreamStart = (1 << 4),
+        StreamStop = (1 << 5),
+        Experimental = (1 << 12),
+
+        MEDIA_LOCKED = MediaLocked,
+        MEDIA_UNLOCKED = MediaUnlocked,
+        STREAM_INTERRUPTED = StreamInterrupted,
+        SEQ_NUM_MISMATCH = SeqNumMismatch,
+        UNSUPPORTED_FORMAT = UnsupportedFormat,
+        LATE_TIMESTAMP = LateTimestamp,
+        EARLY_TIMESTAMP = EarlyTimestamp,
+        FRAMES_RX = FramesRx,
     }
 }

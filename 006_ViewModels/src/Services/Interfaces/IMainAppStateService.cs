@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.Messaging;
 
 using System;
 
-using ViewModels.Messages;
 using ViewModels.Services.Interfaces;
 
 namespace ViewModels.Services.Interfaces
@@ -16,31 +15,24 @@ namespace ViewModels.Services.Interfaces
 	/// </summary>
 	public interface IMainAppStateService
 	{
-		event EventHandler<AppModeChangingEventArgs>? OnlineModeChange;
-		event EventHandler<AppProcessingChangedEventArgs>? ProcessingChanged;
-		event EventHandler<AppTabErrorsChangedEventArgs>? OnLatchedErrorChange;
-
-		bool IsNetworkWritable { get; }
 		bool IsOnlineMode { get; }
 		bool IsOfflineMode { get; }
-		bool IsConnecting { get; }
-		bool IsDisconnecting { get; }
+		/// <summary>
+		/// True while a switch between online and offline mode is still running.
+		/// </summary>
 		bool IsOperationModeChangeInProgress { get; }
-		bool CanRequestSave { get; }
-		bool CanChangeOperationMode { get; }
-		bool SaveInProgress { get; }
-		bool LoadInProgress { get; }
-		bool ValidationInProgress { get; }
-		bool ShowForceOfflineButton { get; }
+
+		bool IsProcessing { get; }
+
+		event EventHandler<AppModeChangingEventArgs>? OnlineModeChange;
+		event EventHandler<AppProcessingChangedEventArgs>? IsProcessingChanged;
+
+		Task ToggleOnlineModeAsync();
 
 		/// <summary>
-		/// Immutable snapshot of per-tab error flags. Changes arrive through OnLatchedErrorChange
-		/// with both old and new values.
+		/// Enters online mode as part of the teaching tip flow.
 		/// </summary>
-		AppTabErrors AppTabErrors { get; }
-
-		bool GetTabHasError<T>(T tab) where T : IAppTab;
-		void ChangeTabError<T>(T tab, bool hasError) where T : IAppTab;
+		Task TeachingEnterOnlineModeAsync();
 	}
 
 	/// <summary>

@@ -406,6 +406,168 @@ public partial class Controller : ControllerSubject, VirtualControlledEntityInte
     avdeccControllerPINVOKE.talvoto_controller_Controller_setPtpPortName(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), configurationIndex, ptpPortIndex, la.avdecc.entity.model.AvdeccFixedString.getCPtr(name), Handler_Entity_GalrilorCommandStatusNative.getCPtr((Handler_Entity_GalrilorCommandStatusNative)(Handler_Entity_GalrilorCommandStatus)new Handler_Entity_GalrilorCommandStatus.Action(handler)));
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
   }
+
+  public enum QueryCommandError {
+  }
+
+  /// <summary>
+  /// Creates the controller on the given protocol interface. The returned wrapper owns the native
+  /// controller. A virtual interface, when given, answers the commands sent to virtual entities.
+  /// </summary>
+  public static Controller create(la.avdecc.protocol.ProtocolInterface.Type protocolInterfaceType, string interfaceName, ushort progID, UniqueIdentifier entityModelID, string preferedLocale, la.avdecc.entity.model.EntityTree entityModelTree, string executorName, la.avdecc.entity.controller.Interface virtualEntityInterface) {
+    IntPtr cPtr = avdeccControllerPINVOKE.talvoto_controller_Controller_create((int)protocolInterfaceType, interfaceName, progID, UniqueIdentifier.getCPtr(entityModelID), preferedLocale, la.avdecc.entity.model.EntityTree.getCPtr(entityModelTree), executorName, la.avdecc.entity.controller.Interface.getCPtr(virtualEntityInterface));
+    Controller ret = (cPtr == IntPtr.Zero) ? null : new Controller(cPtr, true);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The guard keeps the entity locked until it is disposed; isValid tells whether the entity was
+  /// found.
+  /// </summary>
+  public virtual ControlledEntityGuard getControlledEntityGuard(UniqueIdentifier entityID) {
+    ControlledEntityGuard ret = new ControlledEntityGuard(avdeccControllerPINVOKE.talvoto_controller_Controller_getControlledEntityGuard(swigCPtr, UniqueIdentifier.getCPtr(entityID)), true);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void setClockSource(UniqueIdentifier targetEntityID, ushort clockDomainIndex, ushort clockSourceIndex, System.Action<ControlledEntity, la.avdecc.entity.LocalEntity.GalrilorCommandStatus> handler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setClockSource(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), clockDomainIndex, clockSourceIndex, Handler_Entity_GalrilorCommandStatusNative.getCPtr((Handler_Entity_GalrilorCommandStatusNative)(Handler_Entity_GalrilorCommandStatus)new Handler_Entity_GalrilorCommandStatus.Action(handler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setAudioUnitSamplingRate(UniqueIdentifier targetEntityID, ushort audioUnitIndex, la.avdecc.entity.model.SamplingRate samplingRate, System.Action<ControlledEntity, la.avdecc.entity.LocalEntity.GalrilorCommandStatus> handler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setAudioUnitSamplingRate(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), audioUnitIndex, la.avdecc.entity.model.SamplingRate.getCPtr(samplingRate), Handler_Entity_GalrilorCommandStatusNative.getCPtr((Handler_Entity_GalrilorCommandStatusNative)(Handler_Entity_GalrilorCommandStatus)new Handler_Entity_GalrilorCommandStatus.Action(handler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Makes the entity identify itself for the given duration.
+  /// </summary>
+  public virtual void identifyEntity(UniqueIdentifier targetEntityID, std.chrono.milliseconds duration, System.Action<ControlledEntity, la.avdecc.entity.LocalEntity.GalrilorCommandStatus> handler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_identifyEntity(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), std.chrono.milliseconds.getCPtr(duration), Handler_Entity_GalrilorCommandStatusNative.getCPtr((Handler_Entity_GalrilorCommandStatusNative)(Handler_Entity_GalrilorCommandStatus)new Handler_Entity_GalrilorCommandStatus.Action(handler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void reboot(UniqueIdentifier targetEntityID, System.Action<ControlledEntity, la.avdecc.entity.LocalEntity.GalrilorCommandStatus> handler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_reboot(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), Handler_Entity_GalrilorCommandStatusNative.getCPtr((Handler_Entity_GalrilorCommandStatusNative)(Handler_Entity_GalrilorCommandStatus)new Handler_Entity_GalrilorCommandStatus.Action(handler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Sets the system the entity belongs to: its system unique ID and system name. This is an MVU
+  /// command, so the handler gets an MVU status.
+  /// </summary>
+  public virtual void setSystemUniqueID(UniqueIdentifier targetEntityID, UniqueIdentifier systemUniqueID, la.avdecc.entity.model.AvdeccFixedString systemName, System.Action<ControlledEntity, la.avdecc.entity.LocalEntity.MvuCommandStatus> handler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setSystemUniqueID(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), UniqueIdentifier.getCPtr(systemUniqueID), la.avdecc.entity.model.AvdeccFixedString.getCPtr(systemName), Handler_Entity_MvuCommandStatusNative.getCPtr((Handler_Entity_MvuCommandStatusNative)(Handler_Entity_MvuCommandStatus)new Handler_Entity_MvuCommandStatus.Action(handler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Starts an upload operation on a memory object; the handler gets the operation ID that the
+  /// progress and completion notifications carry.
+  /// </summary>
+  public virtual void startUploadMemoryObjectOperation(UniqueIdentifier targetEntityID, ushort descriptorIndex, ulong dataLength, System.Action<ControlledEntity, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, ushort> handler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_startUploadMemoryObjectOperation(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), descriptorIndex, dataLength, Handler_Entity_GalrilorCommandStatus_OperationIDNative.getCPtr((Handler_Entity_GalrilorCommandStatus_OperationIDNative)(Handler_Entity_GalrilorCommandStatus_OperationID)new Handler_Entity_GalrilorCommandStatus_OperationID.Action(handler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void startStoreAndRebootMemoryObjectOperation(UniqueIdentifier targetEntityID, ushort descriptorIndex, System.Action<ControlledEntity, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, ushort> handler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_startStoreAndRebootMemoryObjectOperation(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), descriptorIndex, Handler_Entity_GalrilorCommandStatus_OperationIDNative.getCPtr((Handler_Entity_GalrilorCommandStatus_OperationIDNative)(Handler_Entity_GalrilorCommandStatus_OperationID)new Handler_Entity_GalrilorCommandStatus_OperationID.Action(handler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Writes the buffer to the entity's memory from the given address. The progress handler gets the
+  /// percentage done and returns true to abort the write; the completion handler gets the result.
+  /// </summary>
+  public virtual void writeDeviceMemory(UniqueIdentifier targetEntityID, ulong address, la.avdecc.MemoryBuffer memoryBuffer, System.Func<ControlledEntity, float, bool> progressHandler, System.Action<ControlledEntity, la.avdecc.entity.LocalEntity.AaCommandStatus> completionHandler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_writeDeviceMemory(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), address, la.avdecc.MemoryBuffer.getCPtr(memoryBuffer), Handler_Entity_floatNative.getCPtr((Handler_Entity_floatNative)(Handler_Entity_float)new Handler_Entity_float.Action(progressHandler)), Handler_Entity_AaCommandStatusNative.getCPtr((Handler_Entity_AaCommandStatusNative)(Handler_Entity_AaCommandStatus)new Handler_Entity_AaCommandStatus.Action(completionHandler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Disconnects the listener stream from the talker stream; the handler gets the listener entity,
+  /// the listener stream index and the status.
+  /// </summary>
+  public virtual void disconnectStream(la.avdecc.entity.model.StreamIdentification talkerStream, la.avdecc.entity.model.StreamIdentification listenerStream, System.Action<ControlledEntity, ushort, la.avdecc.entity.LocalEntity.ControlStatus> handler) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_disconnectStream(swigCPtr, la.avdecc.entity.model.StreamIdentification.getCPtr(talkerStream), la.avdecc.entity.model.StreamIdentification.getCPtr(listenerStream), Handler_Entity_DescriptorIndex_ControlStatusNative.getCPtr((Handler_Entity_DescriptorIndex_ControlStatusNative)(Handler_Entity_DescriptorIndex_ControlStatus)new Handler_Entity_DescriptorIndex_ControlStatus.Action(handler)));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Loads every entity of a network-state file as virtual entities.
+  /// </summary>
+  public virtual DeserializationResult loadVirtualEntitiesFromJsonNetworkState(string filePath, global::Flags flags, bool continueOnError) {
+    DeserializationResult ret = new DeserializationResult(avdeccControllerPINVOKE.talvoto_controller_Controller_loadVirtualEntitiesFromJsonNetworkState(swigCPtr, filePath, global::Flags.getCPtr(flags), continueOnError), true);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual DeserializationResult loadVirtualEntityFromJson(string filePath, global::Flags flags) {
+    DeserializationResult ret = new DeserializationResult(avdeccControllerPINVOKE.talvoto_controller_Controller_loadVirtualEntityFromJson(swigCPtr, filePath, global::Flags.getCPtr(flags)), true);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Creates a virtual entity from an entity-model file; the builder fills in what the file does
+  /// not hold.
+  /// </summary>
+  public virtual DeserializationResult createVirtualEntityFromEntityModelFile(string filePath, la.avdecc.controller.model.VirtualEntityBuilder builder) {
+    DeserializationResult ret = new DeserializationResult(avdeccControllerPINVOKE.talvoto_controller_Controller_createVirtualEntityFromEntityModelFile(swigCPtr, filePath, la.avdecc.controller.model.VirtualEntityBuilder.getCPtr(builder)), true);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Writes every controlled entity to a network-state file.
+  /// </summary>
+  public virtual SerializationResult serializeAllControlledEntitiesAsJson(string filePath, global::Flags flags, string dumpSource, bool continueOnError) {
+    SerializationResult ret = new SerializationResult(avdeccControllerPINVOKE.talvoto_controller_Controller_serializeAllControlledEntitiesAsJson(swigCPtr, filePath, global::Flags.getCPtr(flags), dumpSource, continueOnError), true);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void unloadVirtualEntity(UniqueIdentifier entityID) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_unloadVirtualEntity(swigCPtr, UniqueIdentifier.getCPtr(entityID));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setAcquiredState(UniqueIdentifier targetEntityID, la.avdecc.controller.model.AcquireState acquireState, UniqueIdentifier owningEntity) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setAcquiredState(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), (int)acquireState, UniqueIdentifier.getCPtr(owningEntity));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setEntityLockedState(UniqueIdentifier targetEntityID, la.avdecc.controller.model.LockState lockState, UniqueIdentifier lockingEntity) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setEntityLockedState(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), (int)lockState, UniqueIdentifier.getCPtr(lockingEntity));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setEntityCounters(UniqueIdentifier targetEntityID, global::EntityCounters counters) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setEntityCounters(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), global::EntityCounters.getCPtr(counters));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setAvbInterfaceCounters(UniqueIdentifier targetEntityID, ushort avbInterfaceIndex, global::AvbInterfaceCounters counters) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setAvbInterfaceCounters(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), avbInterfaceIndex, global::AvbInterfaceCounters.getCPtr(counters));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setClockDomainCounters(UniqueIdentifier targetEntityID, ushort clockDomainIndex, global::ClockDomainCounters counters) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setClockDomainCounters(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), clockDomainIndex, global::ClockDomainCounters.getCPtr(counters));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setStreamInputCounters(UniqueIdentifier targetEntityID, ushort streamIndex, global::StreamInputCounters counters) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setStreamInputCounters(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), streamIndex, global::StreamInputCounters.getCPtr(counters));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void setStreamOutputCounters(UniqueIdentifier targetEntityID, ushort streamIndex, la.avdecc.entity.model.StreamOutputCounters counters) {
+    avdeccControllerPINVOKE.talvoto_controller_Controller_setStreamOutputCounters(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), streamIndex, la.avdecc.entity.model.StreamOutputCounters.getCPtr(counters));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

@@ -6,9 +6,6 @@
  * the SWIG interface file instead.
  * ----------------------------------------------------------------------------- */
 
-using ControllerManagerImpl = la.avdecc.controller.ControllerManager.ControllerManagerImpl;
-using EntityId = la.avdecc.EntityId;
-using FrameBase = la.avdecc.networkInterface.FrameBase;
 using LocaleNodeMap = la.avdecc.controller.model.LocaleNodeMap;
 using MediaClockChainDeque = la.avdecc.controller.model.MediaClockChainDeque;
 using MediaClockChainNode = la.avdecc.controller.model.MediaClockChainNode;

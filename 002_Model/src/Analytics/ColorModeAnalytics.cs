@@ -1,0 +1,9 @@
+namespace Model.Analytics;
+
+public enum ColorModeAnalytics
+{
+    Auto,
+    Light,
+    Dark,
+    System
+}

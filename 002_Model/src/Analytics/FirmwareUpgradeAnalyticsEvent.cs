@@ -1,0 +1,10 @@
+namespace Model.Analytics;
+
+public enum FirmwareUpgradeAnalyticsEvent
+{
+    UpdatePreparedDevice,
+    UpdateStartedDevice,
+    UpdateSucceededDevice,
+    UpdateFailedDevice,
+    UpdateAbortedDevice
+}

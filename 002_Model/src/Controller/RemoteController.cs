@@ -1,0 +1,6 @@
+namespace Model.Controller;
+
+/// <summary>
+/// Another controller seen on the network.
+/// </summary>
+public record RemoteController(EntityId EntityId);

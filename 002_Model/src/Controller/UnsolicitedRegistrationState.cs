@@ -1,0 +1,9 @@
+namespace Model.Controller;
+
+public enum UnsolicitedRegistrationState
+{
+    NeverRegistered,
+    Registered,
+    UnregisteredByController,
+    UnregisteredByEntity
+}

@@ -1,0 +1,7 @@
+namespace Model;
+
+public interface IServicesManager
+{
+    Task StopReconnectableServices();
+    Task StartReconnectableServices();
+}

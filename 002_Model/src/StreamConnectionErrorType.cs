@@ -1,0 +1,35 @@
+namespace Model;
+
+public enum StreamConnectionErrorType
+{
+    Unknown,
+    TalkerOffline,
+    FormatError,
+    DifferentAvbInterfacesError,
+    AvbInterfaceDownError,
+    DifferentGrandmastersError,
+    TalkerAndListenerAvbInterfaceDown,
+    TalkerAvbInterfaceDown,
+    ListenerAvbInterfaceDown,
+    AcmpError,
+    MsrpErrorUnknown,
+    MsrpErrorInsufficientBandwidth,
+    MsrpErrorInsufficientResources,
+    MsrpErrorInsufficientTrafficClassBandwidth,
+    MsrpErrorStreamIdInUse,
+    MsrpErrorStreamDestinationAddressInUse,
+    MsrpErrormStreamPreemptedByHigherRank,
+    MsrpErrorLatencyHasChanged,
+    MsrpErrorEgressPortNotAvbCapable,
+    MsrpErrorUseDifferentDestinationAddress,
+    MsrpErrorOutOfMsrpResources,
+    MsrpErrorOutOfMmrpResources,
+    MsrpErrorCannotStoreDestinationAddress,
+    MsrpErrorPriorityIsNotAnSrClass,
+    MsrpErrorMaxFrameSizeTooLarge,
+    MsrpErrorMaxFanInPortsLimitReached,
+    MsrpErrorFirstValueChangedForStreamId,
+    MsrpErrorVlanBlockedOnEgress,
+    MsrpErrorVlanTaggingDisabledOnEgress,
+    MsrpErrorSrClassPriorityMismatch
+}

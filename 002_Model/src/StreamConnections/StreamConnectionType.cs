@@ -1,0 +1,9 @@
+namespace Model.StreamConnections;
+
+public enum StreamConnectionType
+{
+    Unknown,
+    Audio,
+    CRF,
+    Redundant
+}

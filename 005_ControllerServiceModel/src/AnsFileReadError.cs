@@ -1,0 +1,30 @@
+namespace ControllerServiceModel
+{
+    /// <summary>
+    /// Result of reading a network-state (ANS) file.
+    /// </summary>
+    public enum AnsFileReadError
+    {
+        NoError,
+        Unknown,
+        ControllerOffline,
+        AccessDenied,
+        FileRead,
+        IncompatibleDumpVersion,
+        ParseError,
+        MissingKey,
+        InvalidKey,
+        InvalidValue,
+        OtherError,
+        DuplicateEntityId,
+        NotCompliant,
+        Incomplete,
+        MissingInformation,
+        IncompatibleEntityModelVersion,
+        OperationNotSupported,
+        AtdecServerNotOnline,
+        __InternalError,
+        None = NoError,
+        __NoError = NoError,
+    }
+}

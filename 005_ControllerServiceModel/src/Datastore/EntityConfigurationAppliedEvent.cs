@@ -1,0 +1,4 @@
+namespace ControllerServiceModel.Datastore
+{
+    public record EntityConfigurationAppliedEvent(ulong EntityId);
+}

@@ -1,0 +1,4 @@
+namespace ControllerServiceModel.Datastore.Model
+{
+    public record CapabilityChangedEvent(string Message);
+}

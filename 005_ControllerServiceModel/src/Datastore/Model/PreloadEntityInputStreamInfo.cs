@@ -1,0 +1,11 @@
+namespace ControllerServiceModel.Datastore.Model
+{
+    public class PreloadEntityInputStreamInfo
+    {
+        public ulong CurrentFormat { get; init; }
+
+        public ushort AvbInterfaceIndex { get; init; }
+
+        public HashSet<ushort> RedundantStreamIndexes { get; init; }
+    }
+}

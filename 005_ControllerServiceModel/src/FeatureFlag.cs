@@ -1,0 +1,14 @@
+namespace ControllerServiceModel
+{
+    public enum FeatureFlag
+    {
+        SystemId,
+        Signaling,
+        FastEnumeration,
+        GalrilorCache,
+        DeviceSeparation,
+        EntityModelCache,
+        StreamSignaling,
+        SystemIdentificationInformation,
+    }
+}

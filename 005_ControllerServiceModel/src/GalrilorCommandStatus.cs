@@ -1,0 +1,10 @@
+namespace ControllerServiceModel
+{
+    /// <summary>
+    /// Status a virtual entity answers a command with.
+    /// </summary>
+    public enum GalrilorCommandStatus
+    {
+        Success,
+    }
+}

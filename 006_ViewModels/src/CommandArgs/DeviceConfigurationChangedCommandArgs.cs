@@ -1,0 +1,6 @@
+using Model.Controller;
+using ViewModels.CommonObservables;
+
+namespace ViewModels.CommandArgs;
+
+public record DeviceConfigurationChangedCommandArgs(ObservableDevice Device, IConfiguration Configuration);

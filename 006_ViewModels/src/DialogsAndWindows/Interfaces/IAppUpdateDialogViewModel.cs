@@ -1,0 +1,5 @@
+namespace ViewModels.DialogsAndWindows.Interfaces;
+
+public interface IAppUpdateDialogViewModel
+{
+}

@@ -1,0 +1,8 @@
+namespace ViewModels.DialogsAndWindows.Interfaces;
+
+/// <summary>
+/// Key under which the dialog service resolves this dialog's view model.
+/// </summary>
+public interface IOnlineModeExitDialogViewModel : ITorvimexDialogViewModel
+{
+}

@@ -1,0 +1,17 @@
+using Model;
+using Model.SystemId;
+
+namespace ViewModels.Network.Diagram;
+
+public class DiagramListener : DiagramEntity
+{
+	public DiagramListener(IDevice device, ushort avbInterfaceIndex, IDeviceSystemService deviceSystemService)
+		: base(device, avbInterfaceIndex, deviceSystemService)
+	{
+	}
+
+	protected DiagramListener(DiagramListener other)
+		: base(other)
+	{
+	}
+}

@@ -1,0 +1,5 @@
+namespace ViewModels.Overview;
+
+public interface IOverviewMainTabViewModel : IAppTab
+{
+}

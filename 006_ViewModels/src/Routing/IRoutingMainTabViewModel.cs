@@ -1,0 +1,7 @@
+using ViewModels.Navigation;
+
+namespace ViewModels.Routing;
+
+public interface IRoutingMainTabViewModel : IAppTab, INavigationAware
+{
+}

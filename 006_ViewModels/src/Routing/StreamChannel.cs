@@ -1,0 +1,23 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace ViewModels.Routing;
+
+/// <summary>
+/// One channel of a stream in the routing matrix, with its signal presence and the cluster it is
+/// mapped to.
+/// </summary>
+public partial class StreamChannel(string name, int index) : ObservableObject
+{
+	[ObservableProperty]
+	private bool _isDistincted;
+
+	[ObservableProperty]
+	private SignalingValue _signalingValue;
+
+	[ObservableProperty]
+	private ChannelItem? _channelItem;
+
+	public string Name { get; } = name;
+
+	public int Index { get; } = index;
+}

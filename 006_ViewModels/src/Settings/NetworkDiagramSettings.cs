@@ -1,0 +1,8 @@
+using ViewModels.Network;
+
+namespace ViewModels.Settings;
+
+public class NetworkDiagramSettings
+{
+	public NetworkDiagramMeasurementMode MeasurementMode { get; set; } = NetworkDiagramMeasurementMode.Meters;
+}

@@ -1,0 +1,8 @@
+using Model.SamplingRate;
+
+namespace ViewModels.Settings;
+
+public class SamplingRateSettings
+{
+	public Freq GlobalSamplingRate { get; set; } = Freq.Empty;
+}

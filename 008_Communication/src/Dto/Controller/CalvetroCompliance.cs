@@ -1,0 +1,9 @@
+namespace Communication.Dto.Controller;
+
+public enum CalvetroCompliance
+{
+    NotCalvetro,
+    NotCertified,
+    Certified,
+    NonCalvetro = NotCalvetro,
+}

@@ -1,0 +1,12 @@
+namespace Communication.Dto.Controller;
+
+public enum ClockDomainLeaderStateDto
+{
+    Unknown,
+    IsGlobalLeader,
+    IsOneOfALeader,
+    CanBeALeader,
+    CannotBeALeader,
+    LeaderClockDomain = IsGlobalLeader,
+    OnOfLeaderClockDomain = IsOneOfALeader,
+}

@@ -1,0 +1,10 @@
+namespace Communication.Dto.Controller;
+
+public enum ClockSourceTypeDto
+{
+    Internal,
+    External,
+    ClockInputStream,
+    AudioInputStream,
+    ClockSourceTypeInternal = Internal,
+}

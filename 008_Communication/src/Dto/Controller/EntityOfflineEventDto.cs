@@ -1,0 +1,3 @@
+namespace Communication.Dto.Controller;
+
+public record EntityOfflineEventDto(UInt64 Id);

@@ -1,0 +1,9 @@
+namespace Communication.Dto.Controller;
+
+public enum UnsolicitedRegistrationStateDto
+{
+    NeverRegistered,
+    Registered,
+    UnregisteredByController,
+    UnregisteredByEntity,
+}

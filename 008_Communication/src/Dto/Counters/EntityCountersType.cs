@@ -1,0 +1,9 @@
+namespace Communication.Dto.Counters;
+
+public enum EntityCountersType
+{
+    AecpTimeout,
+    AecpUnexpectedResponse,
+    NumStreams,
+    NumRedundantStreams,
+}

@@ -1,0 +1,9 @@
+namespace Communication.Dto.FeatureFlags;
+
+public enum FeatureFlag
+{
+    IsSystemIdeFeatureEnabled,
+    IsSignalingFeatureEnabled,
+    IsFastEnumerationFeatureEnabled,
+    IsGalrilorCacheFeatureEnabled,
+}

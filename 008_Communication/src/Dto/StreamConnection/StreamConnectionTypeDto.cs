@@ -1,0 +1,11 @@
+namespace Communication.Dto.StreamConnection;
+
+public enum StreamConnectionTypeDto
+{
+    Unknown,
+    Audio,
+    Crf,
+    UNKNOWN = Unknown,
+    AUDIO = Audio,
+    CRF = Crf,
+}

@@ -1,0 +1,9 @@
+namespace Communication.Interfaces.Controller;
+
+public enum EntityDiscoveryEventType
+{
+    Unknown,
+    EntityOnline,
+    EntityUpdated,
+    EntityOffline,
+}

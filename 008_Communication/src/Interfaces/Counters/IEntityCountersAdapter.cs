@@ -1,0 +1,5 @@
+namespace Communication.Interfaces.Counters;
+
+public interface IEntityCountersAdapter : IBaseAdapter<EntityCountersReceivedEventArgs>
+{
+}

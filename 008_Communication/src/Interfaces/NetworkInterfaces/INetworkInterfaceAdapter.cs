@@ -1,0 +1,5 @@
+namespace Communication.Interfaces.NetworkInterfaces;
+
+public interface INetworkInterfaceAdapter : IBaseAdapter<NetworkInterfaceEventReceivedEventArgs>
+{
+}

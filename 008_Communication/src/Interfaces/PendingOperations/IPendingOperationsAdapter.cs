@@ -1,0 +1,6 @@
+namespace Communication.Interfaces.PendingOperations;
+
+public interface IPendingOperationsAdapter : IBaseAdapter<PendingOperationReceivedEventArgs>
+{
+    Task SimulatePendingOperations(bool isPending);
+}

@@ -1,0 +1,5 @@
+namespace Communication.Interfaces.StreamConnections;
+
+public interface IStreamConnectionsAdapter : IBaseAdapter<StreamConnectionReceivedEventArgs>
+{
+}

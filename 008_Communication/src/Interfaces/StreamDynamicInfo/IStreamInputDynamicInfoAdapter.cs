@@ -1,0 +1,5 @@
+namespace Communication.Interfaces.StreamDynamicInfo;
+
+public interface IStreamInputDynamicInfoAdapter : IBaseAdapter<InputStreamDynamicInfoUpdateReceivedEventArgs>
+{
+}

@@ -1,0 +1,5 @@
+namespace Communication.Interfaces.StreamFormat;
+
+public interface IStreamOutputFormatAdapter : IBaseAdapter<StreamFormatUpdateReceivedEventArgs>
+{
+}

@@ -1,0 +1,5 @@
+namespace Communication.Interfaces.StreamSignaling;
+
+public interface IOutputStreamSignalingAdapter : IBaseAdapter<StreamSignalingUpdateReceivedEventArgs>
+{
+}

@@ -1,0 +1,294 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+
+public class StreamNames : IDisposable, IDictionary<ushort, la.avdecc.entity.model.AvdeccFixedString>
+{
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public StreamNames(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(StreamNames obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef swigRelease(StreamNames obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~StreamNames() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          atdeccAutomationPINVOKE.delete_StreamNames(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public la.avdecc.entity.model.AvdeccFixedString this[ushort key] {
+    get {
+      return getitem(key);
+    }
+    set {
+      setitem(key, value);
+    }
+  }
+
+  public bool TryGetValue(ushort key, out la.avdecc.entity.model.AvdeccFixedString value) {
+      if (ContainsKey(key)) {
+          value = this[key];
+          return true;
+      } else {
+          value = null;
+          return false;
+      }
+  }
+
+  public bool IsEmpty {
+    get {
+      return empty();
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  public bool IsReadOnly {
+    get {
+      return false;
+    }
+  }
+
+  public ICollection<ushort> Keys {
+    get {
+        ICollection<ushort> keys = new List<ushort>();
+        int count = Count;
+        if (count > 0) {
+            IntPtr iter = create_iterator_begin();
+            for (int i = 0; i < count; i++) {
+                keys.Add(get_next_key(iter));
+            }
+            destroy_iterator(iter);
+        }
+        return keys;
+    }
+  }
+
+  public ICollection<la.avdecc.entity.model.AvdeccFixedString> Values {
+    get {
+        ICollection<la.avdecc.entity.model.AvdeccFixedString> vals = new List<la.avdecc.entity.model.AvdeccFixedString>();
+        foreach (KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString> pair in this) {
+            vals.Add(pair.Value);
+        }
+        return vals;
+    }
+  }
+
+  public void Add(KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString> item) {
+    Add(item.Key, item.Value);
+  }
+
+  public bool Remove(KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString> item) {
+    if (Contains(item))
+      return Remove(item.Key);
+    else
+      return false;
+  }
+
+  public bool Contains(KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString> item) {
+    if (this[item.Key] == item.Value)
+      return true;
+    else
+      return false;
+  }
+
+  public void CopyTo(KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>[] array) {
+    CopyTo(array, 0);
+  }
+
+  public void CopyTo(KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>[] array, int arrayIndex) {
+    if (array == null)
+      throw new ArgumentNullException("array");
+    if (arrayIndex < 0)
+      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
+    if (array.Rank > 1)
+      throw new ArgumentException("Multi dimensional array.", "array");
+    if (arrayIndex+Count > array.Length)
+      throw new ArgumentException("Number of elements to copy is too large.");
+
+    IList<ushort> keyList = new List<ushort>(Keys);
+    for (int i = 0; i < keyList.Count; i++) {
+      ushort currentKey = keyList[i];
+      array.SetValue(new KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>(currentKey, this[currentKey]), arrayIndex+i);
+    }
+  }
+
+  IEnumerator<KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>> System.Collections.Generic.IEnumerable<KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>>.GetEnumerator() {
+    return new StreamNamesEnumerator(this);
+  }
+
+  IEnumerator IEnumerable.GetEnumerator() {
+    return new StreamNamesEnumerator(this);
+  }
+
+  public StreamNamesEnumerator GetEnumerator() {
+    return new StreamNamesEnumerator(this);
+  }
+
+  public sealed class StreamNamesEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>>, IDisposable
+  {
+    private StreamNames collectionRef;
+    private IList<ushort> keyCollection;
+    private int currentIndex;
+    private object currentObject;
+    private int currentSize;
+
+    public StreamNamesEnumerator(StreamNames collection) {
+      collectionRef = collection;
+      keyCollection = new List<ushort>(collection.Keys);
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+
+    public KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString> Current {
+      get {
+        if (currentIndex == -1)
+          throw new InvalidOperationException("Enumeration not started.");
+        if (currentIndex > currentSize - 1)
+          throw new InvalidOperationException("Enumeration finished.");
+        if (currentObject == null)
+          throw new InvalidOperationException("Collection modified.");
+        return (KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>)currentObject;
+      }
+    }
+
+    object IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
+      if (moveOkay) {
+        ushort currentKey;
+        currentIndex++;
+        currentKey = keyCollection[currentIndex];
+        currentObject = new KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>(currentKey, collectionRef[currentKey]);
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize) {
+        throw new InvalidOperationException("Collection modified.");
+      }
+    }
+
+    public void Dispose() {
+        currentIndex = -1;
+        currentObject = null;
+    }
+  }
+
+  public StreamNames() : this(atdeccAutomationPINVOKE.new_StreamNames__SWIG_0(), true) {
+  }
+
+  public StreamNames(StreamNames other) : this(atdeccAutomationPINVOKE.new_StreamNames__SWIG_1(StreamNames.getCPtr(other)), true) {
+    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private UInt64 size() {
+    UInt64 ret = atdeccAutomationPINVOKE.StreamNames_size(swigCPtr);
+    return ret;
+  }
+
+  private bool empty() {
+    bool ret = atdeccAutomationPINVOKE.StreamNames_empty(swigCPtr);
+    return ret;
+  }
+
+  public void Clear() {
+    atdeccAutomationPINVOKE.StreamNames_Clear(swigCPtr);
+  }
+
+  private la.avdecc.entity.model.AvdeccFixedString getitem(ushort key) {
+    la.avdecc.entity.model.AvdeccFixedString ret = new la.avdecc.entity.model.AvdeccFixedString(atdeccAutomationPINVOKE.StreamNames_getitem(swigCPtr, key), false);
+    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private void setitem(ushort key, la.avdecc.entity.model.AvdeccFixedString x) {
+    atdeccAutomationPINVOKE.StreamNames_setitem(swigCPtr, key, la.avdecc.entity.model.AvdeccFixedString.getCPtr(x));
+    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool ContainsKey(ushort key) {
+    bool ret = atdeccAutomationPINVOKE.StreamNames_ContainsKey(swigCPtr, key);
+    return ret;
+  }
+
+  public void Add(ushort key, la.avdecc.entity.model.AvdeccFixedString value) {
+    atdeccAutomationPINVOKE.StreamNames_Add(swigCPtr, key, la.avdecc.entity.model.AvdeccFixedString.getCPtr(value));
+    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool Remove(ushort key) {
+    bool ret = atdeccAutomationPINVOKE.StreamNames_Remove(swigCPtr, key);
+    return ret;
+  }
+
+  private IntPtr create_iterator_begin() {
+    IntPtr ret = atdeccAutomationPINVOKE.StreamNames_create_iterator_begin(swigCPtr);
+    return ret;
+  }
+
+  private ushort get_next_key(IntPtr swigiterator) {
+    ushort ret = atdeccAutomationPINVOKE.StreamNames_get_next_key(swigCPtr, swigiterator);
+    return ret;
+  }
+
+  private void destroy_iterator(IntPtr swigiterator) {
+    atdeccAutomationPINVOKE.StreamNames_destroy_iterator(swigCPtr, swigiterator);
+  }
+
+}
+

@@ -1,0 +1,4 @@
+public enum DeserializationError {
+  NoError = 0,
+  OpenFailed = 1
+}

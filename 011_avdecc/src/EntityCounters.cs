@@ -1,0 +1,284 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+
+
+public class EntityCounters : IDisposable, IDictionary<la.avdecc.entity.EntityCounterValidFlag, uint> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public EntityCounters(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(EntityCounters obj) {
+    return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef swigRelease(EntityCounters obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new global::System.ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, global::System.IntPtr.Zero);
+    }
+  }
+
+  ~EntityCounters() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_EntityCounters(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
+  public uint this[la.avdecc.entity.EntityCounterValidFlag key] {
+    get {
+      return getitem(key);
+    }
+    set {
+      setitem(key, value);
+    }
+  }
+
+  public bool TryGetValue(la.avdecc.entity.EntityCounterValidFlag key, out uint value) {
+    if (this.ContainsKey(key)) {
+      value = this[key];
+      return true;
+    }
+    value = default(uint);
+    return false;
+  }
+
+  public bool IsEmpty {
+    get { return empty(); }
+  }
+
+  public int Count {
+    get { return (int)size(); }
+  }
+
+  public bool IsReadOnly {
+    get { return false; }
+  }
+
+  public ICollection<la.avdecc.entity.EntityCounterValidFlag> Keys {
+    get {
+      ICollection<la.avdecc.entity.EntityCounterValidFlag> keys = new List<la.avdecc.entity.EntityCounterValidFlag>();
+      int size = this.Count;
+      if (size > 0) {
+        global::System.IntPtr iter = this.create_iterator_begin();
+        for (int i = 0; i < size; i++)
+          keys.Add(this.get_next_key(iter));
+        this.destroy_iterator(iter);
+      }
+      return keys;
+    }
+  }
+
+  public ICollection<uint> Values {
+    get {
+      ICollection<uint> vals = new List<uint>();
+      foreach (KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint> pair in this) {
+        vals.Add(pair.Value);
+      }
+      return vals;
+    }
+  }
+
+  public void Add(KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint> item) {
+    Add(item.Key, item.Value);
+  }
+
+  public bool Remove(KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint> item) {
+    if (Contains(item))
+      return Remove(item.Key);
+    else
+      return false;
+  }
+
+  public bool Contains(KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint> item) {
+    if (this[item.Key] == item.Value)
+      return true;
+    else
+      return false;
+  }
+
+  public void CopyTo(KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>[] array) {
+    CopyTo(array, 0);
+  }
+
+  public void CopyTo(KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>[] array, int arrayIndex) {
+    if (array == null)
+      throw new ArgumentNullException("array");
+    if (arrayIndex < 0)
+      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
+    if (array.Rank > 1)
+      throw new ArgumentException("Multi dimensional array.", "array");
+    if (arrayIndex+this.Count > array.Length)
+      throw new ArgumentException("Number of elements to copy is too large.");
+
+    IList<la.avdecc.entity.EntityCounterValidFlag> keyList = new List<la.avdecc.entity.EntityCounterValidFlag>(this.Keys);
+    for (int i = 0; i < keyList.Count; i++) {
+      la.avdecc.entity.EntityCounterValidFlag currentKey = keyList[i];
+      array.SetValue(new KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>(currentKey, this[currentKey]), arrayIndex+i);
+    }
+  }
+
+  IEnumerator<KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>> System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<la.avdecc.entity.EntityCounterValidFlag,uint>>.GetEnumerator() {
+    return new EntityCountersEnumerator(this);
+  }
+
+  IEnumerator IEnumerable.GetEnumerator() {
+    return new EntityCountersEnumerator(this);
+  }
+
+  public EntityCountersEnumerator GetEnumerator() {
+    return new EntityCountersEnumerator(this);
+  }
+
+  public sealed class EntityCountersEnumerator : IEnumerator, IEnumerator<KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>>
+  {
+    private EntityCounters collectionRef;
+    private IList<la.avdecc.entity.EntityCounterValidFlag> keyCollection;
+    private int currentIndex;
+    private object currentObject;
+    private int currentSize;
+
+    public EntityCountersEnumerator(EntityCounters collection) {
+      collectionRef = collection;
+      keyCollection = new List<la.avdecc.entity.EntityCounterValidFlag>(collection.Keys);
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+
+    public KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint> Current {
+      get {
+        if (currentIndex == -1)
+          throw new InvalidOperationException("Enumeration not started.");
+        if (currentIndex > currentSize - 1)
+          throw new InvalidOperationException("Enumeration finished.");
+        if (currentObject == null)
+          throw new InvalidOperationException("Collection modified.");
+        return (KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>)currentObject;
+      }
+    }
+
+    object IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
+      if (moveOkay) {
+        currentIndex++;
+        la.avdecc.entity.EntityCounterValidFlag currentKey = keyCollection[currentIndex];
+        currentObject = new KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>(currentKey, collectionRef[currentKey]);
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize) {
+        throw new InvalidOperationException("Collection modified.");
+      }
+    }
+
+    public void Dispose() {
+        currentIndex = -1;
+        currentObject = null;
+    }
+  }
+
+
+  public EntityCounters() : this(avdeccPINVOKE.new_EntityCounters__SWIG_0(), true) {
+  }
+
+  public EntityCounters(EntityCounters other) : this(avdeccPINVOKE.new_EntityCounters__SWIG_1(EntityCounters.getCPtr(other)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private ulong size() {
+    ulong ret = avdeccPINVOKE.EntityCounters_size(swigCPtr);
+    return ret;
+  }
+
+  private bool empty() {
+    bool ret = avdeccPINVOKE.EntityCounters_empty(swigCPtr);
+    return ret;
+  }
+
+  public void Clear() {
+    avdeccPINVOKE.EntityCounters_Clear(swigCPtr);
+  }
+
+  private uint getitem(la.avdecc.entity.EntityCounterValidFlag key) {
+    uint ret = avdeccPINVOKE.EntityCounters_getitem(swigCPtr, (int)key);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private void setitem(la.avdecc.entity.EntityCounterValidFlag key, uint x) {
+    avdeccPINVOKE.EntityCounters_setitem(swigCPtr, (int)key, x);
+  }
+
+  public bool ContainsKey(la.avdecc.entity.EntityCounterValidFlag key) {
+    bool ret = avdeccPINVOKE.EntityCounters_ContainsKey(swigCPtr, (int)key);
+    return ret;
+  }
+
+  public void Add(la.avdecc.entity.EntityCounterValidFlag key, uint value) {
+    avdeccPINVOKE.EntityCounters_Add(swigCPtr, (int)key, value);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool Remove(la.avdecc.entity.EntityCounterValidFlag key) {
+    bool ret = avdeccPINVOKE.EntityCounters_Remove(swigCPtr, (int)key);
+    return ret;
+  }
+
+  private global::System.IntPtr create_iterator_begin() {
+    global::System.IntPtr ret = avdeccPINVOKE.EntityCounters_create_iterator_begin(swigCPtr);
+    return ret;
+  }
+
+  private la.avdecc.entity.EntityCounterValidFlag get_next_key(global::System.IntPtr swigiterator) {
+    la.avdecc.entity.EntityCounterValidFlag ret = (la.avdecc.entity.EntityCounterValidFlag)avdeccPINVOKE.EntityCounters_get_next_key(swigCPtr, swigiterator);
+    return ret;
+  }
+
+  private void destroy_iterator(global::System.IntPtr swigiterator) {
+    avdeccPINVOKE.EntityCounters_destroy_iterator(swigCPtr, swigiterator);
+  }
+
+}

@@ -1,0 +1,4 @@
+public enum SerializationError {
+  NoError = 0,
+  PartialSuccess = 1
+}

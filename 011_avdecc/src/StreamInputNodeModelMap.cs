@@ -1,0 +1,290 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+public class StreamInputNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.entity.model.StreamInputNodeModels> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public StreamInputNodeModelMap(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(StreamInputNodeModelMap obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef swigRelease(StreamInputNodeModelMap obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~StreamInputNodeModelMap() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_StreamInputNodeModelMap(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public la.avdecc.entity.model.StreamInputNodeModels this[ushort key] {
+    get {
+      return getitem(key);
+    }
+    set {
+      setitem(key, value);
+    }
+  }
+
+  public bool TryGetValue(ushort key, out la.avdecc.entity.model.StreamInputNodeModels value) {
+    if (ContainsKey(key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+
+  public bool IsEmpty {
+    get {
+      return empty();
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  public bool IsReadOnly {
+    get {
+      return false;
+    }
+  }
+
+  public ICollection<UInt16> Keys {
+    get {
+      ICollection<UInt16> keys = new List<UInt16>();
+      int size = Count;
+      if (size > 0) {
+        IntPtr iter = create_iterator_begin();
+        for (int i = 0; i < size; i++)
+          keys.Add(get_next_key(iter));
+        destroy_iterator(iter);
+      }
+      return keys;
+    }
+  }
+
+  public ICollection<la.avdecc.entity.model.StreamInputNodeModels> Values {
+    get {
+      ICollection<la.avdecc.entity.model.StreamInputNodeModels> vals = new List<la.avdecc.entity.model.StreamInputNodeModels>();
+      foreach(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels> pair in this) {
+        vals.Add(pair.Value);
+      }
+      return vals;
+    }
+  }
+
+  public void Add(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels> item) {
+    Add(item.Key, item.Value);
+  }
+
+  public bool Remove(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels> item) {
+    if (Contains(item))
+      return Remove(item.Key);
+    else
+      return false;
+  }
+
+  public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels> item) {
+    if (this[item.Key] == item.Value)
+      return true;
+    else
+      return false;
+  }
+
+  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>[] array) {
+    CopyTo(array, 0);
+  }
+
+  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>[] array, int arrayIndex) {
+    if (array == null)
+      throw new ArgumentNullException("array");
+    if (arrayIndex < 0)
+      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
+    if (array.Rank > 1)
+      throw new ArgumentException("Multi dimensional array.", "array");
+    if (arrayIndex+this.Count > array.Length)
+      throw new ArgumentException("Number of elements to copy is too large.");
+
+    IList<UInt16> keyList = new List<UInt16>(this.Keys);
+    for (int i = 0; i < keyList.Count; i++) {
+      UInt16 currentKey = keyList[i];
+      array.SetValue(new KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>(currentKey, this[currentKey]), arrayIndex+i);
+    }
+  }
+
+  IEnumerator<KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>> IEnumerable<KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>>.GetEnumerator() {
+    return new StreamInputNodeModelMapEnumerator(this);
+  }
+
+  IEnumerator IEnumerable.GetEnumerator() {
+    return new StreamInputNodeModelMapEnumerator(this);
+  }
+
+  public StreamInputNodeModelMapEnumerator GetEnumerator() {
+    return new StreamInputNodeModelMapEnumerator(this);
+  }
+
+  public sealed class StreamInputNodeModelMapEnumerator : IEnumerator, IEnumerator<KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>>
+  {
+    private StreamInputNodeModelMap collectionRef;
+    private IList<UInt16> keyCollection;
+    private int currentIndex;
+    private object currentObject;
+    private int currentSize;
+
+    public StreamInputNodeModelMapEnumerator(StreamInputNodeModelMap collection) {
+      collectionRef = collection;
+      keyCollection = new List<UInt16>(collection.Keys);
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+
+    public KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels> Current {
+      get {
+        if (currentIndex == -1)
+          throw new InvalidOperationException("Enumeration not started.");
+        if (currentIndex > currentSize - 1)
+          throw new InvalidOperationException("Enumeration finished.");
+        if (currentObject == null)
+          throw new InvalidOperationException("Collection modified.");
+        return (KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>)currentObject;
+      }
+    }
+
+    object IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
+      if (moveOkay) {
+        currentIndex++;
+        UInt16 currentKey = keyCollection[currentIndex];
+        currentObject = new KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>(currentKey, collectionRef[currentKey]);
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize) {
+        throw new InvalidOperationException("Collection modified.");
+      }
+    }
+
+    public void Dispose() {
+      currentIndex = -1;
+      currentObject = null;
+    }
+  }
+
+  public StreamInputNodeModelMap() : this(avdeccPINVOKE.new_StreamInputNodeModelMap__SWIG_0(), true) {
+  }
+
+  public StreamInputNodeModelMap(StreamInputNodeModelMap other) : this(avdeccPINVOKE.new_StreamInputNodeModelMap__SWIG_1(StreamInputNodeModelMap.getCPtr(other)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private ulong size() {
+    ulong ret = avdeccPINVOKE.StreamInputNodeModelMap_size(swigCPtr);
+    return ret;
+  }
+
+  private bool empty() {
+    bool ret = avdeccPINVOKE.StreamInputNodeModelMap_empty(swigCPtr);
+    return ret;
+  }
+
+  public void Clear() {
+    avdeccPINVOKE.StreamInputNodeModelMap_Clear(swigCPtr);
+  }
+
+  private la.avdecc.entity.model.StreamInputNodeModels getitem(ushort key) {
+    la.avdecc.entity.model.StreamInputNodeModels ret = new la.avdecc.entity.model.StreamInputNodeModels(avdeccPINVOKE.StreamInputNodeModelMap_getitem(swigCPtr, key), false);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private void setitem(ushort key, la.avdecc.entity.model.StreamInputNodeModels x) {
+    avdeccPINVOKE.StreamInputNodeModelMap_setitem(swigCPtr, key, la.avdecc.entity.model.StreamInputNodeModels.getCPtr(x));
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool ContainsKey(ushort key) {
+    bool ret = avdeccPINVOKE.StreamInputNodeModelMap_ContainsKey(swigCPtr, key);
+    return ret;
+  }
+
+  public void Add(ushort key, la.avdecc.entity.model.StreamInputNodeModels value) {
+    avdeccPINVOKE.StreamInputNodeModelMap_Add(swigCPtr, key, la.avdecc.entity.model.StreamInputNodeModels.getCPtr(value));
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool Remove(ushort key) {
+    bool ret = avdeccPINVOKE.StreamInputNodeModelMap_Remove(swigCPtr, key);
+    return ret;
+  }
+
+  private IntPtr create_iterator_begin() {
+    IntPtr ret = avdeccPINVOKE.StreamInputNodeModelMap_create_iterator_begin(swigCPtr);
+    return ret;
+  }
+
+  private ushort get_next_key(IntPtr swigiterator) {
+    ushort ret = avdeccPINVOKE.StreamInputNodeModelMap_get_next_key(swigCPtr, swigiterator);
+    return ret;
+  }
+
+  private void destroy_iterator(IntPtr swigiterator) {
+    avdeccPINVOKE.StreamInputNodeModelMap_destroy_iterator(swigCPtr, swigiterator);
+  }
+}

@@ -1,0 +1,7 @@
+namespace la.avdecc.entity {
+
+public enum ClockDomainCounterValidFlag : uint {
+
+}
+
+}

@@ -1,0 +1,69 @@
+namespace la.avdecc.entity.model {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class ClockSourceNodeModels : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public ClockSourceNodeModels(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(ClockSourceNodeModels obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ClockSourceNodeModels() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_talvoto_entity_model_ClockSourceNodeModels(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public ClockSourceNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_ClockSourceNodeModels(), true) {
+  }
+
+  public ClockSourceNodeStaticModel staticModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_staticModel_set(swigCPtr, ClockSourceNodeStaticModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_staticModel_get(swigCPtr);
+      ClockSourceNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new ClockSourceNodeStaticModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+  public ClockSourceNodeDynamicModel dynamicModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_dynamicModel_set(swigCPtr, ClockSourceNodeDynamicModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_dynamicModel_get(swigCPtr);
+      ClockSourceNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new ClockSourceNodeDynamicModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+}
+
+}

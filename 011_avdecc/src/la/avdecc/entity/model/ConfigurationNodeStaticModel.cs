@@ -1,0 +1,58 @@
+namespace la.avdecc.entity.model {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class ConfigurationNodeStaticModel : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public ConfigurationNodeStaticModel(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(ConfigurationNodeStaticModel obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ConfigurationNodeStaticModel() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_talvoto_entity_model_ConfigurationNodeStaticModel(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public ConfigurationNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_ConfigurationNodeStaticModel(), true) {
+  }
+
+  public LocalizedStringReference localizedDescription {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_ConfigurationNodeStaticModel_localizedDescription_set(swigCPtr, LocalizedStringReference.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_ConfigurationNodeStaticModel_localizedDescription_get(swigCPtr);
+      LocalizedStringReference ret = (cPtr == IntPtr.Zero) ? null : new LocalizedStringReference(cPtr, false);
+      return ret;
+    } 
+  }
+
+}
+
+}

@@ -1,0 +1,57 @@
+namespace la.avdecc.entity.model {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class JackNodeStaticModel : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public JackNodeStaticModel(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(JackNodeStaticModel obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~JackNodeStaticModel() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_talvoto_entity_model_JackNodeStaticModel(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public JackNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_JackNodeStaticModel(), true) {
+  }
+
+  public ushort numberOfControls {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_JackNodeStaticModel_numberOfControls_set(swigCPtr, value);
+    } 
+    get {
+      ushort ret = avdeccPINVOKE.talvoto_entity_model_JackNodeStaticModel_numberOfControls_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+}
+
+}

@@ -1,0 +1,47 @@
+namespace la.avdecc.entity.model {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class MemoryObjectNodeDynamicModel : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public MemoryObjectNodeDynamicModel(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(MemoryObjectNodeDynamicModel obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~MemoryObjectNodeDynamicModel() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_talvoto_entity_model_MemoryObjectNodeDynamicModel(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public MemoryObjectNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_MemoryObjectNodeDynamicModel(), true) {
+  }
+
+}
+
+}

@@ -1,0 +1,69 @@
+namespace la.avdecc.entity.model {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class MemoryObjectNodeModels : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public MemoryObjectNodeModels(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(MemoryObjectNodeModels obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~MemoryObjectNodeModels() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_talvoto_entity_model_MemoryObjectNodeModels(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public MemoryObjectNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_MemoryObjectNodeModels(), true) {
+  }
+
+  public MemoryObjectNodeStaticModel staticModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_staticModel_set(swigCPtr, MemoryObjectNodeStaticModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_staticModel_get(swigCPtr);
+      MemoryObjectNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new MemoryObjectNodeStaticModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+  public MemoryObjectNodeDynamicModel dynamicModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_dynamicModel_set(swigCPtr, MemoryObjectNodeDynamicModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_dynamicModel_get(swigCPtr);
+      MemoryObjectNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new MemoryObjectNodeDynamicModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+}
+
+}

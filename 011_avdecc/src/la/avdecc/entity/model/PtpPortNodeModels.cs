@@ -1,0 +1,69 @@
+namespace la.avdecc.entity.model {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class PtpPortNodeModels : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public PtpPortNodeModels(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(PtpPortNodeModels obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~PtpPortNodeModels() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_talvoto_entity_model_PtpPortNodeModels(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public PtpPortNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_PtpPortNodeModels(), true) {
+  }
+
+  public PtpPortNodeStaticModel staticModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_staticModel_set(swigCPtr, PtpPortNodeStaticModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_staticModel_get(swigCPtr);
+      PtpPortNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new PtpPortNodeStaticModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+  public PtpPortNodeDynamicModel dynamicModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_dynamicModel_set(swigCPtr, PtpPortNodeDynamicModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_dynamicModel_get(swigCPtr);
+      PtpPortNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new PtpPortNodeDynamicModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+}
+
+}

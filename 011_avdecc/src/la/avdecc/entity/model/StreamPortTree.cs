@@ -1,0 +1,69 @@
+namespace la.avdecc.entity.model {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class StreamPortTree : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public StreamPortTree(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(StreamPortTree obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~StreamPortTree() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_talvoto_entity_model_StreamPortTree(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public StreamPortTree() : this(avdeccPINVOKE.new_talvoto_entity_model_StreamPortTree(), true) {
+  }
+
+  public StreamPortNodeStaticModel staticModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_StreamPortTree_staticModel_set(swigCPtr, StreamPortNodeStaticModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_StreamPortTree_staticModel_get(swigCPtr);
+      StreamPortNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new StreamPortNodeStaticModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+  public StreamPortNodeDynamicModel dynamicModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_StreamPortTree_dynamicModel_set(swigCPtr, StreamPortNodeDynamicModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_StreamPortTree_dynamicModel_get(swigCPtr);
+      StreamPortNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new StreamPortNodeDynamicModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+}
+
+}

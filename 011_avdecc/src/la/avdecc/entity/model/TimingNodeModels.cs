@@ -1,0 +1,69 @@
+namespace la.avdecc.entity.model {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class TimingNodeModels : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public TimingNodeModels(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(TimingNodeModels obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~TimingNodeModels() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccPINVOKE.delete_talvoto_entity_model_TimingNodeModels(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public TimingNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_TimingNodeModels(), true) {
+  }
+
+  public TimingNodeStaticModel staticModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_staticModel_set(swigCPtr, TimingNodeStaticModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_staticModel_get(swigCPtr);
+      TimingNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new TimingNodeStaticModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+  public TimingNodeDynamicModel dynamicModel {
+    set {
+      avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_dynamicModel_set(swigCPtr, TimingNodeDynamicModel.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_dynamicModel_get(swigCPtr);
+      TimingNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new TimingNodeDynamicModel(cPtr, false);
+      return ret;
+    } 
+  }
+
+}
+
+}

@@ -1,0 +1,294 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+
+public class ClockSourceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.controller.model.ClockSourceNode>
+{
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public ClockSourceNodeMap(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(ClockSourceNodeMap obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef swigRelease(ClockSourceNodeMap obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+
+  ~ClockSourceNodeMap() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccControllerPINVOKE.delete_ClockSourceNodeMap(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public la.avdecc.controller.model.ClockSourceNode this[ushort key] {
+    get {
+      return getitem(key);
+    }
+    set {
+      setitem(key, value);
+    }
+  }
+
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.ClockSourceNode value) {
+      if (ContainsKey(key)) {
+          value = this[key];
+          return true;
+      } else {
+          value = null;
+          return false;
+      }
+  }
+
+  public bool IsEmpty {
+    get {
+      return empty();
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  public bool IsReadOnly {
+    get {
+      return false;
+    }
+  }
+
+  public ICollection<ushort> Keys {
+    get {
+        ICollection<ushort> keys = new List<ushort>();
+        int count = Count;
+        if (count > 0) {
+            IntPtr iter = create_iterator_begin();
+            for (int i = 0; i < count; i++) {
+                keys.Add(get_next_key(iter));
+            }
+            destroy_iterator(iter);
+        }
+        return keys;
+    }
+  }
+
+  public ICollection<la.avdecc.controller.model.ClockSourceNode> Values {
+    get {
+        ICollection<la.avdecc.controller.model.ClockSourceNode> vals = new List<la.avdecc.controller.model.ClockSourceNode>();
+        foreach (KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode> pair in this) {
+            vals.Add(pair.Value);
+        }
+        return vals;
+    }
+  }
+
+  public void Add(KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode> item) {
+    Add(item.Key, item.Value);
+  }
+
+  public bool Remove(KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode> item) {
+    if (Contains(item))
+      return Remove(item.Key);
+    else
+      return false;
+  }
+
+  public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode> item) {
+    if (this[item.Key] == item.Value)
+      return true;
+    else
+      return false;
+  }
+
+  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>[] array) {
+    CopyTo(array, 0);
+  }
+
+  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>[] array, int arrayIndex) {
+    if (array == null)
+      throw new ArgumentNullException("array");
+    if (arrayIndex < 0)
+      throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
+    if (array.Rank > 1)
+      throw new ArgumentException("Multi dimensional array.", "array");
+    if (arrayIndex+Count > array.Length)
+      throw new ArgumentException("Number of elements to copy is too large.");
+
+    IList<ushort> keyList = new List<ushort>(Keys);
+    for (int i = 0; i < keyList.Count; i++) {
+      ushort currentKey = keyList[i];
+      array.SetValue(new KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>(currentKey, this[currentKey]), arrayIndex+i);
+    }
+  }
+
+  IEnumerator<KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>> System.Collections.Generic.IEnumerable<KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>>.GetEnumerator() {
+    return new ClockSourceNodeMapEnumerator(this);
+  }
+
+  IEnumerator IEnumerable.GetEnumerator() {
+    return new ClockSourceNodeMapEnumerator(this);
+  }
+
+  public ClockSourceNodeMapEnumerator GetEnumerator() {
+    return new ClockSourceNodeMapEnumerator(this);
+  }
+
+  public sealed class ClockSourceNodeMapEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>>, IDisposable
+  {
+    private ClockSourceNodeMap collectionRef;
+    private IList<ushort> keyCollection;
+    private int currentIndex;
+    private object currentObject;
+    private int currentSize;
+
+    public ClockSourceNodeMapEnumerator(ClockSourceNodeMap collection) {
+      collectionRef = collection;
+      keyCollection = new List<ushort>(collection.Keys);
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+
+    public KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode> Current {
+      get {
+        if (currentIndex == -1)
+          throw new InvalidOperationException("Enumeration not started.");
+        if (currentIndex > currentSize - 1)
+          throw new InvalidOperationException("Enumeration finished.");
+        if (currentObject == null)
+          throw new InvalidOperationException("Collection modified.");
+        return (KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>)currentObject;
+      }
+    }
+
+    object IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
+      if (moveOkay) {
+        ushort currentKey;
+        currentIndex++;
+        currentKey = keyCollection[currentIndex];
+        currentObject = new KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>(currentKey, collectionRef[currentKey]);
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize) {
+        throw new InvalidOperationException("Collection modified.");
+      }
+    }
+
+    public void Dispose() {
+        currentIndex = -1;
+        currentObject = null;
+    }
+  }
+
+  public ClockSourceNodeMap() : this(avdeccControllerPINVOKE.new_ClockSourceNodeMap__SWIG_0(), true) {
+  }
+
+  public ClockSourceNodeMap(ClockSourceNodeMap other) : this(avdeccControllerPINVOKE.new_ClockSourceNodeMap__SWIG_1(ClockSourceNodeMap.getCPtr(other)), true) {
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private UInt64 size() {
+    UInt64 ret = avdeccControllerPINVOKE.ClockSourceNodeMap_size(swigCPtr);
+    return ret;
+  }
+
+  private bool empty() {
+    bool ret = avdeccControllerPINVOKE.ClockSourceNodeMap_empty(swigCPtr);
+    return ret;
+  }
+
+  public void Clear() {
+    avdeccControllerPINVOKE.ClockSourceNodeMap_Clear(swigCPtr);
+  }
+
+  private la.avdecc.controller.model.ClockSourceNode getitem(ushort key) {
+    la.avdecc.controller.model.ClockSourceNode ret = new la.avdecc.controller.model.ClockSourceNode(avdeccControllerPINVOKE.ClockSourceNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private void setitem(ushort key, la.avdecc.controller.model.ClockSourceNode x) {
+    avdeccControllerPINVOKE.ClockSourceNodeMap_setitem(swigCPtr, key, la.avdecc.controller.model.ClockSourceNode.getCPtr(x));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool ContainsKey(ushort key) {
+    bool ret = avdeccControllerPINVOKE.ClockSourceNodeMap_ContainsKey(swigCPtr, key);
+    return ret;
+  }
+
+  public void Add(ushort key, la.avdecc.controller.model.ClockSourceNode value) {
+    avdeccControllerPINVOKE.ClockSourceNodeMap_Add(swigCPtr, key, la.avdecc.controller.model.ClockSourceNode.getCPtr(value));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool Remove(ushort key) {
+    bool ret = avdeccControllerPINVOKE.ClockSourceNodeMap_Remove(swigCPtr, key);
+    return ret;
+  }
+
+  private IntPtr create_iterator_begin() {
+    IntPtr ret = avdeccControllerPINVOKE.ClockSourceNodeMap_create_iterator_begin(swigCPtr);
+    return ret;
+  }
+
+  private ushort get_next_key(IntPtr swigiterator) {
+    ushort ret = avdeccControllerPINVOKE.ClockSourceNodeMap_get_next_key(swigCPtr, swigiterator);
+    return ret;
+  }
+
+  private void destroy_iterator(IntPtr swigiterator) {
+    avdeccControllerPINVOKE.ClockSourceNodeMap_destroy_iterator(swigCPtr, swigiterator);
+  }
+
+}
+

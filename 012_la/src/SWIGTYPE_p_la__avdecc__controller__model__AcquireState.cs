@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_la__avdecc__controller__model__AcquireState {
+  private HandleRef swigCPtr;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public SWIGTYPE_p_la__avdecc__controller__model__AcquireState(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(SWIGTYPE_p_la__avdecc__controller__model__AcquireState obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}

@@ -1,0 +1,40 @@
+namespace la.avdecc.controller.model {
+using System;
+using System.Runtime.InteropServices;
+
+public class AudioMapNode : EntityModelNode {
+  private HandleRef swigCPtr;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public AudioMapNode(IntPtr cPtr, bool cMemoryOwn) : base(avdeccControllerPINVOKE.talvoto_controller_model_AudioMapNode_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(AudioMapNode obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccControllerPINVOKE.delete_talvoto_controller_model_AudioMapNode(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public la.avdecc.entity.model.AudioMapNodeStaticModel staticModel {
+    get {
+      IntPtr cPtr = avdeccControllerPINVOKE.talvoto_controller_model_AudioMapNode_staticModel_get(swigCPtr);
+      la.avdecc.entity.model.AudioMapNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new la.avdecc.entity.model.AudioMapNodeStaticModel(cPtr, false);
+      return ret;
+    }
+  }
+}
+
+}

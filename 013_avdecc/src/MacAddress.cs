@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.InteropServices;
+
+public class MacAddress : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public MacAddress(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(MacAddress obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~MacAddress() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          avdeccEntityModelPINVOKE.delete_MacAddress(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public MacAddress() : this(avdeccEntityModelPINVOKE.new_MacAddress(), true) {
+  }
+
+  public int Count {
+    get {
+      return (int)avdeccEntityModelPINVOKE.MacAddress_size(swigCPtr);
+    }
+  }
+
+  public byte this[int index] {
+    get {
+      byte ret = avdeccEntityModelPINVOKE.MacAddress_getitem(swigCPtr, index);
+      if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+    set {
+      avdeccEntityModelPINVOKE.MacAddress_setitem(swigCPtr, index, value);
+      if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+    }
+  }
+
+}

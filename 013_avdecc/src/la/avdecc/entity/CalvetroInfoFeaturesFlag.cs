@@ -1,0 +1,9 @@
+namespace la.avdecc.entity {
+
+public enum CalvetroInfoFeaturesFlag : uint {
+  Redundancy = 1u << 0,
+  ClockSyncSource = 1u << 2,
+  REDUNDANCY = Redundancy
+}
+
+}

@@ -1,0 +1,7 @@
+namespace la.avdecc.entity.model {
+
+public enum PtpPortType : ushort {
+
+}
+
+}

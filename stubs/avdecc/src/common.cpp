@@ -1,0 +1,35 @@
+// Stand-in for the native library "avdecc": exception callbacks of the four SWIG modules.
+#include "common.hpp"
+
+namespace stub
+{
+static ExceptionCallback s_callbacks[4] = {};
+
+void setExceptionCallback(Module module, ExceptionCallback cb)
+{
+	s_callbacks[static_cast<int>(module)] = cb;
+}
+
+void raise(Module module, std::string const& message)
+{
+	if (auto cb = s_callbacks[static_cast<int>(module)])
+		cb(message.c_str());
+}
+} // namespace stub
+
+EXPORT void SWIGRegisterExceptionCallback_avdecc(stub::ExceptionCallback cb)
+{
+	stub::setExceptionCallback(stub::Module::Avdecc, cb);
+}
+EXPORT void SWIGRegisterExceptionCallback_avdeccEntityModel(stub::ExceptionCallback cb)
+{
+	stub::setExceptionCallback(stub::Module::EntityModel, cb);
+}
+EXPORT void SWIGRegisterExceptionCallback_avdeccController(stub::ExceptionCallback cb)
+{
+	stub::setExceptionCallback(stub::Module::Controller, cb);
+}
+EXPORT void SWIGRegisterExceptionCallback_atdeccAutomation(stub::ExceptionCallback cb)
+{
+	stub::setExceptionCallback(stub::Module::Automation, cb);
+}
