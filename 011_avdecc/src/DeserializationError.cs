@@ -1,4 +1,5 @@
 public enum DeserializationError {
   NoError = 0,
-  OpenFailed = 1
+  OpenFailed = 1,
+  ParseError = 2
 }

@@ -38,7 +38,26 @@ public partial class avdeccControllerPINVOKE {
     SWIGPendingException.Set(new global::System.ApplicationException(message));
   }
 
+  private static readonly ExceptionCallback controllerExceptionCallback = SetPendingControllerException;
+
+  private static readonly ExceptionCallback controlledEntityExceptionCallback = SetPendingControlledEntityException;
+
+  /// <summary>
+  /// Registers the callbacks through which native code raises the controller's own exception types.
+  /// </summary>
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="SWIGRegisterControllerExceptionCallbacks_avdeccController")]
+  public static extern void SWIGRegisterControllerExceptionCallbacks_avdeccController(ExceptionCallback controllerCallback, ExceptionCallback controlledEntityCallback);
+
+  static void SetPendingControllerException(string message) {
+    SWIGPendingException.Set(new la.avdecc.controller.ControllerException(message));
+  }
+
+  static void SetPendingControlledEntityException(string message) {
+    SWIGPendingException.Set(new la.avdecc.controller.ControlledEntityException(message));
+  }
+
   static avdeccControllerPINVOKE() {
     SWIGRegisterExceptionCallback_avdeccController(exceptionCallback);
+    SWIGRegisterControllerExceptionCallbacks_avdeccController(controllerExceptionCallback, controlledEntityExceptionCallback);
   }
 }

@@ -70,6 +70,11 @@ public class AudioMappingVector : IDisposable, global::System.Collections.Generi
     if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public void AddRange(AudioMappingVector values) {
+    avdeccEntityModelPINVOKE.AudioMappingVector_AddRange(swigCPtr, AudioMappingVector.getCPtr(values));
+    if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   private la.avdecc.entity.model.AudioMapping getitem(int index) {
     la.avdecc.entity.model.AudioMapping ret = new la.avdecc.entity.model.AudioMapping(avdeccEntityModelPINVOKE.AudioMappingVector_getitem(swigCPtr, index), false);
     if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();

@@ -37,30 +37,8 @@ public class AvbInfoFlags : IDisposable {
     }
   }
 
-  public AvbInfoFlags() : this(avdeccEntityModelPINVOKE.new_AvbInfoFlags(), true) {
-  }
-
-  public bool test(la.avdecc.entity.AvbInfoFlag flag) {
-    bool ret = avdeccEntityModelPINVOKE.AvbInfoFlags_test(swigCPtr, (byte)flag);
-    return ret;
-  }
-
   public AvbInfoFlags set(la.avdecc.entity.AvbInfoFlag flag) {
     AvbInfoFlags ret = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_set(swigCPtr, (byte)flag), false);
-    return ret;
-  }
-
-  public AvbInfoFlags reset(la.avdecc.entity.AvbInfoFlag flag) {
-    AvbInfoFlags ret = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_reset(swigCPtr, (byte)flag), false);
-    return ret;
-  }
-
-  public void clear() {
-    avdeccEntityModelPINVOKE.AvbInfoFlags_clear(swigCPtr);
-  }
-
-  public byte value() {
-    byte ret = avdeccEntityModelPINVOKE.AvbInfoFlags_value(swigCPtr);
     return ret;
   }
 

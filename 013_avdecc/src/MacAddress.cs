@@ -37,7 +37,19 @@ public class MacAddress : IDisposable {
     }
   }
 
-  public MacAddress() : this(avdeccEntityModelPINVOKE.new_MacAddress(), true) {
+  public MacAddress() : this(avdeccEntityModelPINVOKE.new_MacAddress__SWIG_0(), true) {
+  }
+
+  public MacAddress(MacAddress other) : this(avdeccEntityModelPINVOKE.new_MacAddress__SWIG_1(MacAddress.getCPtr(other)), true) {
+    if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public MacAddress(global::System.Collections.ICollection c) : this() {
+    if (c == null)
+      throw new ArgumentNullException("c");
+    int index = 0;
+    foreach (byte b in c)
+      this[index++] = b;
   }
 
   public int Count {

@@ -37,9 +37,6 @@ public class MsrpMappingVector : IDisposable, global::System.Collections.Generic
     }
   }
 
-  public MsrpMappingVector() : this(avdeccEntityModelPINVOKE.new_MsrpMappingVector(), true) {
-  }
-
   public int Count {
     get {
       return (int)avdeccEntityModelPINVOKE.MsrpMappingVector_size(swigCPtr);

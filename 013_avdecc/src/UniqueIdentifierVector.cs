@@ -37,9 +37,6 @@ public class UniqueIdentifierVector : IDisposable, global::System.Collections.Ge
     }
   }
 
-  public UniqueIdentifierVector() : this(avdeccEntityModelPINVOKE.new_UniqueIdentifierVector(), true) {
-  }
-
   public int Count {
     get {
       return (int)avdeccEntityModelPINVOKE.UniqueIdentifierVector_size(swigCPtr);

@@ -98,6 +98,9 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMappingVector_Add")]
   public static extern void AudioMappingVector_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMappingVector_AddRange")]
+  public static extern void AudioMappingVector_AddRange(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMappingVector_Clear")]
   public static extern void AudioMappingVector_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -107,20 +110,8 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMappingVector_size")]
   public static extern int AudioMappingVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInfoFlags_clear")]
-  public static extern void AvbInfoFlags_clear(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInfoFlags_reset")]
-  public static extern global::System.IntPtr AvbInfoFlags_reset(global::System.Runtime.InteropServices.HandleRef jarg1, byte jarg2);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInfoFlags_set")]
   public static extern global::System.IntPtr AvbInfoFlags_set(global::System.Runtime.InteropServices.HandleRef jarg1, byte jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInfoFlags_test")]
-  public static extern bool AvbInfoFlags_test(global::System.Runtime.InteropServices.HandleRef jarg1, byte jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInfoFlags_value")]
-  public static extern byte AvbInfoFlags_value(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceCounterValidFlags_Equals")]
   public static extern bool AvbInterfaceCounterValidFlags_Equals(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -1625,9 +1616,6 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioMappingVector")]
   public static extern global::System.IntPtr new_AudioMappingVector();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AvbInfoFlags")]
-  public static extern global::System.IntPtr new_AvbInfoFlags();
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AvbInterfaceCounterValidFlags")]
   public static extern global::System.IntPtr new_AvbInterfaceCounterValidFlags();
 
@@ -1652,14 +1640,14 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ListenerCapabilities")]
   public static extern global::System.IntPtr new_ListenerCapabilities();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_MacAddress")]
-  public static extern global::System.IntPtr new_MacAddress();
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_MacAddress__SWIG_0")]
+  public static extern global::System.IntPtr new_MacAddress__SWIG_0();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_MacAddress__SWIG_1")]
+  public static extern global::System.IntPtr new_MacAddress__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_MediaClockReferenceInfoFlags")]
   public static extern global::System.IntPtr new_MediaClockReferenceInfoFlags();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_MsrpMappingVector")]
-  public static extern global::System.IntPtr new_MsrpMappingVector();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_OptUInt8__SWIG_0")]
   public static extern global::System.IntPtr new_OptUInt8__SWIG_0();
@@ -1721,14 +1709,14 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputCounterValidFlagsCalvetroSignalPresence")]
   public static extern global::System.IntPtr new_StreamOutputCounterValidFlagsCalvetroSignalPresence();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_UniqueIdentifierVector")]
-  public static extern global::System.IntPtr new_UniqueIdentifierVector();
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_UniqueIdentifier__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_UniqueIdentifier__SWIG_0();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_UniqueIdentifier__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_UniqueIdentifier__SWIG_1(ulong jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_UniqueIdentifier__SWIG_2")]
+  public static extern global::System.IntPtr new_talvoto_UniqueIdentifier__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_AudioUnitDescriptor")]
   public static extern global::System.IntPtr new_talvoto_entity_model_AudioUnitDescriptor();
@@ -1754,9 +1742,6 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_CalvetroDynamicState__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_CalvetroDynamicState__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_CalvetroInfo")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_CalvetroInfo();
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_CalvetroVersion__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_entity_model_CalvetroVersion__SWIG_0();
 
@@ -1778,68 +1763,20 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_CalvetroVersion__SWIG_6")]
   public static extern global::System.IntPtr new_talvoto_entity_model_CalvetroVersion__SWIG_6(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ClockDomainDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ClockDomainDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ClockSourceDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ClockSourceDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ConfigurationDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ConfigurationDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ControlDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ControlDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_EntityDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_EntityDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ExternalPortDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ExternalPortDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_InternalPortDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_InternalPortDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_JackDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_JackDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_LocaleDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_LocaleDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_LocalizedStringReference")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_LocalizedStringReference();
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MediaClockReferenceInfo__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_entity_model_MediaClockReferenceInfo__SWIG_0();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MediaClockReferenceInfo__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_MediaClockReferenceInfo__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MemoryObjectDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_MemoryObjectDescriptor();
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MsrpMapping")]
   public static extern global::System.IntPtr new_talvoto_entity_model_MsrpMapping();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpInstanceDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_PtpInstanceDescriptor();
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_SamplingRate")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_SamplingRate(uint jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpPortDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_PtpPortDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_SamplingRate__SWIG_0")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_SamplingRate__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_SamplingRate__SWIG_1")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_SamplingRate__SWIG_1(uint jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamFormat__SWIG_0")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamFormat__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamFormat__SWIG_1")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamFormat__SWIG_1(ulong jarg1);
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamFormat")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_StreamFormat(ulong jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamIdentification")]
   public static extern global::System.IntPtr new_talvoto_entity_model_StreamIdentification();
@@ -1852,15 +1789,6 @@ public partial class avdeccEntityModelPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamInputInfoEx__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_StreamInputInfoEx__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamPortDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamPortDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StringsDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StringsDescriptor();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_TimingDescriptor")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_TimingDescriptor();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_raldelio_AsPath__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_raldelio_AsPath__SWIG_0();
@@ -2240,9 +2168,6 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_AvbInterfaceDescriptor_priority2_set")]
   public static extern void talvoto_entity_model_AvbInterfaceDescriptor_priority2_set(global::System.Runtime.InteropServices.HandleRef jarg1, byte jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_AvdeccFixedString_isValid")]
-  public static extern bool talvoto_entity_model_AvdeccFixedString_isValid(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_AvdeccFixedString_str")]
   public static extern string talvoto_entity_model_AvdeccFixedString_str(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -2263,12 +2188,6 @@ public partial class avdeccEntityModelPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_CalvetroDynamicState_systemUniqueID_set")]
   public static extern void talvoto_entity_model_CalvetroDynamicState_systemUniqueID_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_CalvetroInfo_certificationVersion_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_CalvetroInfo_certificationVersion_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_CalvetroInfo_certificationVersion_set")]
-  public static extern void talvoto_entity_model_CalvetroInfo_certificationVersion_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_CalvetroInfo_featuresFlags_get")]
   public static extern global::System.IntPtr talvoto_entity_model_CalvetroInfo_featuresFlags_get(global::System.Runtime.InteropServices.HandleRef jarg1);

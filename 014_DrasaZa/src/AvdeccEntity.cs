@@ -205,7 +205,7 @@ namespace DrasaZa
                 Calvetro = ResolveCalvetroConformance(entity),
                 SupportedCalvetroVersion = entity.getCalvetroCompatibilityVersion().to_string(),
                 FirmwareUpgrade = GetFirmwareUpgrade(currentConfiguration),
-                IsTalker = entity.getEntity().getTalkerCapabilities().test(TalkerCapability.IMPLEMENTED),
+                IsTalker = entity.getEntity().getTalkerCapabilities().test(TalkerCapability.Implemented),
                 IsListener = entity.getEntity().getListenerCapabilities().test(ListenerCapability.IMPLEMENTED),
             };
 

@@ -281,11 +281,11 @@ namespace DrasaZa
             }
             if (cs is InternalClockSource)
             {
-                return ClockSource.INTERNAL;
+                return ClockSource.InternalClock0;
             }
             if (cs is ExternalClockSource)
             {
-                return ClockSource.EXTERNAL;
+                return ClockSource.ExternalJackInput0;
             }
             // An LaClockSource wraps the library value directly, so it round-trips unchanged.
             if (cs is LaClockSource lacs)

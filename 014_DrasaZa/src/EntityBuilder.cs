@@ -6,7 +6,6 @@ using la.avdecc.controller;
 using la.avdecc.controller.model;
 using la.avdecc.entity;
 using la.avdecc.entity.model;
-using la.avdecc.utils;
 using ControllerServiceModel;
 using ControllerServiceModel.Exceptions;
 using ControllerServiceModel.Datastore.Model;
@@ -342,7 +341,7 @@ namespace DrasaZa
             }
 
             dynamicModel.counters = new StreamOutputCounters(
-                StreamOutputCounters.CounterType.Calvetro,
+                StreamOutputCounters.CounterType.Calvetro_12,
                 (uint)requiredCalvetroCounters.Select(f => (uint)f).Aggregate(0u, (v, sum) => sum + v),
                 descriptorCounters
             );

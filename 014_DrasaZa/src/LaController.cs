@@ -12,6 +12,10 @@ using la.atdeccAutomation;
 using NLog;
 using ChannelMapping = ControllerServiceModel.Datastore.Model.ChannelMapping;
 using EntityConfiguration = la.atdeccAutomation.EntityConfiguration;
+using LocalEntity = la.avdecc.entity.LocalEntity;
+using StreamOutputCounterValidFlag17221 = la.avdecc.entity.StreamOutputCounterValidFlag17221;
+using StreamOutputCounterValidFlagCalvetro12 = la.avdecc.entity.StreamOutputCounterValidFlagCalvetro12;
+using StreamOutputCounterValidFlagCalvetroSignalPresence = la.avdecc.entity.StreamOutputCounterValidFlagCalvetroSignalPresence;
 using PreloadEntityInputStreamInfo = ControllerServiceModel.Datastore.Model.PreloadEntityInputStreamInfo;
 using PreloadEntityOutputStreamInfo = ControllerServiceModel.Datastore.Model.PreloadEntityOutputStreamInfo;
 
@@ -243,11 +247,11 @@ namespace DrasaZa
             try
             {
                 // Both the offline case and a failing query report noConfig instead of throwing.
-                return IsOnline ? _automationController.getEntityConfigurationStatus(new UniqueIdentifier(entityId)) : EntityConfiguration.Status.noConfig;
+                return IsOnline ? _automationController.getEntityConfigurationStatus(new UniqueIdentifier(entityId)) : EntityConfiguration.Status.None;
             }
             catch (ApplicationException)
             {
-                return EntityConfiguration.Status.noConfig;
+                return EntityConfiguration.Status.None;
             }
         }
 
@@ -623,7 +627,7 @@ namespace DrasaZa
             // Redundant connections are left out, so each listener stream index maps to its
             // primary talker stream. A duplicate listener index would make ToDictionary throw.
             return listenerConfiguration?.Connections
-                .Where(c => c.Status != AvdeccConnectionStatus.Redundant)
+                .Where(c => c.Status != IAvdeccConnection.AvdeccConnectionStatus.Redundant)
                 .ToDictionary(c => c.ListenerStreamIndex, c => new PreloadTalkerStream
                 {
                     EntityId = c.TalkerEntityId,
@@ -939,12 +943,12 @@ namespace DrasaZa
                             match = calvetro12.TryGetValue(StreamOutputCounterValidFlagCalvetro12.StreamStart, out var val) &&
                                     calvetro12.TryGetValue(StreamOutputCounterValidFlagCalvetro12.StreamStop, out var val2) && val == val2;
                             break;
-                        case StreamOutputCounters.CounterType._17221:
+                        case StreamOutputCounters.CounterType.IEEE17221_2021:
                             var ieee17221 = counters.getCounters_17221();
                             match = ieee17221.TryGetValue(StreamOutputCounterValidFlag17221.StreamStart, out var val3) &&
                                    ieee17221.TryGetValue(StreamOutputCounterValidFlag17221.StreamStop, out var val4) && val3 == val4;
                             break;
-                        case StreamOutputCounters.CounterType.Counters_Calvetro_SignalPresence:
+                        case StreamOutputCounters.CounterType.Calvetro_SignalPresence:
                             var calvetroSignalPresence = counters.getCounters_CalvetroSignalPresence();
                             match = calvetroSignalPresence.TryGetValue(StreamOutputCounterValidFlagCalvetroSignalPresence.StreamStart, out var val5) &&
                                     calvetroSignalPresence.TryGetValue(StreamOutputCounterValidFlagCalvetroSignalPresence.StreamStop, out var val6) && val5 == val6;

@@ -4,6 +4,7 @@ using la.avdecc.controller;
 using la.avdecc.controller.model;
 using la.avdecc.entity;
 using NLog;
+using Utils = ControllerServiceModel.Utils;
 
 
 namespace DrasaZa

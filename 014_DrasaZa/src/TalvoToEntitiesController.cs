@@ -264,13 +264,13 @@ namespace DrasaZa
         {
             // Skipped when nothing is applied, so no status-changed notification fires for an
             // entity that had no configuration.
-            if (_controller.GetEntityConfigurationStatus(entityId) != la.atdeccAutomation.EntityConfiguration.Status.NoConfiguration)
+            if (_controller.GetEntityConfigurationStatus(entityId) != la.atdeccAutomation.EntityConfiguration.Status.None)
             {
                 _lastConfiguration.Remove(entityId);
                 _controller.ResetEntityConfiguration(entityId);
                 // The status change is pushed to the observer directly instead of waiting for the
                 // library to report it.
-                _configurationObserver.onEntityConfigurationStatusChanged(new la.avdecc.UniqueIdentifier(entityId), la.atdeccAutomation.EntityConfiguration.Status.NoConfiguration);
+                _configurationObserver.onEntityConfigurationStatusChanged(new la.avdecc.UniqueIdentifier(entityId), la.atdeccAutomation.EntityConfiguration.Status.None);
             }
         }
 

@@ -365,7 +365,7 @@ public class TalvoToEntitiesDataStore(IFeatureFlagsService featureFlags) : Contr
         {
             // Both Unlocked and Undefined map to 0, so 0 means no locking controller. Any other
             // state takes the id of the entity holding the lock.
-            avdeccEntity.LockingControllerEntityId = lockState == LockState.Unlocked || lockState == LockState.Undefined ?
+            avdeccEntity.LockingControllerEntityId = lockState == LockState.NotLocked || lockState == LockState.Undefined ?
                 0 : lockingEntity.getValue();
 
             _logger.Info($"entity {Utils.EntityIdToHex(entityId)} locked state {lockState} change to {Utils.EntityIdToHex(avdeccEntity.LockingControllerEntityId)}");
@@ -490,7 +490,7 @@ public class TalvoToEntitiesDataStore(IFeatureFlagsService featureFlags) : Contr
     private static void ResetStateOfVirtualEntity(Controller controller, ControlledEntity entity)
     {
         // Lock state
-        controller.setEntityLockedState(entity.getEntity().getEntityID(), LockState.Unlocked, UniqueIdentifier.getNullUniqueIdentifier());
+        controller.setEntityLockedState(entity.getEntity().getEntityID(), LockState.NotLocked, UniqueIdentifier.getNullUniqueIdentifier());
 
         // Stream Outputs counters
         foreach (var (streamIndex, streamOutputNode) in entity.getCurrentConfigurationNode().streamOutputs)
@@ -506,7 +506,7 @@ public class TalvoToEntitiesDataStore(IFeatureFlagsService featureFlags) : Contr
                 // counters keep their values, and unknown layouts are written back unchanged.
                 switch (countersCopy.getCounterType())
                 {
-                    case StreamOutputCounters.CounterType.Avb_17221:
+                    case StreamOutputCounters.CounterType.IEEE17221_2021:
                         var counters_17221 = countersCopy.getCounters_17221();
 
                         counters_17221[StreamOutputCounterValidFlag17221.StreamStart] = 0;
@@ -520,7 +520,7 @@ public class TalvoToEntitiesDataStore(IFeatureFlagsService featureFlags) : Contr
                         counters_Calvetro12[StreamOutputCounterValidFlagCalvetro12.StreamStop] = 0;
                         countersCopy.setCounters_Calvetro12(counters_Calvetro12);
                         break;
-                    case StreamOutputCounters.CounterType.CalvetroSignalPresence:
+                    case StreamOutputCounters.CounterType.Calvetro_SignalPresence:
                         var counters_CalvetroSignalPresence = countersCopy.getCounters_CalvetroSignalPresence();
                         counters_CalvetroSignalPresence[StreamOutputCounterValidFlagCalvetroSignalPresence.StreamStart] = 0;
                         counters_CalvetroSignalPresence[StreamOutputCounterValidFlagCalvetroSignalPresence.StreamStop] = 0;

@@ -65,7 +65,9 @@ namespace la.atdeccAutomation {
     ExternalJackInput12 = 112,
     ExternalJackInput13 = 113,
     ExternalJackInput14 = 114,
-    ExternalJackInput15 = 115
+    ExternalJackInput15 = 115,
+    INTERNAL = InternalClock0,
+    EXTERNAL = ExternalJackInput0
   }
 
 }

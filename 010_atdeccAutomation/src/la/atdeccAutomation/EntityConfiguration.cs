@@ -194,7 +194,10 @@ namespace la.atdeccAutomation {
       Processing = 3,
       Applied = 4,
       Conflict = 5,
-      Error = 6
+      Error = 6,
+      NoConfiguration = None,
+      noConfig = None,
+      Running = Processing
     }
 
     public enum PendingReason {

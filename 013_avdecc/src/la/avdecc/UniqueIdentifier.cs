@@ -45,6 +45,10 @@ public class UniqueIdentifier : IDisposable {
   public UniqueIdentifier(ulong identifier) : this(avdeccEntityModelPINVOKE.new_talvoto_UniqueIdentifier__SWIG_1(identifier), true) {
   }
 
+  public UniqueIdentifier(UniqueIdentifier other) : this(avdeccEntityModelPINVOKE.new_talvoto_UniqueIdentifier__SWIG_2(UniqueIdentifier.getCPtr(other)), true) {
+    if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public ulong getValue() {
     ulong ret = avdeccEntityModelPINVOKE.talvoto_UniqueIdentifier_getValue(swigCPtr);
     return ret;

@@ -39,7 +39,9 @@ public class ProtocolInterface : IDisposable {
     }
   }
 
-  public enum Type : byte {
+  public enum Type {
+    PROTOCOL_OFFLINE = 1 << 0,
+    PROTOCOL_ETH = 1 << 1
   }
 
 }

@@ -95,7 +95,9 @@ public class ControlledEntity : IDisposable {
     Calvetro = 0x00000001 << 1,
     IEEE17221Warning = 0x00000001 << 5,
     CalvetroWarning = 0x00000001 << 6,
-    Misbehaving = 0x00000001 << 7
+    Misbehaving = 0x00000001 << 7,
+    CALVETRO = Calvetro,
+    MISBEHAVING = Misbehaving
   }
 
   public enum InterfaceLinkStatus {

@@ -39,9 +39,6 @@ public class AudioClusterNodeDynamicModel : IDisposable {
     }
   }
 
-  public AudioClusterNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_AudioClusterNodeDynamicModel(), true) {
-  }
-
   public AvdeccFixedString objectName {
     set {
       avdeccPINVOKE.talvoto_entity_model_AudioClusterNodeDynamicModel_objectName_set(swigCPtr, AvdeccFixedString.getCPtr(value));

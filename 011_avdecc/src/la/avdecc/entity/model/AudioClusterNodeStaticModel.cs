@@ -39,9 +39,6 @@ public class AudioClusterNodeStaticModel : IDisposable {
     }
   }
 
-  public AudioClusterNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_AudioClusterNodeStaticModel(), true) {
-  }
-
   public LocalizedStringReference localizedDescription {
     set {
       avdeccPINVOKE.talvoto_entity_model_AudioClusterNodeStaticModel_localizedDescription_set(swigCPtr, LocalizedStringReference.getCPtr(value));

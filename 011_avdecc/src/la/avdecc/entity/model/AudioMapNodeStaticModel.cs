@@ -39,9 +39,6 @@ public class AudioMapNodeStaticModel : IDisposable {
     }
   }
 
-  public AudioMapNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_AudioMapNodeStaticModel(), true) {
-  }
-
   public AudioMappingVector mappings {
     set {
       avdeccPINVOKE.talvoto_entity_model_AudioMapNodeStaticModel_mappings_set(swigCPtr, AudioMappingVector.getCPtr(value));

@@ -39,9 +39,6 @@ public class ClockSourceNodeDynamicModel : IDisposable {
     }
   }
 
-  public ClockSourceNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_ClockSourceNodeDynamicModel(), true) {
-  }
-
   public AvdeccFixedString objectName {
     set {
       avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeDynamicModel_objectName_set(swigCPtr, AvdeccFixedString.getCPtr(value));

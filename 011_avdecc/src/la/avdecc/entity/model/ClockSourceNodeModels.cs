@@ -39,9 +39,6 @@ public class ClockSourceNodeModels : IDisposable {
     }
   }
 
-  public ClockSourceNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_ClockSourceNodeModels(), true) {
-  }
-
   public ClockSourceNodeStaticModel staticModel {
     set {
       avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_staticModel_set(swigCPtr, ClockSourceNodeStaticModel.getCPtr(value));

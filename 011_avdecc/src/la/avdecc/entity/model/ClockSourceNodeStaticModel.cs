@@ -39,9 +39,6 @@ public class ClockSourceNodeStaticModel : IDisposable {
     }
   }
 
-  public ClockSourceNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_ClockSourceNodeStaticModel(), true) {
-  }
-
   public LocalizedStringReference localizedDescription {
     set {
       avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeStaticModel_localizedDescription_set(swigCPtr, LocalizedStringReference.getCPtr(value));

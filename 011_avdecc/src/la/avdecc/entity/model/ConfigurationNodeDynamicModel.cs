@@ -39,9 +39,6 @@ public class ConfigurationNodeDynamicModel : IDisposable {
     }
   }
 
-  public ConfigurationNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_ConfigurationNodeDynamicModel(), true) {
-  }
-
   public bool isActiveConfiguration {
     set {
       avdeccPINVOKE.talvoto_entity_model_ConfigurationNodeDynamicModel_isActiveConfiguration_set(swigCPtr, value);

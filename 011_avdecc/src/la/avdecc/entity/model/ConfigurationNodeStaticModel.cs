@@ -39,9 +39,6 @@ public class ConfigurationNodeStaticModel : IDisposable {
     }
   }
 
-  public ConfigurationNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_ConfigurationNodeStaticModel(), true) {
-  }
-
   public LocalizedStringReference localizedDescription {
     set {
       avdeccPINVOKE.talvoto_entity_model_ConfigurationNodeStaticModel_localizedDescription_set(swigCPtr, LocalizedStringReference.getCPtr(value));

@@ -39,9 +39,6 @@ public class ControlValues : IDisposable {
     }
   }
 
-  public ControlValues() : this(avdeccPINVOKE.new_talvoto_entity_model_ControlValues(), true) {
-  }
-
 }
 
 }

@@ -39,9 +39,6 @@ public class EntityNodeStaticModel : IDisposable {
     }
   }
 
-  public EntityNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_EntityNodeStaticModel(), true) {
-  }
-
   public LocalizedStringReference vendorNameString {
     set {
       avdeccPINVOKE.talvoto_entity_model_EntityNodeStaticModel_vendorNameString_set(swigCPtr, LocalizedStringReference.getCPtr(value));

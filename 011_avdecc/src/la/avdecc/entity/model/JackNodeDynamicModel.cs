@@ -39,9 +39,6 @@ public class JackNodeDynamicModel : IDisposable {
     }
   }
 
-  public JackNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_JackNodeDynamicModel(), true) {
-  }
-
 }
 
 }

@@ -39,9 +39,6 @@ public class JackNodeStaticModel : IDisposable {
     }
   }
 
-  public JackNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_JackNodeStaticModel(), true) {
-  }
-
   public ushort numberOfControls {
     set {
       avdeccPINVOKE.talvoto_entity_model_JackNodeStaticModel_numberOfControls_set(swigCPtr, value);

@@ -39,9 +39,6 @@ public class JackTree : IDisposable {
     }
   }
 
-  public JackTree() : this(avdeccPINVOKE.new_talvoto_entity_model_JackTree(), true) {
-  }
-
   public ControlNodeModelMap controlModels {
     set {
       avdeccPINVOKE.talvoto_entity_model_JackTree_controlModels_set(swigCPtr, ControlNodeModelMap.getCPtr(value));

@@ -39,9 +39,6 @@ public class LocaleTree : IDisposable {
     }
   }
 
-  public LocaleTree() : this(avdeccPINVOKE.new_talvoto_entity_model_LocaleTree(), true) {
-  }
-
   public StringsNodeModelMap stringsModels {
     set {
       avdeccPINVOKE.talvoto_entity_model_LocaleTree_stringsModels_set(swigCPtr, StringsNodeModelMap.getCPtr(value));

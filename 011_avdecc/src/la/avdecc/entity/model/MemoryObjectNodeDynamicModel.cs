@@ -39,9 +39,6 @@ public class MemoryObjectNodeDynamicModel : IDisposable {
     }
   }
 
-  public MemoryObjectNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_MemoryObjectNodeDynamicModel(), true) {
-  }
-
 }
 
 }

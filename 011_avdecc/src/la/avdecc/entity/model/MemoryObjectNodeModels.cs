@@ -39,9 +39,6 @@ public class MemoryObjectNodeModels : IDisposable {
     }
   }
 
-  public MemoryObjectNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_MemoryObjectNodeModels(), true) {
-  }
-
   public MemoryObjectNodeStaticModel staticModel {
     set {
       avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_staticModel_set(swigCPtr, MemoryObjectNodeStaticModel.getCPtr(value));

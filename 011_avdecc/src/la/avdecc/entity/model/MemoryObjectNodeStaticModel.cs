@@ -39,9 +39,6 @@ public class MemoryObjectNodeStaticModel : IDisposable {
     }
   }
 
-  public MemoryObjectNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_MemoryObjectNodeStaticModel(), true) {
-  }
-
   public MemoryObjectType memoryObjectType {
     set {
       avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeStaticModel_memoryObjectType_set(swigCPtr, (ushort)value);

@@ -39,9 +39,6 @@ public class PtpInstanceNodeDynamicModel : IDisposable {
     }
   }
 
-  public PtpInstanceNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_PtpInstanceNodeDynamicModel(), true) {
-  }
-
 }
 
 }

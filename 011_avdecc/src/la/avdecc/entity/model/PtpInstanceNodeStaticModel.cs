@@ -39,9 +39,6 @@ public class PtpInstanceNodeStaticModel : IDisposable {
     }
   }
 
-  public PtpInstanceNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_PtpInstanceNodeStaticModel(), true) {
-  }
-
 }
 
 }

@@ -39,9 +39,6 @@ public class PtpInstanceTree : IDisposable {
     }
   }
 
-  public PtpInstanceTree() : this(avdeccPINVOKE.new_talvoto_entity_model_PtpInstanceTree(), true) {
-  }
-
   public PtpPortNodeModelMap ptpPortModels {
     set {
       avdeccPINVOKE.talvoto_entity_model_PtpInstanceTree_ptpPortModels_set(swigCPtr, PtpPortNodeModelMap.getCPtr(value));

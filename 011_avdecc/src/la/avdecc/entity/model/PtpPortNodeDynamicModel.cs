@@ -39,9 +39,6 @@ public class PtpPortNodeDynamicModel : IDisposable {
     }
   }
 
-  public PtpPortNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_PtpPortNodeDynamicModel(), true) {
-  }
-
 }
 
 }

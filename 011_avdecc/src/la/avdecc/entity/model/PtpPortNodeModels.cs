@@ -39,9 +39,6 @@ public class PtpPortNodeModels : IDisposable {
     }
   }
 
-  public PtpPortNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_PtpPortNodeModels(), true) {
-  }
-
   public PtpPortNodeStaticModel staticModel {
     set {
       avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_staticModel_set(swigCPtr, PtpPortNodeStaticModel.getCPtr(value));

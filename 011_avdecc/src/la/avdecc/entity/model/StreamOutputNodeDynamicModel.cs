@@ -29,9 +29,6 @@ public class StreamOutputNodeDynamicModel : StreamNodeDynamicModel {
     }
   }
 
-  public StreamOutputNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_StreamOutputNodeDynamicModel(), true) {
-  }
-
   public StreamDynamicInfo streamDynamicInfo {
     set {
       avdeccPINVOKE.talvoto_entity_model_StreamOutputNodeDynamicModel_streamDynamicInfo_set(swigCPtr, StreamDynamicInfo.getCPtr(value));

@@ -39,9 +39,6 @@ public class StreamOutputNodeModels : IDisposable {
     }
   }
 
-  public StreamOutputNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_StreamOutputNodeModels(), true) {
-  }
-
   public StreamNodeStaticModel staticModel {
     set {
       avdeccPINVOKE.talvoto_entity_model_StreamOutputNodeModels_staticModel_set(swigCPtr, StreamNodeStaticModel.getCPtr(value));

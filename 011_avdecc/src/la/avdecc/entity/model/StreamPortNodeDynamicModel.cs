@@ -39,9 +39,6 @@ public class StreamPortNodeDynamicModel : IDisposable {
     }
   }
 
-  public StreamPortNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_StreamPortNodeDynamicModel(), true) {
-  }
-
   public AudioMappingVector dynamicAudioMap {
     set {
       avdeccPINVOKE.talvoto_entity_model_StreamPortNodeDynamicModel_dynamicAudioMap_set(swigCPtr, AudioMappingVector.getCPtr(value));

@@ -39,9 +39,6 @@ public class StreamPortNodeStaticModel : IDisposable {
     }
   }
 
-  public StreamPortNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_StreamPortNodeStaticModel(), true) {
-  }
-
   public ushort baseCluster {
     set {
       avdeccPINVOKE.talvoto_entity_model_StreamPortNodeStaticModel_baseCluster_set(swigCPtr, value);

@@ -39,9 +39,6 @@ public class StreamPortTree : IDisposable {
     }
   }
 
-  public StreamPortTree() : this(avdeccPINVOKE.new_talvoto_entity_model_StreamPortTree(), true) {
-  }
-
   public StreamPortNodeStaticModel staticModel {
     set {
       avdeccPINVOKE.talvoto_entity_model_StreamPortTree_staticModel_set(swigCPtr, StreamPortNodeStaticModel.getCPtr(value));

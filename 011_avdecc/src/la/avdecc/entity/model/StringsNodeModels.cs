@@ -39,9 +39,6 @@ public class StringsNodeModels : IDisposable {
     }
   }
 
-  public StringsNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_StringsNodeModels(), true) {
-  }
-
   public StringsNodeStaticModel staticModel {
     set {
       avdeccPINVOKE.talvoto_entity_model_StringsNodeModels_staticModel_set(swigCPtr, StringsNodeStaticModel.getCPtr(value));

@@ -39,9 +39,6 @@ public class StringsNodeStaticModel : IDisposable {
     }
   }
 
-  public StringsNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_StringsNodeStaticModel(), true) {
-  }
-
   public AvdeccFixedStrings strings {
     set {
       avdeccPINVOKE.talvoto_entity_model_StringsNodeStaticModel_strings_set(swigCPtr, AvdeccFixedStrings.getCPtr(value));

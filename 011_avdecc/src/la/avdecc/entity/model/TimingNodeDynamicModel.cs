@@ -39,9 +39,6 @@ public class TimingNodeDynamicModel : IDisposable {
     }
   }
 
-  public TimingNodeDynamicModel() : this(avdeccPINVOKE.new_talvoto_entity_model_TimingNodeDynamicModel(), true) {
-  }
-
 }
 
 }

@@ -39,9 +39,6 @@ public class TimingNodeModels : IDisposable {
     }
   }
 
-  public TimingNodeModels() : this(avdeccPINVOKE.new_talvoto_entity_model_TimingNodeModels(), true) {
-  }
-
   public TimingNodeStaticModel staticModel {
     set {
       avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_staticModel_set(swigCPtr, TimingNodeStaticModel.getCPtr(value));

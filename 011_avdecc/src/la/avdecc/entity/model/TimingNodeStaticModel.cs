@@ -39,9 +39,6 @@ public class TimingNodeStaticModel : IDisposable {
     }
   }
 
-  public TimingNodeStaticModel() : this(avdeccPINVOKE.new_talvoto_entity_model_TimingNodeStaticModel(), true) {
-  }
-
 }
 
 }

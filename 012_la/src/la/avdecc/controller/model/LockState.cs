@@ -12,6 +12,7 @@ namespace la.avdecc.controller.model
     LockInProgress,
     Locked,
     LockedByOther,
-    UnlockInProgress
+    UnlockInProgress,
+    Unlocked = NotLocked
   }
 }

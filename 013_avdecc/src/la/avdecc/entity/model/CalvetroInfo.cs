@@ -71,9 +71,6 @@ public class CalvetroInfo : IDisposable {
     } 
   }
 
-  public CalvetroInfo() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_CalvetroInfo(), true) {
-  }
-
 }
 
 }

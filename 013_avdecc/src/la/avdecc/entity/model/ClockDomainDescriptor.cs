@@ -39,9 +39,6 @@ public class ClockDomainDescriptor : IDisposable {
     }
   }
 
-  public ClockDomainDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ClockDomainDescriptor(), true) {
-  }
-
 }
 
 }

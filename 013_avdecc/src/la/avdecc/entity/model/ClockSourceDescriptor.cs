@@ -39,9 +39,6 @@ public class ClockSourceDescriptor : IDisposable {
     }
   }
 
-  public ClockSourceDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ClockSourceDescriptor(), true) {
-  }
-
 }
 
 }

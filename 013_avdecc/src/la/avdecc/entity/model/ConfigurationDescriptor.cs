@@ -39,9 +39,6 @@ public class ConfigurationDescriptor : IDisposable {
     }
   }
 
-  public ConfigurationDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ConfigurationDescriptor(), true) {
-  }
-
 }
 
 }

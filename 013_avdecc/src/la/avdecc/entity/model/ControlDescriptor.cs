@@ -39,9 +39,6 @@ public class ControlDescriptor : IDisposable {
     }
   }
 
-  public ControlDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ControlDescriptor(), true) {
-  }
-
 }
 
 }

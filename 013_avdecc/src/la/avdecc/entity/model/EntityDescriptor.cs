@@ -39,9 +39,6 @@ public class EntityDescriptor : IDisposable {
     }
   }
 
-  public EntityDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_EntityDescriptor(), true) {
-  }
-
 }
 
 }

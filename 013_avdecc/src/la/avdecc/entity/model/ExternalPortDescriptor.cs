@@ -39,9 +39,6 @@ public class ExternalPortDescriptor : IDisposable {
     }
   }
 
-  public ExternalPortDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ExternalPortDescriptor(), true) {
-  }
-
 }
 
 }

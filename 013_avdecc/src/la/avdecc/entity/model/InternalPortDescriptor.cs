@@ -39,9 +39,6 @@ public class InternalPortDescriptor : IDisposable {
     }
   }
 
-  public InternalPortDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_InternalPortDescriptor(), true) {
-  }
-
 }
 
 }

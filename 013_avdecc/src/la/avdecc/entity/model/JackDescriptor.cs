@@ -39,9 +39,6 @@ public class JackDescriptor : IDisposable {
     }
   }
 
-  public JackDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_JackDescriptor(), true) {
-  }
-
 }
 
 }

@@ -39,9 +39,6 @@ public class LocaleDescriptor : IDisposable {
     }
   }
 
-  public LocaleDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_LocaleDescriptor(), true) {
-  }
-
 }
 
 }

@@ -39,9 +39,6 @@ public class LocalizedStringReference : IDisposable {
     }
   }
 
-  public LocalizedStringReference() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_LocalizedStringReference(), true) {
-  }
-
   public bool isValid() {
     bool ret = avdeccEntityModelPINVOKE.talvoto_entity_model_LocalizedStringReference_isValid(swigCPtr);
     return ret;

@@ -39,9 +39,6 @@ public class MemoryObjectDescriptor : IDisposable {
     }
   }
 
-  public MemoryObjectDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_MemoryObjectDescriptor(), true) {
-  }
-
 }
 
 }

@@ -39,9 +39,6 @@ public class PtpInstanceDescriptor : IDisposable {
     }
   }
 
-  public PtpInstanceDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_PtpInstanceDescriptor(), true) {
-  }
-
 }
 
 }

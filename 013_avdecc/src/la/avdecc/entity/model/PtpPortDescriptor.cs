@@ -39,9 +39,6 @@ public class PtpPortDescriptor : IDisposable {
     }
   }
 
-  public PtpPortDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_PtpPortDescriptor(), true) {
-  }
-
 }
 
 }

@@ -39,10 +39,7 @@ public class SamplingRate : IDisposable {
     }
   }
 
-  public SamplingRate() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_SamplingRate__SWIG_0(), true) {
-  }
-
-  public SamplingRate(uint value) : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_SamplingRate__SWIG_1(value), true) {
+  public SamplingRate(uint value) : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_SamplingRate(value), true) {
   }
 
   public uint getValue() {

@@ -39,9 +39,6 @@ public class StreamDescriptor : IDisposable {
     }
   }
 
-  public StreamDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StreamDescriptor(), true) {
-  }
-
 }
 
 }

@@ -39,10 +39,7 @@ public class StreamFormat : IDisposable {
     }
   }
 
-  public StreamFormat() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StreamFormat__SWIG_0(), true) {
-  }
-
-  public StreamFormat(ulong value) : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StreamFormat__SWIG_1(value), true) {
+  public StreamFormat(ulong value) : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StreamFormat(value), true) {
   }
 
   public ulong getValue() {

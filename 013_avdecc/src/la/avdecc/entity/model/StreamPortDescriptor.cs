@@ -39,9 +39,6 @@ public class StreamPortDescriptor : IDisposable {
     }
   }
 
-  public StreamPortDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StreamPortDescriptor(), true) {
-  }
-
 }
 
 }

@@ -39,9 +39,6 @@ public class StringsDescriptor : IDisposable {
     }
   }
 
-  public StringsDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StringsDescriptor(), true) {
-  }
-
 }
 
 }

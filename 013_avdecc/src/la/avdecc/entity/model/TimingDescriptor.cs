@@ -39,9 +39,6 @@ public class TimingDescriptor : IDisposable {
     }
   }
 
-  public TimingDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_TimingDescriptor(), true) {
-  }
-
 }
 
 }

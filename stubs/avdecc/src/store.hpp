@@ -1,0 +1,45 @@
+// Stand-in for the native library "avdecc": the network-state file (plain JSON of this stand-in's own shape,
+// see README of stubs/avdecc) read into ControlledEntity objects and written back from them.
+#pragma once
+#include "model.hpp"
+#include <nlohmann/json.hpp>
+#include <memory>
+#include <string>
+#include <vector>
+
+namespace stub
+{
+// Values of the DeserializationError / SerializationError enums of the bindings.
+enum class DeserializationError : int
+{
+	NoError = 0,
+	OpenFailed = 1,
+	ParseError = 2,
+	DuplicateEntityID = 3,
+};
+enum class SerializationError : int
+{
+	NoError = 0,
+	PartialSuccess = 1,
+	FileWriteError = 2,
+};
+
+struct LoadResult
+{
+	DeserializationError error = DeserializationError::NoError;
+	std::string message;
+	std::vector<std::unique_ptr<ControlledEntity>> entities;
+};
+
+// Reads a network-state file ({"entities": [...]}) or a single entity file ({"entity": {...}}).
+// Binary files are not supported by this stand-in: reading one as binary fails with ParseError
+// (OpenFailed when the file cannot be opened).
+LoadResult loadNetworkState(std::string const& path, bool binary);
+LoadResult loadEntityFile(std::string const& path, bool binary);
+std::unique_ptr<ControlledEntity> entityFromJson(nlohmann::json const& j);
+nlohmann::ordered_json entityToJson(ControlledEntity const& e);
+SerializationError saveNetworkState(std::string const& path, std::vector<ControlledEntity const*> const& entities, std::string const& dumpSource, std::string& message);
+
+std::string toHex(uint64_t v);
+uint64_t parseId(nlohmann::json const& j);
+} // namespace stub
