@@ -224,7 +224,7 @@ namespace DrasaZa
             var channelMappings = configuration.channelMappings.Select(m => new Datastore.Model.ChannelMapping(m.streamIndex, m.streamChannel, 0, m.clusterIndex)).ToList();
             var presentationTimes = configuration.streamPresentationTimes.ToDictionary(kvp => kvp.Key, kvp => (uint)kvp.Value.count());
 
-            return new Datastore.Model.TalkerConfiguration()
+            return new ControllerServiceModel.TalkerConfiguration()
             {
                 ChannelMappings = channelMappings,
                 PresentationTimes = presentationTimes,
@@ -260,7 +260,7 @@ namespace DrasaZa
             }
 
             var mappings = configuration.channelMappings.Select(m => new Datastore.Model.ChannelMapping(m.streamIndex, m.streamChannel, 0, m.clusterIndex)).ToList();
-            return new Datastore.Model.ListenerConfiguration(connections, mappings)
+            return new ControllerServiceModel.ListenerConfiguration(connections, mappings)
             {
                 StreamNames = configuration.streamNames.ToDictionary(kvp => kvp.Key, kvp => kvp.Value.toString()),
                 DisconnectedStreamFormats = configuration.disconnectedStreamFormats.ToDictionary(kvp => kvp.Key, kvp => kvp.Value.getValue()),

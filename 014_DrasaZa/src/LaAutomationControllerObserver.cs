@@ -102,10 +102,9 @@ internal class LaAutomationControllerObserver : AutomationController.Observer,
 
         switch (status)
         {
-            // Success and Running both clear the blocked state with reason None and no entities.
-            // Other statuses leave the last reported reason in place.
-            case EntityConfiguration.Status.Success:
-            case EntityConfiguration.Status.Running:
+            // Processing clears the blocked state with reason None and no entities. Other
+            // statuses leave the last reported reason in place.
+            case EntityConfiguration.Status.Processing:
                 EntityConfigurationBlockedStateChanged?.Invoke(this,
                     new EntityConfigurationBlockedEvent(entityID.getValue(),
                         EntityConfigurationBlockedReason.None, new List<ulong>()));
@@ -124,12 +123,11 @@ internal class LaAutomationControllerObserver : AutomationController.Observer,
     }
 
     /// <summary>
-    /// Only Running reports Started; every other status, including Applied and Success, reports
-    /// Completed.
+    /// Only Processing reports Started; every other status, including Applied, reports Completed.
     /// </summary>
     private void OnPendingOperationStateChanged(ulong entityId, EntityConfiguration.Status status)
     {
-        if (status == EntityConfiguration.Status.Running)
+        if (status == EntityConfiguration.Status.Processing)
         {
             PendingOperationStateChanged?.Invoke(this,
                 new PendingOperationEvent(entityId, "entityConfiguration", PendingOperationState.Started));

@@ -799,7 +799,7 @@ namespace DrasaZa
                         // talker side comes from the sink connection information.
                         var conInfo = controlledEntity.getSinkConnectionInformation(i);
                         // Check if stream is running
-                        if (conInfo.state != StreamInputConnectionInfo.State.notConnected)
+                        if (conInfo.state != StreamInputConnectionInfo.State.NotConnected)
                         {
                             var format = controlledEntity.getStreamInputNode(controlledEntity.getCurrentConfigurationIndex(), i).dynamicModel.streamFormat.getValue();
                             // Item1 always holds the talker stream and Item2 the listener stream,
@@ -919,7 +919,7 @@ namespace DrasaZa
             {
                 var info = controlledEntity.getSinkConnectionInformation(i);
                 // Check if stream is running
-                if (info.state != StreamInputConnectionInfo.State.notConnected)
+                if (info.state != StreamInputConnectionInfo.State.NotConnected)
                 {
                     _logger.Trace($"{Utils.EntityIdToHex(entityId)} Stream input {i} is running - wait");
                     return true;

@@ -188,9 +188,9 @@ namespace DrasaZa
                                                           {
                                                               AccumulatedLatency = info.msrpAccumulatedLatency ?? 0,
                                                               HasSrpRegistrationFailed = info.hasSrpRegistrationFailed,
-                                                              ProbingStatus = info.probingStatus.GetValueOrDefault(),
+                                                              ProbingStatus = (ControllerServiceModel.Datastore.ProbingStatus)info.probingStatus.GetValueOrDefault(),
                                                               AcmpStatus = (ControllerServiceModel.Datastore.AcmpStatus)(info.acmpStatus?.getValue() ?? 0),
-                                                              MsrpFailureCode = info.msrpFailureCode ?? 0
+                                                              MsrpFailureCode = (ControllerServiceModel.Datastore.MsrpFailureCode)(info.msrpFailureCode ?? 0)
                                                           },
                                                       });
             }

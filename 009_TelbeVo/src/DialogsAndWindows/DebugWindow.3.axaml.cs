@@ -10,16 +10,6 @@ namespace TelbeVo.DialogsAndWindows;
 
 public partial class DebugWindow : Window
 {
-    public DebugWindow()
-    {
-        InitializeComponent();
-        // Acrylic blur is requested first; where the platform cannot provide it, the next entry,
-        // no transparency, is used instead.
-        TransparencyLevelHint = new[] { WindowTransparencyLevel.AcrylicBlur, WindowTransparencyLevel.None };
-        // The brush shown behind the content when the requested transparency is unavailable.
-        TransparencyBackgroundFallback = Brush.Parse("#FF0000FF");
-    }
-
     private static Control BuildFirstNameCell()
     {
         return new TextBlock { [!TextBlock.TextProperty] = new Binding("FirstName") };

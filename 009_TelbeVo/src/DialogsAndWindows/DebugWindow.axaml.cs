@@ -10,6 +10,11 @@ public partial class DebugWindow : Window
     public DebugWindow()
     {
         InitializeComponent();
+        // Acrylic blur is requested first; where the platform cannot provide it, the next entry,
+        // no transparency, is used instead.
+        TransparencyLevelHint = new[] { WindowTransparencyLevel.AcrylicBlur, WindowTransparencyLevel.None };
+        // The brush shown behind the content when the requested transparency is unavailable.
+        TransparencyBackgroundFallback = Avalonia.Media.Brush.Parse("#FF0000FF");
         AddHandler(DragDrop.DropEvent, Droped);
         AddHandler(DragDrop.DragOverEvent, DraggedOver);
     }

@@ -1,5 +1,4 @@
 using ViewModels.Import;
-using ViewModels.PopupDlg;
 
 namespace TelbeVo.DialogsAndWindows;
 
@@ -24,9 +23,7 @@ using Avalonia.Styling;
 using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Import;
 using TelbeVo.XamlUtils;
-using Importer=ViewModels.Dependencies.Importer;
 using SvgControl = TelbeVo.Controls.Common.Svg;
-using Properties;
 using System;
 using System.Diagnostics;
 using System.Linq;
@@ -44,55 +41,6 @@ public partial class ImportDialog : DragableWindow
     private Border xe_VendorType2Border;
     private Border xe_Redundancy2Border;
     private Border xe_MacAddress2Border;
-
-    public ImportDialog()
-    {
-        InitializeComponent();
-#if DEBUG
-        this.AttachDevTools();
-#endif
-        try
-        {
-            xe_NagiliMap.MapItemIdentifying += async (sender, device) =>
-                Context.GetService<IIdentificationManager>()?.Identify(device);
-            xe_NagiliMap.MappingPredicate = (item, talker, listener) => item is SavedDevice saved
-                                                                        && talker is TargetDevice target
-                                                                        && saved.SavedValidKeys.All(x => target.DiscoveredKeys.Keys.Contains(x))
-                                                                        && target.DiscoveredKeys.Values
-                                                                            .All(x => x.IsValid == null || (bool)x.IsValid);
-
-            xe_NagiliMap.AvailabilityPredicate = (item, map) =>
-            {
-                if (!(item is AbstractDevice device)) return false;
-                if (device.IsConnected is not true)
-                {
-                    device.IsConnected = false;
-                    return false;
-                }
-
-                if (Importer?.Importer.Targets == null
-                    || Importer.Importer.Mappings == null) return false;
-                var mappedDevices = Importer.Importer.Mappings
-                    .Where(m => ReferenceEquals(m.Listener.Owner, item) || ReferenceEquals(m.Talker.Owner, item));
-                var mappingEnumerable = mappedDevices as Mapping[] ?? mappedDevices.ToArray();
-                
-                bool isAvailable = mappingEnumerable.Any() && mappingEnumerable.All(m => m.IsValid());
-                return isAvailable;
-            };
-
-            xe_NagiliMap.AttachToCanvasClickEvent(Canvas_OnPointerPressed);
-        }
-        catch (NullReferenceException e)
-        {
-            Trace.TraceError(e.Message);
-            Close();
-        }
-        catch (ArgumentNullException e)
-        {
-            Trace.TraceError(e.Message);
-            Close();
-        }
-    }
 
     private void InitializeComponent()
     {
@@ -559,9 +507,9 @@ public partial class ImportDialog : DragableWindow
         xe_NagiliMap = new TorvimexMap
         {
             BezierOffset = 40,
-            OriginItemTemplate = new FuncDataTemplate<SavedDevice>(CreateSavedDeviceItem),
-            TargetItemTemplate = new FuncDataTemplate<TargetDevice>(CreateTargetDeviceItem),
-            MappingTemplate = new FuncDataTemplate<ImportConnection>(CreateConnectionItem)
+            OriginItemTemplate = new FuncDataTemplate<SavedDevice>(BuildOriginMapItem),
+            TargetItemTemplate = new FuncDataTemplate<TargetDevice>((_, _) => (Control)XamlClosure_36.Build_4(new UriContextProvider())),
+            MappingTemplate = new FuncDataTemplate<ImportConnection>((_, _) => BuildMappingLine())
         };
         xe_NagiliMap.Bind(TorvimexMap.OriginItemsSourceProperty, new Binding("SavedDevices"));
         xe_NagiliMap.Bind(TorvimexMap.TargetItemsSourceProperty, new Binding("TargetDevices"));

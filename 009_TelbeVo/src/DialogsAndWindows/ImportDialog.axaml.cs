@@ -1,8 +1,5 @@
 using Avalonia.Controls;
 using TelbeVo.Controls.Import;
-using TelbeVo.Model.GeneratedModels;
-using TelbeVo.ViewModels;
-using TelbeVo.ViewModels.Base;
 
 namespace TelbeVo.DialogsAndWindows;
 
@@ -15,5 +12,6 @@ public partial class ImportDialog : DragableWindow
     {
         // Must run first so that XAML-declared controls exist before anything uses them.
         InitializeComponent();
+        xe_NagiliMap.AttachToCanvasClickEvent(Canvas_OnPointerPressed);
     }
 }

@@ -37,7 +37,7 @@ public class ColorModeService : IColorModeService
         // exists. Only System mode follows later OS theme changes; Light and Dark ignore them.
         App.Current.MainWindow!.PlatformSettings!.ColorValuesChanged += (s, e) =>
         {
-            if (ColorMode == ColorMode.System)
+            if (ColorMode == ColorMode.Auto)
             {
                 App.Current.RequestedThemeVariant = GetVariantBasedOnSystem();
             }
@@ -63,7 +63,7 @@ public class ColorModeService : IColorModeService
         {
             ColorMode.Light => Avalonia.Styling.ThemeVariant.Light,
             ColorMode.Dark => Avalonia.Styling.ThemeVariant.Dark,
-            ColorMode.System => GetVariantBasedOnSystem(),
+            ColorMode.Auto => GetVariantBasedOnSystem(),
             _ => throw new ArgumentException($"unknown {nameof(ColorMode)}: {mode}"),
         };
 
@@ -76,7 +76,7 @@ public class ColorModeService : IColorModeService
         {
             ColorMode.Light => Model.Analytics.ColorModeAnalytics.Light,
             ColorMode.Dark => Model.Analytics.ColorModeAnalytics.Dark,
-            ColorMode.System => Model.Analytics.ColorModeAnalytics.System,
+            ColorMode.Auto => Model.Analytics.ColorModeAnalytics.System,
             _ => throw new ArgumentException($"unknown {nameof(ColorMode)}: {colorMode}"),
         };
 }

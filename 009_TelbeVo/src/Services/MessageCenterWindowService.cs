@@ -1,6 +1,7 @@
 using Avalonia.Controls;
 using Microsoft.Extensions.DependencyInjection;
 using TelbeVo.Dialogs;
+using TelbeVo.Utils;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.Services.Interfaces;
 

@@ -75,8 +75,28 @@ struct BitFlags
 };
 
 using MacAddress = std::array<uint8_t, 6>;
-using OptUInt16 = std::optional<uint16_t>;
-using OptUInt64 = std::optional<uint64_t>;
+
+// The Opt* wrapper types of the bindings (the handle points at the optional itself).
+template<typename T>
+struct Opt : std::optional<T>
+{
+	using std::optional<T>::optional;
+	Opt& operator=(T const& v)
+	{
+		std::optional<T>::operator=(v);
+		return *this;
+	}
+};
+using OptUInt8 = Opt<uint8_t>;
+using OptUInt16 = Opt<uint16_t>;
+using OptUInt32 = Opt<uint32_t>;
+using OptUInt64 = Opt<uint64_t>;
+using OptInt = Opt<int>; // OptMsrpFailureCode, OptProbingStatus, OptClockSource
+
+struct AcmpStatus
+{
+	int value = 0;
+};
 
 struct StreamIdentification
 {
@@ -168,11 +188,11 @@ struct StreamDynamicInfo
 	bool arePdusEncrypted = false;
 	bool hasTalkerFailed = false;
 	bool hasSrpRegistrationFailed = false;
-	std::optional<uint64_t> streamID;
-	std::optional<uint32_t> msrpAccumulatedLatency;
-	std::optional<int> probingStatus;
-	std::optional<int> acmpStatus;
-	std::optional<int> msrpFailureCode;
+	UniqueIdentifier streamID{ 0 };
+	OptUInt32 msrpAccumulatedLatency;
+	OptInt probingStatus;
+	AcmpStatus acmpStatus;
+	OptInt msrpFailureCode;
 };
 struct StreamInputConnectionInfo
 {
@@ -190,14 +210,14 @@ struct StreamNodeDynamicModel
 struct StreamInputNodeDynamicModel : StreamNodeDynamicModel
 {
 	StreamInputConnectionInfo connectionInfo;
-	std::optional<CounterMap> counters;
+	CounterMap counters;
 };
 struct StreamOutputNodeDynamicModel : StreamNodeDynamicModel
 {
 	std::set<StreamIdentification> connections;
 	std::optional<StreamOutputCounters> counters;
-	std::optional<uint32_t> presentationTimeOffset;
-	std::optional<uint64_t> signalPresence;
+	std::optional<int64_t> presentationTimeOffset; // nanoseconds
+	OptUInt64 signalPresence;
 };
 struct AvbInterfaceInfo
 {
@@ -234,7 +254,7 @@ struct AvbInterfaceNodeDynamicModel
 	uint8_t gptpDomainNumber = 0;
 	std::optional<AvbInterfaceInfo> avbInterfaceInfo;
 	std::optional<AsPath> asPath;
-	std::optional<CounterMap> counters;
+	CounterMap counters;
 };
 struct ClockSourceNodeStaticModel
 {
@@ -258,7 +278,7 @@ struct ClockDomainNodeDynamicModel
 {
 	AvdeccFixedString objectName;
 	uint16_t clockSourceIndex = 0;
-	std::optional<CounterMap> counters;
+	CounterMap counters;
 };
 struct MemoryObjectNodeStaticModel
 {
@@ -430,7 +450,7 @@ struct InterfaceInformation
 	uint8_t validTime = 31;
 	uint32_t availableIndex = 0;
 	OptUInt64 gptpGrandmasterID;
-	std::optional<uint8_t> gptpDomainNumber;
+	OptUInt8 gptpDomainNumber;
 };
 struct Entity
 {

@@ -293,8 +293,7 @@ void readStream(json const& j, StreamNode& s, StreamNodeDynamicModel& dyn, Strin
 		StreamDynamicInfo info;
 		info.isClassB = flag(d, "isClassB");
 		info.hasSrpRegistrationFailed = flag(d, "hasSrpRegistrationFailed");
-		if (d.contains("streamId"))
-			info.streamID = parseNumber(d["streamId"]);
+		info.streamID = UniqueIdentifier{ num<uint64_t>(d, "streamId") };
 		if (d.contains("msrpAccumulatedLatency"))
 			info.msrpAccumulatedLatency = static_cast<uint32_t>(parseNumber(d["msrpAccumulatedLatency"]));
 		if (d.contains("msrpFailureCode"))
@@ -322,8 +321,7 @@ void writeStream(ordered_json& j, StreamNode const& s, StreamNodeDynamicModel co
 		ordered_json d;
 		d["isClassB"] = info.isClassB;
 		d["hasSrpRegistrationFailed"] = info.hasSrpRegistrationFailed;
-		if (info.streamID)
-			d["streamId"] = toHex(*info.streamID);
+		d["streamId"] = toHex(info.streamID.value);
 		if (info.msrpAccumulatedLatency)
 			d["msrpAccumulatedLatency"] = *info.msrpAccumulatedLatency;
 		if (info.msrpFailureCode)
@@ -379,7 +377,7 @@ void readConfiguration(json const& j, ConfigurationNode& cfg)
 		auto& node = cfg.streamOutputs[indexOf(s, i++)];
 		readStream(s, node, node.dynamicModel, strings);
 		if (s.contains("presentationTimeOffset"))
-			node.dynamicModel.presentationTimeOffset = num<uint32_t>(s, "presentationTimeOffset");
+			node.dynamicModel.presentationTimeOffset = num<int64_t>(s, "presentationTimeOffset");
 		if (s.contains("signalPresence"))
 			node.dynamicModel.signalPresence = num<uint64_t>(s, "signalPresence");
 		if (s.contains("counters"))
@@ -495,8 +493,8 @@ ordered_json writeConfiguration(ConfigurationNode const& cfg)
 		auto const& ci = s.dynamicModel.connectionInfo;
 		if (ci.state != 0)
 			o["connection"] = { { "talkerId", toHex(ci.talkerStream.entityID.value) }, { "talkerStreamIndex", ci.talkerStream.streamIndex }, { "state", ConnectionStates[ci.state] } };
-		if (s.dynamicModel.counters)
-			o["counters"] = countersTo(*s.dynamicModel.counters);
+		if (!s.dynamicModel.counters.empty())
+			o["counters"] = countersTo(s.dynamicModel.counters);
 		inputs.push_back(o);
 	}
 	j["streamInputs"] = inputs;
@@ -704,10 +702,10 @@ std::unique_ptr<ControlledEntity> entityFromJson(json const& j)
 	if (!e->entityNode.configurations.empty() && !e->configuration(dyn.currentConfiguration))
 		fail("current configuration " + std::to_string(dyn.currentConfiguration) + " does not exist");
 	for (auto const& [ci, cfg] : e->entityNode.configurations)
-		for (auto const& [si, s] : cfg.streamInputs)
-			e->entity.listenerStreamSinks = static_cast<uint16_t>(std::max<size_t>(e->entity.listenerStreamSinks, cfg.streamInputs.size()));
-	for (auto const& [ci, cfg] : e->entityNode.configurations)
+	{
+		e->entity.listenerStreamSinks = static_cast<uint16_t>(std::max<size_t>(e->entity.listenerStreamSinks, cfg.streamInputs.size()));
 		e->entity.talkerStreamSources = static_cast<uint16_t>(std::max<size_t>(e->entity.talkerStreamSources, cfg.streamOutputs.size()));
+	}
 	if (j.contains("calvetro"))
 	{
 		auto const& c = j["calvetro"];

@@ -11,24 +11,12 @@ using Avalonia.Layout;
 using Avalonia.Media;
 using Avalonia.VisualTree;
 using TelbeVo.Controls.Common;
-using TelbeVo.Controls.Devices.Templates;
-using TelbeVo.Controls.GridMidi.Templates;
-using TelbeVo.Controls.Grids;
-using TelbeVo.Controls.VuMeter;
-using TelbeVo.Utils;
-using TelbeVo.ViewModels;
 using Model;
-using ViewFlags = Communication.ViewFlags;
 
 namespace TelbeVo.Controls.Devices;
 
 public partial class DevicesMainTab : UserControl
 {
-    public DevicesMainTab()
-    {
-        InitializeComponent();
-    }
-
     private IDataTemplate CreateFirmwareCellTemplate()
     {
         return new FuncDataTemplate<object>((_, scope) =>

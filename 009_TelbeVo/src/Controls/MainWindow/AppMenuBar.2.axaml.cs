@@ -129,8 +129,8 @@ public partial class AppMenuBar : UserControl
 
         // A negative offset moves the tip 24 units left of the menu's left edge.
         var menuTeachingTip = new TeachingTip { Placement = PlacementMode.BottomEdgeAlignedLeft, HorizontalOffset = -24 };
-        menuTeachingTip.Bind(TeachingTip.IsVisibleProperty, new Binding("IsMenuTeachingTipVisible"));
-        menuTeachingTip.Bind(TeachingTip.ContentProperty, new Binding("MenuTeachingTip"));
+        menuTeachingTip.Bind(TeachingTip.IsVisibleProperty, new Binding("IsSaveLoadTeachingTipVisible"));
+        menuTeachingTip.Bind(TeachingTip.ContentProperty, new Binding("SaveLoadTeachingTipVM"));
         TeachingTipBehaviors.SetTeachingTip(mainMenu, menuTeachingTip);
 
         var menuHeaderIcon = new Common.Svg(serviceProvider) { Height = 9, Path = "/Assets/Icons/ic-menu.svg" };
@@ -139,13 +139,13 @@ public partial class AppMenuBar : UserControl
         mainMenu.Items.Add(rootMenuItem);
 
         var removeAllItem = CreateDropdownItem(nameScope, serviceProvider, "RemoveAllStreamConnectionsMenuItem",
-            Properties.Resources.MainMenuBar_DropdownMenu_RemoveAllStreamConnections, "RemoveAllStreamConnectionsCommand", "/Assets/Icons/tab_close.svg");
+            Properties.Resources.MainMenuBar_DropdownMenu_RemoveAllStreamConnections, "RemoveAllAudioStreamConnectionsCommand", "/Assets/Icons/tab_close.svg");
         // IsDebugExtension may return either a plain value or a binding. SetVisibility handles
         // both cases.
         SetVisibility(removeAllItem, new IsDebugExtension().ProvideValue(serviceProvider));
         // The "!" prefix negates the bound value, so the item is disabled while OnlineMode.IsBusy
         // is true.
-        removeAllItem.Bind(InputElement.IsEnabledProperty, new Binding("!OnlineMode.IsBusy"));
+        removeAllItem.Bind(InputElement.IsEnabledProperty, new Binding("!AppState.IsProcessing"));
         rootMenuItem.Items.Add(removeAllItem);
 
         var debugSeparator = CreateMenuSeparator();
@@ -154,24 +154,24 @@ public partial class AppMenuBar : UserControl
 
         var saveItem = CreateDropdownItem(nameScope, serviceProvider, "SaveMenuItem",
             Properties.Resources.MainMenuBar_DropdownMenu_Export, "ExportCommand", "/Assets/Icons/save.svg");
-        saveItem.Bind(InputElement.IsEnabledProperty, new Binding("!OnlineMode.IsBusy"));
+        saveItem.Bind(InputElement.IsEnabledProperty, new Binding("!AppState.IsProcessing"));
         rootMenuItem.Items.Add(saveItem);
 
         var loadItem = CreateDropdownItem(nameScope, serviceProvider, "LoadMenuItem",
             Properties.Resources.MainMenuBar_DropdownMenu_Import, "ImportCommand", "/Assets/Icons/load.svg");
-        loadItem.Bind(InputElement.IsEnabledProperty, new Binding("!OnlineMode.IsBusy"));
+        loadItem.Bind(InputElement.IsEnabledProperty, new Binding("!AppState.IsProcessing"));
         // The online import item and the offline import item share the same header and icon. They
         // are told apart only by visibility: exactly one of them shows, depending on the online or
         // offline mode.
-        loadItem.Bind(Visual.IsVisibleProperty, new Binding("OnlineMode.IsOnlineMode"));
+        loadItem.Bind(Visual.IsVisibleProperty, new Binding("AppState.IsOnlineMode"));
         rootMenuItem.Items.Add(loadItem);
 
         // The name LoadOfflineMenuItem has no hot-key style. Only LoadMenuItem, the online
         // variant, gets Ctrl+O / Cmd+O.
         var loadOfflineItem = CreateDropdownItem(nameScope, serviceProvider, "LoadOfflineMenuItem",
             Properties.Resources.MainMenuBar_DropdownMenu_Import, "ImportOfflineCommand", "/Assets/Icons/load.svg");
-        loadOfflineItem.Bind(InputElement.IsEnabledProperty, new Binding("!OnlineMode.IsBusy"));
-        loadOfflineItem.Bind(Visual.IsVisibleProperty, new Binding("OnlineMode.IsOfflineMode"));
+        loadOfflineItem.Bind(InputElement.IsEnabledProperty, new Binding("!AppState.IsProcessing"));
+        loadOfflineItem.Bind(Visual.IsVisibleProperty, new Binding("AppState.IsOfflineMode"));
         rootMenuItem.Items.Add(loadOfflineItem);
 
         rootMenuItem.Items.Add(CreateMenuSeparator());
@@ -190,7 +190,7 @@ public partial class AppMenuBar : UserControl
         colorModeItem.Classes.Add("WithSubmenu");
         colorModeItem.Items.Add(CreateColorModeItem(Properties.Resources.MainMenuBar_DropdownMenu_ColorMode_Light, ColorMode.Light, enumToBoolConverter));
         colorModeItem.Items.Add(CreateColorModeItem(Properties.Resources.MainMenuBar_DropdownMenu_ColorMode_Dark, ColorMode.Dark, enumToBoolConverter));
-        colorModeItem.Items.Add(CreateColorModeItem(Properties.Resources.MainMenuBar_DropdownMenu_ColorMode_System, ColorMode.System, enumToBoolConverter));
+        colorModeItem.Items.Add(CreateColorModeItem(Properties.Resources.MainMenuBar_DropdownMenu_ColorMode_System, ColorMode.Auto, enumToBoolConverter));
         rootMenuItem.Items.Add(colorModeItem);
 
         rootMenuItem.Items.Add(CreateDropdownItem(nameScope, serviceProvider, "HelpMenuItem",
@@ -202,7 +202,7 @@ public partial class AppMenuBar : UserControl
         nameScope.Register("UpdateMenuItem", updateMenuItem);
         // The DataContext is rebound to AppUpdate, so the bindings below resolve against AppUpdate
         // and not against the bar's view model.
-        updateMenuItem.Bind(StyledElement.DataContextProperty, new Binding("AppUpdate"));
+        updateMenuItem.Bind(StyledElement.DataContextProperty, new Binding("UpdateSectionVM"));
         updateMenuItem.Classes.Add("DropdownItem");
         // The RotateIconWhenBusy class is switched on while IsBusy is true.
         updateMenuItem.BindClass("RotateIconWhenBusy", new Binding("IsBusy"), null);
@@ -213,7 +213,7 @@ public partial class AppMenuBar : UserControl
         rootMenuItem.Items.Add(updateMenuItem);
 
         rootMenuItem.Items.Add(CreateDropdownItem(nameScope, serviceProvider, "FeedbackMenuItem",
-            Properties.Resources.MainMenuBar_DropdownMenu_Feedback, "FeedbackCommand", "/Assets/Icons/feedback.svg"));
+            Properties.Resources.MainMenuBar_DropdownMenu_Feedback, "SendFeedbackCommand", "/Assets/Icons/feedback.svg"));
 
         rootMenuItem.Items.Add(CreateMenuSeparator());
 
@@ -227,7 +227,7 @@ public partial class AppMenuBar : UserControl
         rootMenuItem.Items.Add(debugItem);
 
         rootMenuItem.Items.Add(CreateDropdownItem(nameScope, serviceProvider, "ExitMenuItem",
-            Properties.Resources.MainMenuBar_DropdownMenu_Exit, "ExitCommand", "/Assets/Icons/power.svg"));
+            Properties.Resources.MainMenuBar_DropdownMenu_Exit, "ExitApplicationCommand", "/Assets/Icons/power.svg"));
 
         barPanel.Children.Add(new Border { Width = 16 });
 
@@ -236,13 +236,13 @@ public partial class AppMenuBar : UserControl
         barPanel.Children.Add(eventLogButton);
         nameScope.Register("ToggleButton_EventLog", eventLogButton);
         eventLogButton.Bind(ToggleIconButton.IsCounterErrorProperty,
-            new Binding("EventLogLevel") { Converter = enumToBoolConverter, ConverterParameter = EventLogLevel.Error });
+            new Binding("MessageCenterHighestMessageLevel") { Converter = enumToBoolConverter, ConverterParameter = EventLogLevel.Error });
         eventLogButton.Bind(ToggleIconButton.IsCounterWarningProperty,
-            new Binding("EventLogLevel") { Converter = enumToBoolConverter, ConverterParameter = EventLogLevel.Warning });
+            new Binding("MessageCenterHighestMessageLevel") { Converter = enumToBoolConverter, ConverterParameter = EventLogLevel.Warning });
         eventLogButton.IconPath = "/Assets/Icons/description.svg";
         eventLogButton.Text = Properties.Resources.MainMenuBar_EventLogButton_EventLog;
-        eventLogButton.Bind(ToggleIconButton.IsCheckedProperty, new Binding("IsEventLogOpen"));
-        eventLogButton.Bind(ToggleIconButton.CounterValueProperty, new Binding("EventLogCount"));
+        eventLogButton.Bind(ToggleIconButton.IsCheckedProperty, new Binding("IsMessageCenterOpened"));
+        eventLogButton.Bind(ToggleIconButton.CounterValueProperty, new Binding("MessageCenterMessageCounter"));
         eventLogButton.Classes.Add("Level0");
 
         barPanel.Children.Add(new Border { Width = 16 });
@@ -251,7 +251,7 @@ public partial class AppMenuBar : UserControl
         var updateButton = new IconButton();
         barPanel.Children.Add(updateButton);
         // Like the update menu item, this button runs against the AppUpdate view model.
-        updateButton.Bind(StyledElement.DataContextProperty, new Binding("AppUpdate"));
+        updateButton.Bind(StyledElement.DataContextProperty, new Binding("UpdateSectionVM"));
         updateButton.Bind(Visual.IsVisibleProperty, new Binding("IsUpdateButtonVisible"));
         updateButton.IconPath = "/Assets/Icons/sync.svg";
         updateButton.Bind(InputElement.IsEnabledProperty, new Binding("!IsBusy"));
@@ -274,30 +274,30 @@ public partial class AppMenuBar : UserControl
         barPanel.Children.Add(onlineModeButton);
         nameScope.Register("xe_OnlineModeButton", onlineModeButton);
         onlineModeButton.Bind(OnlineModeButton.CommandProperty, new Binding("ToggleOnlineModeCommand"));
-        onlineModeButton.Bind(InputElement.IsEnabledProperty, new Binding("!OnlineMode.IsBusy"));
-        onlineModeButton.Bind(OnlineModeButton.IsOnlineModeProperty, new Binding("OnlineMode.IsOnlineMode"));
+        onlineModeButton.Bind(InputElement.IsEnabledProperty, new Binding("!AppState.IsProcessing"));
+        onlineModeButton.Bind(OnlineModeButton.IsOnlineModeProperty, new Binding("AppState.IsOnlineMode"));
         // A positive offset moves this tip 35 units to the right of the button's left edge.
         var onlineModeTeachingTip = new TeachingTip { Placement = PlacementMode.BottomEdgeAlignedLeft, HorizontalOffset = 35 };
-        onlineModeTeachingTip.Bind(TeachingTip.IsVisibleProperty, new Binding("IsOnlineModeTeachingTipVisible"));
-        onlineModeTeachingTip.Bind(TeachingTip.ContentProperty, new Binding("OnlineModeTeachingTip"));
+        onlineModeTeachingTip.Bind(TeachingTip.IsVisibleProperty, new Binding("IsOfflineModeTeachingTipVisible"));
+        onlineModeTeachingTip.Bind(TeachingTip.ContentProperty, new Binding("OfflineModeTeachingTipVM"));
         TeachingTipBehaviors.SetTeachingTip(onlineModeButton, onlineModeTeachingTip);
 
         var systemIdSpacer = new Border { Width = 20 };
         barPanel.Children.Add(systemIdSpacer);
         // The spacer and the panel both bind to IsSystemIdVisible, so the gap disappears together
         // with the picker.
-        systemIdSpacer.Bind(Visual.IsVisibleProperty, new Binding("IsSystemIdVisible"));
+        systemIdSpacer.Bind(Visual.IsVisibleProperty, new Binding("ShowPreviewFeatures"));
 
         // System ID
         var systemIdPanel = new StackPanel { Spacing = 8, Orientation = Orientation.Horizontal };
         barPanel.Children.Add(systemIdPanel);
-        systemIdPanel.Bind(Visual.IsVisibleProperty, new Binding("IsSystemIdVisible"));
+        systemIdPanel.Bind(Visual.IsVisibleProperty, new Binding("ShowPreviewFeatures"));
 
         var systemIdFlyoutButton = new FlyoutButton();
         systemIdPanel.Children.Add(systemIdFlyoutButton);
         systemIdFlyoutButton.Classes.Add("Level0");
         systemIdFlyoutButton.Bind(FlyoutButton.IsFlyoutOpenProperty,
-            new Binding("DataContext.IsSystemIdFlyoutOpen") { Source = control });
+            new Binding("DataContext.IsSystemIdDropdownOpen") { Source = control });
         systemIdFlyoutButton.FlyoutPlacement = PlacementMode.BottomEdgeAlignedLeft;
         systemIdFlyoutButton.IconPath = "/Assets/Icons/square.svg";
         systemIdFlyoutButton.FlyoutVerticalOffset = 0;
@@ -326,7 +326,7 @@ public partial class AppMenuBar : UserControl
         allDevicesButton.Classes.Add("NoAnim");
         // Choosing All Devices closes the flyout.
         FlyoutBehaviors.SetCloseOnInvoke(allDevicesButton, true);
-        allDevicesButton.Bind(Button.CommandProperty, new Binding("SelectAllDevicesCommand"));
+        allDevicesButton.Bind(Button.CommandProperty, new Binding("SelectSystemCommand"));
         flyoutGrid.Children.Add(allDevicesButton);
 
         var systemsScrollViewer = new ScrollViewer
@@ -367,7 +367,7 @@ public partial class AppMenuBar : UserControl
         systemNameButton.Classes.Add("Transparent");
         systemNameButton.Classes.Add("NoAnim");
         systemNameButton.Bind(Button.CommandProperty,
-            new Binding("DataContext.OpenSystemIdFlyoutCommand") { Source = control });
+            new Binding("DataContext.OpenSystemIdDropdownCommand") { Source = control });
         var systemNameText = new TextBlock { FontSize = 12 };
         systemNameText.Bind(TextBlock.TextProperty,
             new Binding("SelectedSystem") { Converter = systemNameConverter, ConverterParameter = "ALL DEVICES" });
@@ -382,15 +382,15 @@ public partial class AppMenuBar : UserControl
         barPanel.Children.Add(surveyButton);
         // The badge's visibility follows the same flag as its teaching tip, so the two appear and
         // disappear together.
-        surveyButton.Bind(Visual.IsVisibleProperty, new Binding("IsSurveyTeachingTipVisible"));
+        surveyButton.Bind(Visual.IsVisibleProperty, new Binding("IsSurveyBadgeVisible"));
         surveyButton.IconPath = "/Assets/Icons/info.svg";
         surveyButton.IsEnabled = true;
         surveyButton.Classes.Add("NotificationBadge");
         surveyButton.Text = Properties.Resources.TeachingTip_Survey_Badge;
-        surveyButton.Bind(IconButton.CommandProperty, new Binding("SurveyTeachingTip.OpenCommand"));
+        surveyButton.Bind(IconButton.CommandProperty, new Binding("TeachingTipSurveyVM.AcceptCommand"));
         var surveyTeachingTip = new TeachingTip { Placement = PlacementMode.BottomEdgeAlignedLeft, HorizontalOffset = 35 };
-        surveyTeachingTip.Bind(TeachingTip.IsVisibleProperty, new Binding("IsSurveyTeachingTipVisible"));
-        surveyTeachingTip.Bind(TeachingTip.ContentProperty, new Binding("SurveyTeachingTip"));
+        surveyTeachingTip.Bind(TeachingTip.IsVisibleProperty, new Binding("IsSurveyBadgeVisible"));
+        surveyTeachingTip.Bind(TeachingTip.ContentProperty, new Binding("TeachingTipSurveyVM"));
         TeachingTipBehaviors.SetTeachingTip(surveyButton, surveyTeachingTip);
 
         barPanel.Children.Add(new Border { Width = 7 });

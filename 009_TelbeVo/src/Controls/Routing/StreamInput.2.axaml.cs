@@ -40,55 +40,15 @@ public partial class StreamInput : UserControl
         set => SetValue(SelectedNameProperty, value);
     }
 
-    public static readonly DirectProperty<StreamInput, ICommand> RenameListenerStreamCommandProperty =
-        AvaloniaProperty.RegisterDirect<StreamInput, ICommand>(nameof(RenameListenerStreamCommand),
-            t => t.RenameListenerStreamCommand,
-            (t, v) => t.RenameListenerStreamCommand = v);
-
-    private ICommand _renameListenerStreamCommand;
-
-    public ICommand RenameListenerStreamCommand
-    {
-        get => _renameListenerStreamCommand;
-        set => SetAndRaise(RenameListenerStreamCommandProperty, ref _renameListenerStreamCommand, value);
-    }
-
-    public static readonly DirectProperty<StreamInput, ICommand> DeleteCommandProperty =
-        AvaloniaProperty.RegisterDirect<StreamInput, ICommand>(nameof(DeleteCommand),
-            t => t.DeleteCommand,
-            (t, v) => t.DeleteCommand = v);
-
-    private ICommand _deleteCommand;
-
-    public ICommand DeleteCommand
-    {
-        get => _deleteCommand;
-        set => SetAndRaise(DeleteCommandProperty, ref _deleteCommand, value);
-    }
-
-    public static readonly DirectProperty<StreamInput, ICommand> ShowTalkerCommandProperty =
-        AvaloniaProperty.RegisterDirect<StreamInput, ICommand>(nameof(ShowTalkerCommand),
-            t => t.ShowTalkerCommand,
-            (t, v) => t.ShowTalkerCommand = v);
-
-    private ICommand _showTalkerCommand;
-
-    public ICommand ShowTalkerCommand
-    {
-        get => _showTalkerCommand;
-        set => SetAndRaise(ShowTalkerCommandProperty, ref _showTalkerCommand, value);
-    }
-
     /// <summary>
     /// Supplies the IUriContext that Svg and the trimming markup extension need to resolve relative
     /// asset paths, since no XAML loader provides one here.
     /// </summary>
     private readonly UriContextProvider _uriContext = new UriContextProvider();
 
-    public StreamInput()
-    {
-        InitializeComponent();
-    }
+    private EditableFlyoutText EditableFlyoutText_Header_ListenerName => this.FindControl<EditableFlyoutText>(nameof(EditableFlyoutText_Header_ListenerName))!;
+
+    private EditableFlyoutText EditableFlyoutText_Subheader_ListenerName => this.FindControl<EditableFlyoutText>(nameof(EditableFlyoutText_Subheader_ListenerName))!;
 
     /// <summary>
     /// Builds in code the tree the .axaml file would describe. The name scope is attached to this

@@ -24,7 +24,6 @@ using CommunityToolkit.Mvvm.Input;
 using NLog;
 using TelbeVo;
 using TelbeVo.Controls.Common;
-using TelbeVo.Models;
 using TelbeVo.Controls.Common.DataTable;
 using TelbeVo.XamlUtils;
 using ViewModels;

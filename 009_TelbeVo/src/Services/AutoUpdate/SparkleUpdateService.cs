@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Model.AutoUpdate;
 using NetSparkleUpdater;
-using NetSparkleUpdater.AppCastHandlers;
 using NetSparkleUpdater.Enums;
 using NetSparkleUpdater.Events;
 using NetSparkleUpdater.Interfaces;

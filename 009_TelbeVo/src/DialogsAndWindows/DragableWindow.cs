@@ -2,7 +2,6 @@ using Avalonia.Controls;
 using Avalonia.Input;
 using CommunityToolkit.Mvvm.ComponentModel;
 using TelbeVo.Controls.Common;
-using TelbeVo.Helpers;
 using System;
 
 namespace TelbeVo.DialogsAndWindows;
