@@ -99,14 +99,16 @@ public partial class App : Application
     private static void Start(IClassicDesktopStyleApplicationLifetime desktop)
     {
         var sp = ServiceProvider;
-        sp.GetRequiredService<IServicesManager>().StartListening();
+        ((IStartableService)sp.GetRequiredService<IServicesManager>()).StartListening();
         sp.GetRequiredService<IAnalyticsService>().Initialize();
 
         var mainWindow = new MainWindow
         {
             DataContext = sp.GetRequiredService<IMainWindowViewModel>(),
+            Title = sp.GetRequiredService<ILocalizationService>().RetrieveLocalizedRawString("AppName"),
         };
         desktop.MainWindow = mainWindow;
+        desktop.ShutdownMode = ShutdownMode.OnMainWindowClose;
 
         sp.GetRequiredService<IColorModeService>().Init();
         sp.GetRequiredService<IWindowPositionService>()
@@ -126,7 +128,7 @@ public partial class App : Application
             ipc.StopListening();
             sp.GetRequiredService<IUpdateService>().StopBackgroundCheck();
             sp.GetRequiredService<IAnalyticsService>().EndSession();
-            sp.GetRequiredService<IServicesManager>().StopListening();
+            ((IStartableService)sp.GetRequiredService<IServicesManager>()).StopListening();
             LogManager.Shutdown();
         };
     }
@@ -162,6 +164,7 @@ public partial class App : Application
         services.AddSingleton<IDeviceSystemService, DeviceSystemService>();
         services.AddSingleton<INativeSystemFunctionsService, NativeSystemFunctionsService>();
         services.AddSingleton<IServicesManager, ServicesManager>();
+        services.AddTransient<ICommandQueue, CommandQueue>();
 
         // UI services
         services.AddSingleton<AppSettingsService>();

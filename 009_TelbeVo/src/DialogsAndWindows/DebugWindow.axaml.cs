@@ -47,6 +47,8 @@ public partial class DebugWindow : Window
         xe_CheckBox_ItalicVirtuals.IsChecked = Avalonia.Media.FontStyle.Italic.Equals(App.Current.Resources["DebugVirtualDevicesStyle"]);
     }
 
+    private void ItalicVirtualsClicked(object? sender, Avalonia.Interactivity.RoutedEventArgs e) => ToggleItalic();
+
     public void ToggleItalic()
     {
         bool IsItalic = xe_CheckBox_ItalicVirtuals.IsChecked ?? false;

@@ -16,6 +16,29 @@ public class DragableWindow : Window
     private Control? _dragableElement;
 
 	/// <summary>
+	/// While false, pressing the drag handle does not move the window.
+	/// </summary>
+	protected bool IsMoveEnabled { get; set; } = true;
+
+	/// <summary>
+	/// True from a resize by the user until the next pointer release.
+	/// </summary>
+	protected bool IsResizing { get; private set; }
+
+	protected override void OnResized(WindowResizedEventArgs e)
+	{
+		base.OnResized(e);
+		if (e.Reason == WindowResizeReason.User)
+			IsResizing = true;
+	}
+
+	protected override void OnPointerReleased(PointerReleasedEventArgs e)
+	{
+		base.OnPointerReleased(e);
+		IsResizing = false;
+	}
+
+	/// <summary>
 	/// Override when the drag handle has a different name.
 	/// </summary>
 	protected virtual string DragableControlName => "TitleBar";
@@ -62,7 +85,8 @@ public class DragableWindow : Window
 		// one drag.
 		_dragableElement.PointerPressed += delegate (object? sender, PointerPressedEventArgs pointerArgs)
 		{
-			BeginMoveDrag(pointerArgs);
+			if (IsMoveEnabled)
+				BeginMoveDrag(pointerArgs);
 		};
 	}
 

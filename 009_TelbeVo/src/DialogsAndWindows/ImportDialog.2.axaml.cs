@@ -62,11 +62,11 @@ public partial class ImportDialog : DragableWindow
 
         var dialogRoot = new DialogRoot();
         Content = dialogRoot;
-        dialogRoot.Bind(DialogRoot.TitleProperty, new Binding("Title"));
-        dialogRoot.Bind(DialogRoot.ButtonCloseCommandProperty, new Binding("CancelCommand"));
+        dialogRoot.Bind(DialogRoot.TitleProperty, new Binding("DialogTitle"));
+        dialogRoot.Bind(DialogRoot.ButtonCloseCommandProperty, new Binding("CloseCommand"));
         dialogRoot.Bind(DialogRoot.ButtonPrimaryCommandProperty, new Binding("ApplyCommand"));
         dialogRoot.ButtonPrimaryContent = Properties.Resources.ImportDialog_Apply;
-        dialogRoot.Bind(DialogRoot.ButtonCancelCommandProperty, new Binding("CancelCommand"));
+        dialogRoot.Bind(DialogRoot.ButtonCancelCommandProperty, new Binding("CloseCommand"));
         dialogRoot.ButtonCancelContent = Properties.Resources.ImportDialog_Cancel;
         dialogRoot.TitleBarContent = CreateTitleBarContent();
         dialogRoot.FooterContent = CreateFooterContent();
@@ -310,10 +310,10 @@ public partial class ImportDialog : DragableWindow
         {
             Children =
             {
-                CreateBarButton("MatchAllCommand",
+                CreateBarButton("AutoMatchCommand",
                     CreateIcon(18, 8, new Thickness(0, 0, 5, 0), "/Assets/Icons/ic-connected-minimal.svg"),
                     Properties.Resources.ImportDialog_MatchAll),
-                CreateBarButton("ClearAllCommand",
+                CreateBarButton("ClearMatchesCommand",
                     CreateIcon(19, 12, new Thickness(0, 0, 3, 0), "/Assets/Icons/ic-disconnected-minimal.svg"),
                     Properties.Resources.ImportDialog_ClearAll),
                 separator
@@ -333,13 +333,13 @@ public partial class ImportDialog : DragableWindow
     private static Grid CreateFooterContent()
     {
         var networkStatus = new NetworkInterfaceStatus();
-        networkStatus.Bind(StyledElement.DataContextProperty, new Binding("NetworkInterfaceStatus"));
+        networkStatus.Bind(StyledElement.DataContextProperty, new Binding("NetworkInterfaceStatusVM"));
 
         var matchesText = new TextBlock();
         matchesText.Bind(TextBlock.TextProperty, new MultiBinding
         {
             StringFormat = "{0}/{1}",
-            Bindings = { new Binding("MatchesCount"), new Binding("TotalCount") }
+            Bindings = { new Binding("CurrentMatchesCount"), new Binding("MaxMatchesCount") }
         });
         var matchesBadge = new CircleItem { Content = matchesText };
         matchesBadge.Classes.Add("Badge");
@@ -511,11 +511,11 @@ public partial class ImportDialog : DragableWindow
             TargetItemTemplate = new FuncDataTemplate<TargetDevice>((_, _) => (Control)XamlClosure_36.Build_4(new UriContextProvider())),
             MappingTemplate = new FuncDataTemplate<ImportConnection>((_, _) => BuildMappingLine())
         };
-        xe_NagiliMap.Bind(TorvimexMap.OriginItemsSourceProperty, new Binding("SavedDevices"));
-        xe_NagiliMap.Bind(TorvimexMap.TargetItemsSourceProperty, new Binding("TargetDevices"));
-        xe_NagiliMap.Bind(TorvimexMap.MappingsProperty, new Binding("Connections"));
-        xe_NagiliMap.Bind(TorvimexMap.AvailabilityPredicateProperty, new Binding("AvailabilityPredicate"));
-        xe_NagiliMap.Bind(TorvimexMap.CommandProperty, new Binding("ConnectCommand"));
+        xe_NagiliMap.Bind(TorvimexMap.OriginItemsSourceProperty, new Binding("OriginItems"));
+        xe_NagiliMap.Bind(TorvimexMap.TargetItemsSourceProperty, new Binding("TargetItems"));
+        xe_NagiliMap.Bind(TorvimexMap.MappingsProperty, new Binding("Matchings"));
+        xe_NagiliMap.Bind(TorvimexMap.AvailabilityPredicateProperty, new Binding("Predicate"));
+        xe_NagiliMap.Bind(TorvimexMap.CommandProperty, new Binding("HandleDrawCommand"));
         xe_NagiliMap.Bind(TorvimexMap.IsDraggingProperty, new Binding("IsDragging") { Mode = BindingMode.TwoWay });
 
         var mapScrollViewer = new ScrollViewer

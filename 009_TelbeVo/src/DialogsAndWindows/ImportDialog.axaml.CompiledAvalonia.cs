@@ -15,6 +15,8 @@ using TelbeVo.Controls.Import;
 
 namespace TelbeVo.DialogsAndWindows;
 
+using Svg = TelbeVo.Controls.Common.Svg;
+
 public partial class ImportDialog : DragableWindow {
     private partial class XamlClosure_36 {
         /// <summary>

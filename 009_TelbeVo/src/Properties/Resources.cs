@@ -34,6 +34,7 @@ public class Resources
     public static string DevicesTab_SamplingRate_ComboBox_Tooltip => ResourceManager.GetString("DevicesTab_SamplingRate_ComboBox_Tooltip")!;
     public static string DevicesTab_SamplingRate_Format => ResourceManager.GetString("DevicesTab_SamplingRate_Format")!;
     public static string DevicesTab_SamplingRate_Format_SRC => ResourceManager.GetString("DevicesTab_SamplingRate_Format_SRC")!;
+    public static string Dialog_Apply => ResourceManager.GetString("Dialog_Apply")!;
     public static string Dialog_Cancel => ResourceManager.GetString("Dialog_Cancel")!;
     public static string Dialog_Ok => ResourceManager.GetString("Dialog_Ok")!;
     public static string ImportDialog_Apply => ResourceManager.GetString("ImportDialog_Apply")!;
@@ -89,5 +90,7 @@ public class Resources
     public static string Routing_Talkers_Edit_Stream_Name => ResourceManager.GetString("Routing_Talkers_Edit_Stream_Name")!;
     public static string Routing_Talkers_StreamPresentationTime => ResourceManager.GetString("Routing_Talkers_StreamPresentationTime")!;
     public static string TeachingTip_Survey_Badge => ResourceManager.GetString("TeachingTip_Survey_Badge")!;
+    public static string Text_No => ResourceManager.GetString("Text_No")!;
+    public static string Text_Yes => ResourceManager.GetString("Text_Yes")!;
     public static string ToolTip_FilterDevices => ResourceManager.GetString("ToolTip_FilterDevices")!;
 }

@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NLog;
 using ViewModels.Services.Interfaces;
+using ViewModels.Settings;
 
 namespace TelbeVo.Services;
 

@@ -394,7 +394,6 @@ public partial class Controller : ControllerSubject, VirtualControlledEntityInte
       onStreamOutputNameChanged((controller == System.IntPtr.Zero) ? null : new global::la.avdecc.controller.Controller(controller, false), (entity == System.IntPtr.Zero) ? null : new global::la.avdecc.controller.ControlledEntity(entity, false), configurationIndex, streamIndex, new global::la.avdecc.entity.model.AvdeccFixedString(streamName, false));
     }
 
-
     private global::System.Runtime.InteropServices.HandleRef swigCPtr;
     private SwigDelegateObserver_0 swigDelegate0;
     private SwigDelegateObserver_1 swigDelegate1;

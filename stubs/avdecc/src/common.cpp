@@ -4,6 +4,8 @@
 namespace stub
 {
 static ExceptionCallback s_callbacks[4] = {};
+static ExceptionCallback s_controllerCallback = nullptr;
+static ExceptionCallback s_controlledEntityCallback = nullptr;
 
 void setExceptionCallback(Module module, ExceptionCallback cb)
 {
@@ -14,6 +16,27 @@ void raise(Module module, std::string const& message)
 {
 	if (auto cb = s_callbacks[static_cast<int>(module)])
 		cb(message.c_str());
+}
+void raiseControllerException(std::string const& message)
+{
+	if (s_controllerCallback)
+		s_controllerCallback(message.c_str());
+	else
+		raise(Module::Controller, message);
+}
+
+void raiseControlledEntityException(std::string const& message)
+{
+	if (s_controlledEntityCallback)
+		s_controlledEntityCallback(message.c_str());
+	else
+		raise(Module::Controller, message);
+}
+
+void setControllerExceptionCallbacks(ExceptionCallback controller, ExceptionCallback controlledEntity)
+{
+	s_controllerCallback = controller;
+	s_controlledEntityCallback = controlledEntity;
 }
 } // namespace stub
 
@@ -32,4 +55,8 @@ EXPORT void SWIGRegisterExceptionCallback_avdeccController(stub::ExceptionCallba
 EXPORT void SWIGRegisterExceptionCallback_atdeccAutomation(stub::ExceptionCallback cb)
 {
 	stub::setExceptionCallback(stub::Module::Automation, cb);
+}
+EXPORT void SWIGRegisterControllerExceptionCallbacks_avdeccController(stub::ExceptionCallback controllerCallback, stub::ExceptionCallback controlledEntityCallback)
+{
+	stub::setControllerExceptionCallbacks(controllerCallback, controlledEntityCallback);
 }

@@ -19,6 +19,10 @@ enum class Module { Avdecc, EntityModel, Controller, Automation };
 void setExceptionCallback(Module module, ExceptionCallback cb);
 // Makes the next SWIGPendingException.Pending of that module true (where the C++ library would throw).
 void raise(Module module, std::string const& message);
+// Module avdeccController: a refusal of the controller (ControllerException) and a failing ControlledEntity
+// call (ControlledEntityException).
+void raiseControllerException(std::string const& message);
+void raiseControlledEntityException(std::string const& message);
 
 // Strings handed to .NET are freed by its marshaller with free().
 inline char* dupString(std::string const& s)

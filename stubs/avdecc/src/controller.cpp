@@ -14,11 +14,42 @@ Controller::Controller(int protocol, std::string interfaceName, uint16_t progId,
 	auto h = static_cast<uint64_t>(std::hash<std::string>{}(_interfaceName)) & 0xFFFFFFFFull;
 	_eid = UniqueIdentifier{ 0x0200000000000000ull | (h << 16) | progId };
 	log(Info, "Controller " + toHex(_eid.value) + " created on " + _interfaceName + (protocol == 1 ? " (offline)" : " (no device can be reached)"));
+	_worker = std::thread([this] {
+		for (;;)
+		{
+			std::function<void()> task;
+			{
+				std::unique_lock lk(_tasksMutex);
+				_tasksCondition.wait(lk, [this] { return _stopping || !_tasks.empty(); });
+				if (_tasks.empty())
+					return;
+				task = std::move(_tasks.front());
+				_tasks.pop_front();
+			}
+			task();
+		}
+	});
 }
 
 Controller::~Controller()
 {
+	{
+		std::lock_guard lk(_tasksMutex);
+		_stopping = true;
+	}
+	_tasksCondition.notify_all();
+	if (_worker.joinable())
+		_worker.join();
 	log(Info, "Controller " + toHex(_eid.value) + " destroyed");
+}
+
+void Controller::post(std::function<void()> task)
+{
+	{
+		std::lock_guard lk(_tasksMutex);
+		_tasks.push_back(std::move(task));
+	}
+	_tasksCondition.notify_one();
 }
 
 void Controller::registerObserver(ControllerObserver* o)
@@ -102,7 +133,20 @@ bool Controller::addVirtualEntities(std::vector<std::unique_ptr<ControlledEntity
 		log(Info, "Virtual entity " + toHex(e->entity.entityID.value) + " '" + e->entityNode.dynamicModel.entityName.str + "' online");
 		notify(OnEntityOnline, e);
 	}
+	auto listeners = _onlineListeners;
+	for (auto* e : added)
+		for (auto& [key, fn] : listeners)
+			fn(e->entity.entityID.value);
 	return true;
+}
+
+void Controller::setEntityOnlineListener(void* key, std::function<void(uint64_t)> listener)
+{
+	std::lock_guard lg(_mutex);
+	if (listener)
+		_onlineListeners[key] = std::move(listener);
+	else
+		_onlineListeners.erase(key);
 }
 
 void Controller::removeVirtualEntity(uint64_t entityID)
@@ -166,7 +210,7 @@ uint64_t uid(void* p)
 }
 void raiseCtl(std::string const& message)
 {
-	raise(Module::Controller, message);
+	raiseControlledEntityException(message);
 }
 ConfigurationNode* cfgOf(void* entity, uint16_t configurationIndex)
 {
@@ -313,12 +357,12 @@ EXPORT void talvoto_controller_Controller_unloadVirtualEntity(void* self, void* 
 	auto* e = ctl(self)->find(uid(entityID));
 	if (!e)
 	{
-		raiseCtl("Unknown entity " + toHex(uid(entityID)));
+		raiseControllerException("Unknown entity " + toHex(uid(entityID)));
 		return;
 	}
 	if (!e->isVirtual)
 	{
-		raiseCtl("Entity " + toHex(uid(entityID)) + " is not virtual");
+		raiseControllerException("Entity " + toHex(uid(entityID)) + " is not virtual");
 		return;
 	}
 	ctl(self)->removeVirtualEntity(uid(entityID));

@@ -443,6 +443,19 @@ struct EntityNode : EntityModelNode
 	std::map<uint16_t, ConfigurationNode> configurations;
 };
 
+// ---- entity model trees (the model handed to Controller.create) ----
+struct ConfigurationTree
+{
+	ConfigurationNodeStaticModel staticModel;
+	ConfigurationNodeDynamicModel dynamicModel;
+};
+struct EntityTree
+{
+	EntityNodeStaticModel staticModel;
+	EntityNodeDynamicModel dynamicModel;
+	std::map<uint16_t, ConfigurationTree> configurationTrees;
+};
+
 // ---- ADP information ----
 struct InterfaceInformation
 {

@@ -27,6 +27,10 @@ STRUCTS = {
     'talvoto_entity_Entity_InterfaceInformation': 'InterfaceInformation',
     'OptUInt8': 'OptUInt8', 'OptUInt16': 'OptUInt16', 'OptUInt32': 'OptUInt32', 'OptUInt64': 'OptUInt64',
     'OptMsrpFailureCode': 'OptInt', 'OptProbingStatus': 'OptInt', 'OptClockSource': 'OptInt',
+    'la_atdeccAutomation_ChannelMapping': 'ChannelMapping', 'la_atdeccAutomation_EntityConfiguration': 'EntityConfiguration',
+    'la_atdeccAutomation_EntityConfiguration_ListenerConfiguration': 'ListenerConfiguration',
+    'la_atdeccAutomation_EntityConfiguration_TalkerConfiguration': 'TalkerConfiguration', 'SystemUniqueInfo': 'SystemUniqueInfo',
+    'AnsFileInfo': 'AnsFileInfo', 'AnsFileInfosResult': 'AnsFileInfosResult', 'AnsStreamInputInfo': 'AnsStreamInfo', 'AnsStreamOutputInfo': 'AnsStreamInfo',
 }
 for prefix in ('talvoto_entity_model_', 'talvoto_controller_model_', 'talvoto_raldelio_'):
     for name in ['AudioClusterNodeDynamicModel', 'AudioClusterNodeStaticModel', 'AudioUnitNodeDynamicModel', 'AudioUnitNodeStaticModel',
@@ -39,7 +43,8 @@ for prefix in ('talvoto_entity_model_', 'talvoto_controller_model_', 'talvoto_ra
                  'StreamPortNodeDynamicModel', 'StreamPortNodeStaticModel', 'AudioMapNodeStaticModel', 'StreamOutputCounters',
                  'AudioClusterNode', 'AudioUnitNode', 'AvbInterfaceNode', 'ClockDomainNode', 'ClockSourceNode', 'ConfigurationNode',
                  'EntityNode', 'EntityModelNode', 'Node', 'MediaClockChainNode', 'MemoryObjectNode', 'StreamInputNode', 'StreamNode',
-                 'StreamOutputNode', 'StreamPortNode', 'StreamPortInputNode', 'StreamPortOutputNode', 'AudioMapNode', 'AsPath', 'AudioMapping']:
+                 'StreamOutputNode', 'StreamPortNode', 'StreamPortInputNode', 'StreamPortOutputNode', 'AudioMapNode', 'AsPath', 'AudioMapping',
+                 'EntityTree', 'ConfigurationTree']:
         STRUCTS[prefix + name] = name
 FLAGS = ['TalkerCapabilities', 'ListenerCapabilities', 'ControllerCapabilities', 'EntityCapabilities', 'PortFlags', 'CalvetroInfoFeaturesFlags',
          'CompatibilityFlags', 'AvbInfoFlags', 'AvbInterfaceFlags', 'StreamFlags', 'JackFlags', 'ConnectionFlags', 'ClockSourceFlags',
@@ -53,7 +58,8 @@ for n, v in [('StreamInputNodeMap', 'StreamInputNode'), ('StreamOutputNodeMap', 
              ('AvbInterfaceNodeMap', 'AvbInterfaceNode'), ('ClockSourceNodeMap', 'ClockSourceNode'), ('ClockDomainNodeMap', 'ClockDomainNode'),
              ('MemoryObjectNodeMap', 'MemoryObjectNode'), ('ConfigurationNodeMap', 'ConfigurationNode'), ('StreamPortInputNodeMap', 'StreamPortInputNode'),
              ('StreamPortOutputNodeMap', 'StreamPortOutputNode'), ('AudioClusterNodeMap', 'AudioClusterNode'), ('AudioMapNodeMap', 'AudioMapNode'),
-             ('LocalizedStringMap', 'AvdeccFixedString'), ('InterfaceInformationMap', 'InterfaceInformation')]:
+             ('LocalizedStringMap', 'AvdeccFixedString'), ('InterfaceInformationMap', 'InterfaceInformation'),
+             ('ConfigurationTreeMap', 'ConfigurationTree')]:
     COLL[n] = ('map', 'std::map<uint16_t, %s>' % v, 'uint16_t', v)
 for n in ['AvbInterfaceCounters', 'ClockDomainCounters', 'StreamInputCounters', 'EntityCounters', 'StreamOutputCounters17221',
           'StreamOutputCountersCalvetro12', 'StreamOutputCountersCalvetroSignalPresence']:
@@ -64,6 +70,12 @@ for n, v in [('SamplingRateSet', 'SamplingRate'), ('StreamFormatSet', 'StreamFor
 for n, v in [('AudioMappingVector', 'AudioMapping'), ('MsrpMappingVector', 'MsrpMapping'), ('UniqueIdentifierVector', 'UniqueIdentifier'),
              ('DescriptorVector', 'uint16_t'), ('CompatibilityChangedEvents', 'CompatibilityChangedEvent'), ('MacAddress', 'uint8_t')]:
     COLL[n] = ('vector', 'std::array<uint8_t, 6>' if n == 'MacAddress' else 'std::vector<%s>' % v, 'int', v)
+for n, k, v in [('StreamNames', 'uint16_t', 'AvdeccFixedString'), ('StreamFormatMap', 'uint16_t', 'StreamFormat'),
+                ('TalkerIdentifications', 'uint16_t', 'StreamIdentification'), ('StreamPresentationTimes', 'uint16_t', 'int64_t'),
+                ('AnsFileInfos', 'UniqueIdentifier', 'AnsFileInfo'), ('AnsStreamInputInfos', 'uint16_t', 'AnsStreamInfo'),
+                ('AnsStreamOutputInfos', 'uint16_t', 'AnsStreamInfo')]:
+    COLL[n] = ('map', 'std::map<%s, %s>' % (k, v), k, v)
+COLL['ChannelMappings'] = ('vector', 'std::vector<ChannelMapping>', 'int', 'ChannelMapping')
 COLL['MediaClockChainDeque'] = ('vector', 'std::deque<MediaClockChainNode>', 'int', 'MediaClockChainNode')
 PRIM = {'uint16_t', 'uint32_t', 'int', 'uint8_t', 'uint64_t'}
 
@@ -110,6 +122,8 @@ def gen(name):
             return 'return new %s();' % t
         if ps == ['HR'] and decl_copy(m.group(1)):
             return 'return new %s(*static_cast<%s*>(a0));' % (t, t)
+        if len(ps) == 1 and t.startswith('Opt'):
+            return 'return new %s(a0);' % t
         return None
     if name.endswith('_SWIGUpcast'):
         return 'return a0;'
@@ -166,6 +180,8 @@ def gen(name):
             if rest == 'create_iterator_begin':
                 return 'return new %s::iterator(%s->begin());' % (t, self_)
             if rest == 'get_next_key':
+                if r == 'IntPtr':
+                    return 'auto& it = *static_cast<%s::iterator*>(a1); auto const* k = &it->first; ++it; return const_cast<void*>(static_cast<void const*>(k));' % t
                 return 'auto& it = *static_cast<%s::iterator*>(a1); auto k = it->first; ++it; return static_cast<%s>(k);' % (t, ctype(r))
             if rest == 'destroy_iterator':
                 return 'delete static_cast<%s::iterator*>(a1);' % t
@@ -197,7 +213,7 @@ def gen(name):
             if rest == 'setitem':
                 return 'if (a1 >= 0 && static_cast<size_t>(a1) < %s->size()) (*%s)[a1] = %s;' % (self_, self_, conv_in(ps[2], v).format(i=2))
             if rest == 'Add':
-                return '%s->push_back(%s);' % (self_, kin)
+                return '%s->push_back(%s);' % (self_, conv_in(ps[1], v).format(i=1))
             if rest == 'AddRange':
                 return 'auto const& o = *static_cast<%s*>(a1); %s->insert(%s->end(), o.begin(), o.end());' % (t, self_, self_)
             if rest == 'back':
@@ -235,7 +251,7 @@ for w in wanted:
     out[mod].append('%s\n{\n\t%s\n}\n' % (sig(w), body.replace('MODULE', MODENUM[mod])))
 for mod, items in out.items():
     with open(os.path.join(here, '..', 'src', 'glue_%s.cpp' % mod), 'w') as f:
-        f.write('// Stand-in for the native library "avdecc": generated by tools/gen_glue.py (field access, collections, value\n// types of module %s).\n#include "glue.hpp"\n\nusing namespace stub;\n\n' % mod)
+        f.write('// Stand-in for the native library "avdecc": generated by tools/gen_glue.py (field access, collections, value\n// types of module %s).\n#include "glue.hpp"\n#include "automation.hpp"\n\nusing namespace stub;\n\n' % mod)
         f.write('\n'.join(items))
 for m in missing:
     print('NOT GENERATED:', m)

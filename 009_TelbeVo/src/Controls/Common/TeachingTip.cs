@@ -1,6 +1,9 @@
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
+using Avalonia.Controls.Templates;
+using Avalonia.Data;
+using Avalonia.Layout;
 
 // In TelbeVo.Controls (not .Common) so the views' bare name TeachingTip means this control and not
 // the enum ViewModels.Teaching.TeachingTip they also import.
@@ -36,12 +39,13 @@ public static class TeachingTipBehaviors
         target.SetValue(TeachingTipProperty, tip);
         // The tip is not in the tree: it takes the target's data context for its bindings.
         tip.Bind(StyledElement.DataContextProperty, target.GetObservable(StyledElement.DataContextProperty));
-        var flyout = new Flyout { ShowMode = FlyoutShowMode.Standard };
-        flyout.Bind(Flyout.ContentProperty, tip.GetObservable(TeachingTip.ContentProperty));
+        var content = new ContentControl { ContentTemplate = new FuncDataTemplate<object>((_, _) => BuildTipView()) };
+        content.Bind(ContentControl.ContentProperty, tip.GetObservable(TeachingTip.ContentProperty));
+        var flyout = new Flyout { ShowMode = FlyoutShowMode.Standard, Content = content };
 
         void Update()
         {
-            if (tip.IsVisible && tip.Content is not null && target.IsEffectivelyVisible && target.VisualRoot is not null)
+            if (tip.IsVisible && tip.Content is not null && target.IsEffectivelyVisible && TopLevel.GetTopLevel(target) is not null)
             {
                 flyout.Placement = tip.Placement;
                 flyout.HorizontalOffset = tip.HorizontalOffset;
@@ -61,5 +65,30 @@ public static class TeachingTipBehaviors
         };
         target.AttachedToVisualTree += (_, _) => Update();
         target.DetachedFromVisualTree += (_, _) => flyout.Hide();
+    }
+
+    /// <summary>
+    /// The tip: its kind (from the view model's type name) and a button for each action its view
+    /// model offers (Dismiss, RemindLater, Accept, Decline, TryItOut).
+    /// </summary>
+    private static Control BuildTipView()
+    {
+        var title = new TextBlock { FontWeight = Avalonia.Media.FontWeight.SemiBold, MaxWidth = 280, TextWrapping = Avalonia.Media.TextWrapping.Wrap };
+        title.Bind(TextBlock.TextProperty, new Binding { Converter = new Avalonia.Data.Converters.FuncValueConverter<object?, string>(TitleOf) });
+        var buttons = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, HorizontalAlignment = HorizontalAlignment.Right };
+        foreach (var (command, text) in new[] { ("TryItOutCommand", "Try it out"), ("AcceptCommand", "OK"), ("DeclineCommand", "No, thanks"), ("RemindLaterCommand", "Remind me later"), ("DismissCommand", "Dismiss") })
+        {
+            var button = new Button { Content = text };
+            button.Bind(Button.CommandProperty, new Binding(command));
+            button.Bind(Visual.IsVisibleProperty, new Binding(command) { Converter = Avalonia.Data.Converters.ObjectConverters.IsNotNull, FallbackValue = false });
+            buttons.Children.Add(button);
+        }
+        return new StackPanel { Spacing = 12, Margin = new Thickness(4), Children = { title, buttons } };
+    }
+
+    private static string TitleOf(object? viewModel)
+    {
+        var name = viewModel?.GetType().Name.Replace("TeachingTip", string.Empty).Replace("ViewModel", string.Empty) ?? string.Empty;
+        return System.Text.RegularExpressions.Regex.Replace(name, "([a-z])([A-Z])", "$1 $2");
     }
 }

@@ -27,11 +27,15 @@ using AppResources = TelbeVo.Properties.Resources;
 
 namespace TelbeVo.Controls.Devices;
 
+using Svg = TelbeVo.Controls.Common.Svg;
+
 /// <summary>
 /// Class implements Devices tab users control.
 /// </summary>
 public partial class DevicesMainTab : UserControl
 {
+    private void InitializeComponent() => InitializeLayout(App.ServiceProvider);
+
     private void InitializeLayout(IServiceProvider serviceProvider)
     {
         // The name scope is built here and attached to the control only at the end, so every named
@@ -194,8 +198,8 @@ public partial class DevicesMainTab : UserControl
         // Header
         var unloadEntitiesButton = new Button { Name = "xe_Button_UnloadEntitiesButton" };
         nameScope.Register("xe_Button_UnloadEntitiesButton", unloadEntitiesButton);
-        unloadEntitiesButton.Bind(Button.CommandProperty, new Binding("UnloadEntitiesCommand"));
-        unloadEntitiesButton.Bind(IsEnabledProperty, new Binding("!IsOnline"));
+        unloadEntitiesButton.Bind(Button.CommandProperty, new Binding("UnloadEntityCommand"));
+        unloadEntitiesButton.Bind(IsEnabledProperty, new Binding("!IsOnlineMode"));
         // The button starts hidden; its command and enabled state stay bound so that the Delete
         // hot key can still run unload while it is not shown.
         unloadEntitiesButton.IsVisible = false;
@@ -219,8 +223,8 @@ public partial class DevicesMainTab : UserControl
             Placement = PlacementMode.BottomEdgeAlignedRight,
             HorizontalOffset = 24
         };
-        addDeviceTeachingTip.Bind(TeachingTip.IsVisibleProperty, new Binding("IsAddDeviceTeachingTipVisible"));
-        addDeviceTeachingTip.Bind(TeachingTip.ContentProperty, new Binding("AddDeviceTeachingTip"));
+        addDeviceTeachingTip.Bind(TeachingTip.IsVisibleProperty, new Binding("IsAddDevicesInOfflineModeTeachingTipShown"));
+        addDeviceTeachingTip.Bind(TeachingTip.ContentProperty, new Binding("AddDevicesTeachingTipVM"));
         // The teaching tip is attached to the offline options panel, so it is anchored to that
         // panel and appears next to the add device controls.
         TeachingTipBehaviors.SetTeachingTip(offlineModeOptions, addDeviceTeachingTip);
@@ -240,7 +244,7 @@ public partial class DevicesMainTab : UserControl
             Classes = { "RoundButton", "ToolTipFix", "Level1" }
         };
         nameScope.Register("xe_AddDevicesButton", addDevicesButton);
-        addDevicesButton.Bind(Button.CommandProperty, new Binding("AddDevicesCommand"));
+        addDevicesButton.Bind(Button.CommandProperty, new Binding("AddVirtualDeviceCommand"));
         addDevicesButton.Padding = new Thickness(0);
         var addIcon = new Svg(serviceProvider)
         {
@@ -262,17 +266,17 @@ public partial class DevicesMainTab : UserControl
         };
         nameScope.Register("ComboBox_Global_Sampling_Rate", samplingRateComboBox);
         samplingRateComboBox.Bind(ClickableComboBox.CommandProperty, new Binding("SetGlobalSamplingRateCommand"));
-        samplingRateComboBox.Bind(ItemsControl.ItemsSourceProperty, new Binding("GlobalSamplingRates"));
+        samplingRateComboBox.Bind(ItemsControl.ItemsSourceProperty, new Binding("AvailableSamplingRates"));
         // Indexer assignment is used because the theme comes from a resource lookup that may
         // return null when the key is missing.
         samplingRateComboBox[StyledElement.ThemeProperty] = FindStaticResource("ComboBoxShadowFixTheme");
         samplingRateComboBox.Classes.Add("DefaultDropDown");
         samplingRateComboBox.Classes.Add("Level1");
         samplingRateComboBox.BindClass("isWarning", new Binding("IsGlobalSamplingRateWarning"), null);
-        samplingRateComboBox.Bind(IsEnabledProperty, new Binding("!AppState.IsBusy"));
+        samplingRateComboBox.Bind(IsEnabledProperty, new Binding("!AppState.IsProcessing"));
         // The "!" indexer form creates a binding on SelectedItem, so the chosen global sampling
         // rate goes back to SelectedGlobalSamplingRate.
-        samplingRateComboBox[!SelectingItemsControl.SelectedItemProperty] = new Binding("SelectedGlobalSamplingRate");
+        samplingRateComboBox[!SelectingItemsControl.SelectedItemProperty] = new Binding("SelectedSamplingRate");
         ToolTip.SetTip(samplingRateComboBox, AppResources.DevicesTab_SamplingRate_ComboBox_Tooltip);
         samplingRateComboBox.ItemTemplate = CreateTemplate(BuildSamplingRateItem);
 
@@ -312,7 +316,7 @@ public partial class DevicesMainTab : UserControl
         devicesList.Classes.Add("DevicesGrid");
         devicesList.Bind(DataTable.ColumnsWidthProperty, new Binding("ColumnsWidth"));
         devicesList.Bind(DataTable.SortingIndexProperty, new Binding("SortingIndex"));
-        devicesList.Bind(DataTable.SelectedItemsProperty, new Binding("SelectedDevices"));
+        devicesList.Bind(DataTable.SelectedItemsProperty, new Binding("SelectedItems"));
         // Rows whose data is DevicesTabObservableDevice can be given the non-Calvetro row template;
         // the selector decides which rows use it.
         devicesList.AlternateTemplates.Add(new NonCalvetroTemplateSelector
@@ -324,16 +328,16 @@ public partial class DevicesMainTab : UserControl
         devicesList.ItemContextMenu = contextMenu;
         // Menu bindings that start with DataContext are resolved against this control, because the
         // menu's own data context is the row item.
-        contextMenu.Bind(DeviceContextMenu.IsIdentifyDisplayedProperty, ControlBinding("DataContext.IsOnline"));
-        contextMenu.Bind(DeviceContextMenu.IsFirmwareUpgradeDisplayedProperty, ControlBinding("DataContext.IsOnline"));
+        contextMenu.Bind(DeviceContextMenu.IsIdentifyDisplayedProperty, ControlBinding("DataContext.IsOnlineMode"));
+        contextMenu.Bind(DeviceContextMenu.IsFirmwareUpgradeDisplayedProperty, ControlBinding("DataContext.IsOnlineMode"));
         contextMenu.Bind(DeviceContextMenu.IsResetConfigurationDisplayedProperty, ControlBinding("DataContext.IsConfigurationAvailable"));
-        contextMenu.Bind(DeviceContextMenu.IsUnloadEntityDisplayedProperty, ControlBinding("!DataContext.IsOnline"));
-        contextMenu.Bind(DeviceContextMenu.IsIdentifyEnabledProperty, ControlBinding("!DataContext.AppState.IsBusy"));
-        contextMenu.Bind(DeviceContextMenu.IsResetConfigurationEnabledProperty, ControlBinding("!DataContext.AppState.IsBusy"));
+        contextMenu.Bind(DeviceContextMenu.IsUnloadEntityDisplayedProperty, ControlBinding("!DataContext.IsOnlineMode"));
+        contextMenu.Bind(DeviceContextMenu.IsIdentifyEnabledProperty, ControlBinding("!DataContext.AppState.IsProcessing"));
+        contextMenu.Bind(DeviceContextMenu.IsResetConfigurationEnabledProperty, ControlBinding("!DataContext.AppState.IsProcessing"));
         contextMenu.Bind(DeviceContextMenu.IdentifyCommandProperty, ControlBinding("DataContext.IdentifyCommand"));
         contextMenu.Bind(DeviceContextMenu.FirmwareUpgradeCommandProperty, ControlBinding("DataContext.FirmwareUpgradeCommand"));
         contextMenu.Bind(DeviceContextMenu.ResetConfigurationCommandProperty, ControlBinding("DataContext.ResetConfigurationCommand"));
-        contextMenu.Bind(DeviceContextMenu.UnloadEntityCommandProperty, ControlBinding("DataContext.UnloadEntitiesCommand"));
+        contextMenu.Bind(DeviceContextMenu.UnloadEntityCommandProperty, ControlBinding("DataContext.UnloadEntityCommand"));
         // "!!" converts the item's FirmwareUpdateInfo to a boolean: true when it is set, false
         // when it is null.
         contextMenu.Bind(DeviceContextMenu.IsFirmwareUpgradeSupportedProperty, new Binding("!!FirmwareUpdateInfo"));
@@ -351,7 +355,7 @@ public partial class DevicesMainTab : UserControl
             Bindings =
             {
                 new Binding("!!FirmwareUpdateInfo"),
-                ControlBinding("!DataContext.AppState.IsBusy"),
+                ControlBinding("!DataContext.AppState.IsProcessing"),
                 ControlBinding("DataContext.IsFirmwareUpdateDevicesMismatch")
             }
         });
@@ -362,7 +366,7 @@ public partial class DevicesMainTab : UserControl
         mediaClockColumn[DataTableColumn.MinWidthProperty] = FindStaticResource("DeviceTab_ClockMinWidth");
         mediaClockColumn[DataTableColumn.MaxWidthProperty] = FindStaticResource("DeviceTab_ClockMinWidth");
         mediaClockColumn.IsFilterVisible = false;
-        mediaClockColumn.CellTemplate = CreateTemplate(BuildMediaClockCell);
+        mediaClockColumn.CellTemplate = CreateTemplate(BuildLeaderButton);
         devicesList.ColumnsDefinition.Add(mediaClockColumn);
 
         var nameColumn = new DataTableColumn
@@ -374,7 +378,7 @@ public partial class DevicesMainTab : UserControl
             FilteringMemberPath = "Name"
         };
         nameColumn[!DataTableColumn.FilterProperty] = new Binding("NameFilter");
-        nameColumn.CellTemplate = CreateTemplate(BuildNameCell);
+        nameColumn.CellTemplate = CreateTemplate(BuildDeviceNameCell);
         devicesList.ColumnsDefinition.Add(nameColumn);
 
         var vendorAndTypeColumn = new DataTableColumn
@@ -387,7 +391,7 @@ public partial class DevicesMainTab : UserControl
         vendorAndTypeColumn.SortingMemberPath = "VendorAndType";
         vendorAndTypeColumn.FilteringMemberPath = "VendorAndType";
         vendorAndTypeColumn[!DataTableColumn.FilterProperty] = new Binding("VendorAndTypeFilter");
-        vendorAndTypeColumn.CellTemplate = CreateTemplate(BuildVendorAndTypeCell);
+        vendorAndTypeColumn.CellTemplate = CreateTemplate(BuildDeviceInformationCell);
         devicesList.ColumnsDefinition.Add(vendorAndTypeColumn);
 
         var systemColumn = new DataTableColumn
@@ -410,7 +414,7 @@ public partial class DevicesMainTab : UserControl
                 new Binding("IsConfigurationAvailable")
             }
         });
-        systemColumn.CellTemplate = CreateTemplate(BuildSystemCell);
+        systemColumn.CellTemplate = CreateTemplate(BuildDeviceSystemCell);
         devicesList.ColumnsDefinition.Add(systemColumn);
 
         var firmwareColumn = new DataTableColumn
@@ -420,23 +424,23 @@ public partial class DevicesMainTab : UserControl
         };
         firmwareColumn[DataTableColumn.MinWidthProperty] = FindStaticResource("DeviceTab_FirmwareMinWidth");
         firmwareColumn.SortingMemberPath = "Firmware";
-        firmwareColumn.Bind(DataTableColumn.IsVisibleProperty, new Binding("IsOnline"));
+        firmwareColumn.Bind(DataTableColumn.IsVisibleProperty, new Binding("IsOnlineMode"));
         firmwareColumn.FilteringMemberPath = "Firmware";
         firmwareColumn[!DataTableColumn.FilterProperty] = new Binding("FirmwareFilter");
-        firmwareColumn.CellTemplate = CreateTemplate(BuildFirmwareCell);
+        firmwareColumn.CellTemplate = CreateFirmwareCellTemplate();
         devicesList.ColumnsDefinition.Add(firmwareColumn);
 
         var calvetroCertificationColumn = new DataTableColumn { Title = AppResources.DevicesTab_DeviceListHeader_CalvetroCertification };
         calvetroCertificationColumn[DataTableColumn.MinWidthProperty] = FindStaticResource("DeviceTab_CalvetroCertificationMinWidth");
         calvetroCertificationColumn.IsFilterVisible = false;
-        calvetroCertificationColumn.CellTemplate = CreateTemplate(BuildCalvetroCertificationCell);
+        calvetroCertificationColumn.CellTemplate = CreateCalvetroComplianceIconTemplate();
         devicesList.ColumnsDefinition.Add(calvetroCertificationColumn);
 
         var configurationColumn = new DataTableColumn { Title = AppResources.DevicesTab_DeviceListHeader_Configuration };
         configurationColumn[DataTableColumn.MinWidthProperty] = FindStaticResource("DeviceTab_ConfigurationMinWidth");
         configurationColumn.IsFilterVisible = false;
         // Only enabled while online; unlike the firmware column, it stays visible when offline.
-        configurationColumn.Bind(DataTableColumn.IsEnabledProperty, new Binding("IsOnline"));
+        configurationColumn.Bind(DataTableColumn.IsEnabledProperty, new Binding("IsOnlineMode"));
         configurationColumn.CellTemplate = CreateTemplate(BuildConfigurationCell);
         devicesList.ColumnsDefinition.Add(configurationColumn);
 
@@ -445,7 +449,7 @@ public partial class DevicesMainTab : UserControl
         // Min and max width share one resource, so the sampling rate column has a fixed width.
         samplingRateColumn[DataTableColumn.MaxWidthProperty] = FindStaticResource("DeviceTab_SamplingMinWidth");
         samplingRateColumn.IsFilterVisible = false;
-        samplingRateColumn.CellTemplate = CreateTemplate(BuildSamplingRateCell);
+        samplingRateColumn.CellTemplate = CreateTemplate(BuildSamplingRatePanel);
         devicesList.ColumnsDefinition.Add(samplingRateColumn);
 
         // The third auto row is left empty; the header takes row 0 and the list row 1.

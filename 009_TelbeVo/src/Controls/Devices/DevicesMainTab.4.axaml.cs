@@ -15,7 +15,7 @@ public partial class DevicesMainTab : UserControl
         var panel = new StackPanel { Orientation = Orientation.Horizontal };
         // Only devices whose compliance is not Unknown get an enabled row, so the name box and
         // indicators are disabled until compliance is known.
-        panel.Bind(IsEnabledProperty, new Binding("Compliance")
+        panel.Bind(IsEnabledProperty, new Binding("CalvetroCompliance")
         {
             Converter = (IValueConverter?)this.FindResource("IsNotEqualEnumConverter"),
             ConverterParameter = CalvetroCompliance.Unknown
@@ -43,7 +43,7 @@ public partial class DevicesMainTab : UserControl
         nameBox.BindClass("VirtualDevice", new Binding("IsVirtual"), null!);
         // The rename command lives on the tab's view model, not on the row item, so the binding is
         // sourced from this control rather than the row's data context.
-        nameBox.Bind(EnterEscTextBox.CommandProperty, new Binding("DataContext.RenameDeviceCommand") { Source = this });
+        nameBox.Bind(EnterEscTextBox.CommandProperty, new Binding("DataContext.ChangeDeviceNameCommand") { Source = this });
 
         // Editing can start only when the device is unlocked and the settings are not read-only;
         // either condition alone blocks it.

@@ -69,9 +69,9 @@ public partial class DevicesMainTab : UserControl
         samplingRateText.Bind(Visual.IsVisibleProperty, new Binding("SamplingRateStatus.State")
         {
             Converter = FindConverter("IsNotEqualEnumConverter"),
-            ConverterParameter = AudioUnitSamplingRateState.Src
+            ConverterParameter = AudioUnitSamplingRateState.SrcApplied
         });
-        samplingRateText.Bind(TextBlock.TextProperty, new Binding("CurrentSamplingRate.Value")
+        samplingRateText.Bind(TextBlock.TextProperty, new Binding("CurrentSamplingRate.AsKHzString")
         {
             StringFormat = TelbeVo.Properties.Resources.DevicesTab_SamplingRate_Format
         });
@@ -83,11 +83,11 @@ public partial class DevicesMainTab : UserControl
         samplingRateSrcText.Bind(Visual.IsVisibleProperty, new Binding("SamplingRateStatus.State")
         {
             Converter = FindConverter("IsEqualEnumConverter"),
-            ConverterParameter = AudioUnitSamplingRateState.Src
+            ConverterParameter = AudioUnitSamplingRateState.SrcApplied
         });
         // Bound through this control's DataContext rather than the panel's, so the converted rate
         // comes from the tab's view model, not the device item.
-        samplingRateSrcText.Bind(TextBlock.TextProperty, new Binding("DataContext.MediaClockSamplingRate.Value")
+        samplingRateSrcText.Bind(TextBlock.TextProperty, new Binding("DataContext.CurrentSamplingRate.AsKHzString")
         {
             Source = this,
             StringFormat = TelbeVo.Properties.Resources.DevicesTab_SamplingRate_Format_SRC

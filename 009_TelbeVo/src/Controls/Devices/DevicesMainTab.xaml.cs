@@ -29,7 +29,7 @@ public partial class DevicesMainTab : UserControl
         button.Bind(LeaderButton.IsLockedToMediaStreamProperty, new Binding("SourceEntityEntry.IsLockedToMediaStream"));
         // The button's own DataContext is the row item, so commands bound to the tab's view model
         // must use the tab as Source and path through DataContext.
-        button.Bind(LeaderButton.CommandProperty, new Binding("DataContext.SelectLeaderCommand") { Source = this });
+        button.Bind(LeaderButton.CommandProperty, new Binding("DataContext.SelectClockDomainLeaderCommand") { Source = this });
         // An empty Binding passes the whole row item as the parameter, so the selected leader is
         // the entry this button was built for.
         button.Bind(LeaderButton.CommandParameterProperty, new Binding());

@@ -587,7 +587,7 @@ public partial class StreamInput : UserControl
         var channelList = new ItemsControl
         {
             ItemsPanel = new FuncTemplate<Panel>(CreateChannelsPanel),
-            ItemTemplate = new FuncDataTemplate<global::ViewModels.Routing.StreamChannel>((_, _) => CreateChannelItem())
+            ItemTemplate = new FuncDataTemplate<global::ViewModels.Routing.StreamChannel>((_, _) => BuildStreamChannel(_uriContext))
         };
         channelList.Bind(ItemsControl.ItemsSourceProperty, new Binding("Channels"));
         return channelList;
@@ -696,7 +696,7 @@ public partial class StreamInput : UserControl
     private static Binding CreateNotPendingOperationBinding() =>
         new Binding("!IsPendingOperation")
         {
-            RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor) { AncestorType = typeof(MainWindow) }
+            RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor) { AncestorType = typeof(TelbeVo.MainWindow) }
         };
 
     /// <summary>

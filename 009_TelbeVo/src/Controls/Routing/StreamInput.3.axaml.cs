@@ -75,14 +75,14 @@ public partial class StreamInput : UserControl
         signalingIndicator.BindClass("isSignalPresent", new Binding("Signaling")
         {
             Converter = isEqualEnumConverter,
-            ConverterParameter = SignalingValue.Present
+            ConverterParameter = SignalingValue.SignalPresent
         }, null!);
         signalingIndicator.Bind(Visual.IsVisibleProperty, new MultiBinding
         {
             Converter = BoolConverters.And,
             Bindings =
             {
-                new Binding("Signaling") { Converter = isNotEqualEnumConverter, ConverterParameter = SignalingValue.Unknown },
+                new Binding("Signaling") { Converter = isNotEqualEnumConverter, ConverterParameter = SignalingValue.NotSupported },
                 new Binding("ShowPreviewFeatures") { RelativeSource = StreamInputAncestor() }
             }
         });
@@ -135,7 +135,7 @@ public partial class StreamInput : UserControl
         editNameHeader.Children.Add(new TextBlock
         {
             VerticalAlignment = VerticalAlignment.Center,
-            Text = Resources.Routing_Listeners_EditNameInTalkers
+            Text = Properties.Resources.Routing_Listeners_EditNameInTalkers
         });
         editNameItem.Header = editNameHeader;
         // The command receives a pair made of the channel item and this control's DataContext. The
@@ -201,7 +201,7 @@ public partial class StreamInput : UserControl
         placeholderText.BindClass("notMappedText", new Binding("ChannelType")
         {
             Converter = isEqualEnumConverter,
-            ConverterParameter = ChannelType.NotMapped
+            ConverterParameter = ChannelType.OnlineCalvetro
         }, null!);
         placeholderText.BindClass("nonCalvetroText", new Binding("ChannelType")
         {

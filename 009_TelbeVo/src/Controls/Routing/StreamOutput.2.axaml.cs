@@ -747,7 +747,7 @@ public partial class StreamOutput : UserControl
         {
             RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor)
             {
-                AncestorType = typeof(MainWindow),
+                AncestorType = typeof(TelbeVo.MainWindow),
                 Tree = TreeType.Logical,
             },
         };

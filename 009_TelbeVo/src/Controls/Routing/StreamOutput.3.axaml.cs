@@ -131,7 +131,7 @@ public partial class StreamOutput : UserControl
             signaling.BindClass("isSignalPresent", new Binding("SignalPresence")
             {
                 Converter = (IValueConverter)new StaticResourceExtension("IsEqualEnumConverter").ProvideValue(serviceProvider),
-                ConverterParameter = global::ViewModels.Routing.SignalingValue.Present
+                ConverterParameter = global::ViewModels.Routing.SignalingValue.SignalPresent
             }, null);
 
             // The indicator is shown only when all three inputs are true: signal state known,
@@ -143,7 +143,7 @@ public partial class StreamOutput : UserControl
             visibilityBinding.Bindings.Add(new Binding("SignalPresence")
             {
                 Converter = (IValueConverter)new StaticResourceExtension("IsNotEqualEnumConverter").ProvideValue(serviceProvider),
-                ConverterParameter = global::ViewModels.Routing.SignalingValue.Unknown
+                ConverterParameter = global::ViewModels.Routing.SignalingValue.NotSupported
             });
             visibilityBinding.Bindings.Add(new Binding("AssociatedChannel")
             {

@@ -36,8 +36,8 @@ public partial class DesignAboutDialogData : ObservableObject, IAboutDialogViewM
 	{
 		NavigationButtonText = State switch
 		{
-			AboutPageState.AppInfo => Resources.AboutDialog_LicensesAndCredits,
-			AboutPageState.Licenses => string.Format(Resources.AboutDialog_AboutApp, Resources.AppName),
+			AboutPageState.About => Resources.AboutDialog_LicensesAndCredits,
+			AboutPageState.Credits => string.Format(Resources.AboutDialog_AboutApp, Resources.AppName),
 			_ => throw new NotImplementedException()
 		};
 	}

@@ -13,21 +13,21 @@ public class DesignLoadOfflineNetworkStateDialogData : DesignDummyDialogCommands
 	/// A new list is built on every read, so changes made to it are not kept.
 	/// </summary>
 	public List<SavedDevice> Devices => [
-			new SavedDevice(new(0))
+			new SavedDevice(new Model.Controller.EntityId(0))
 			{
 				Name  = "P1",
 				Vendor = "LorveLix",
 				Type = "P1",
 				MacAddress = new(0x0E0ED0A21C71)
 			},
-			new SavedDevice(new(1))
+			new SavedDevice(new Model.Controller.EntityId(1))
 			{
 				Name  = "DS20",
 				Vendor = "d&b audiotechnik",
 				Type = "DS20",
 				MacAddress = new(0x0E0ED0A21C70)
 			},
-			new SavedDevice(new(2))
+			new SavedDevice(new Model.Controller.EntityId(2))
 			{
 				Name  = "Stagebox",
 				Vendor = "Unknown",

@@ -49,7 +49,7 @@ public sealed class ConnectionSquare
         // belongs to another system; only empty cells are marked unavailable.
         IsUnavailable = (!Talker.IsOnline || !Talker.IsCalvetro || Talker.IsFromDifferentSystem) && !Connection.HasValue;
         FormatDiff = CheckFormatCompatibility(Listener, Talker);
-        IsFormatMismatch = FormatDiff != FormatComparisonResult.Same;
+        IsFormatMismatch = FormatDiff != FormatComparisonResult.Equal;
         Bounds = ResolveBounds(parent.Bounds, horizontalIndex, verticalIndex);
         IsPointerOver = Bounds.Contains(pointerData);
         // Needs Bounds, so it must stay after ResolveBounds.
@@ -249,7 +249,7 @@ public sealed class ConnectionSquare
     {
         if (Connection != null)
         {
-            return FormatComparisonResult.Same; // Avoid calculations for performance as it won't be displayed anyway
+            return FormatComparisonResult.Equal; // Avoid calculations for performance as it won't be displayed anyway
         }
 
         if (!IsExpandedVertically)
@@ -267,7 +267,7 @@ public sealed class ConnectionSquare
             ? IsExpandedHorizontally
                 ? talkerStream.CompareStreamingFormats(listener.ViewStreams[LocalHorizontalIndex])
                 : talkerStream.CompareStreamingFormats(listener)
-            : FormatComparisonResult.Same;
+            : FormatComparisonResult.Equal;
     }
 
     /// <summary>

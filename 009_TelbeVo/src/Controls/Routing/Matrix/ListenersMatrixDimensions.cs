@@ -1,3 +1,4 @@
+using Avalonia.Controls;
 using ViewModels.Routing;
 
 namespace TelbeVo.Controls.Routing.Matrix;

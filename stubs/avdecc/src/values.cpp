@@ -1,0 +1,121 @@
+// Stand-in for the native library "avdecc": value types of module avdeccEntityModel (identifiers, fixed
+// strings, stream formats, sampling rates, string references, versions).
+#include "common.hpp"
+#include "model.hpp"
+
+using namespace stub;
+
+EXPORT void* new_talvoto_UniqueIdentifier__SWIG_0()
+{
+	return new UniqueIdentifier();
+}
+EXPORT void* new_talvoto_UniqueIdentifier__SWIG_1(uint64_t value)
+{
+	return new UniqueIdentifier(value);
+}
+EXPORT void* new_talvoto_UniqueIdentifier__SWIG_2(void* other)
+{
+	return new UniqueIdentifier(*static_cast<UniqueIdentifier*>(other));
+}
+EXPORT void delete_talvoto_UniqueIdentifier(void* self)
+{
+	delete static_cast<UniqueIdentifier*>(self);
+}
+EXPORT uint64_t talvoto_UniqueIdentifier_getValue(void* self)
+{
+	return static_cast<UniqueIdentifier*>(self)->value;
+}
+EXPORT unsigned int talvoto_UniqueIdentifier_isValid(void* self)
+{
+	return static_cast<UniqueIdentifier*>(self)->isValid();
+}
+EXPORT void* talvoto_UniqueIdentifier_getNullUniqueIdentifier()
+{
+	return new UniqueIdentifier(0);
+}
+EXPORT void* talvoto_UniqueIdentifier_getUninitializedUniqueIdentifier()
+{
+	return new UniqueIdentifier(UninitializedId);
+}
+
+EXPORT void* new_talvoto_entity_model_AvdeccFixedString__SWIG_0()
+{
+	return new AvdeccFixedString();
+}
+EXPORT void* new_talvoto_entity_model_AvdeccFixedString__SWIG_1(char const* s)
+{
+	return new AvdeccFixedString(s ? s : "");
+}
+EXPORT void delete_talvoto_entity_model_AvdeccFixedString(void* self)
+{
+	delete static_cast<AvdeccFixedString*>(self);
+}
+EXPORT char* talvoto_entity_model_AvdeccFixedString_str(void* self)
+{
+	return dupString(static_cast<AvdeccFixedString*>(self)->str);
+}
+EXPORT char* talvoto_entity_model_AvdeccFixedString_toString(void* self)
+{
+	return dupString(static_cast<AvdeccFixedString*>(self)->str);
+}
+
+EXPORT void* new_talvoto_entity_model_StreamFormat(uint64_t value)
+{
+	return new StreamFormat{ value };
+}
+EXPORT void delete_talvoto_entity_model_StreamFormat(void* self)
+{
+	delete static_cast<StreamFormat*>(self);
+}
+EXPORT uint64_t talvoto_entity_model_StreamFormat_getValue(void* self)
+{
+	return static_cast<StreamFormat*>(self)->value;
+}
+
+EXPORT void* new_talvoto_entity_model_SamplingRate(uint32_t value)
+{
+	return new SamplingRate{ value };
+}
+EXPORT void delete_talvoto_entity_model_SamplingRate(void* self)
+{
+	delete static_cast<SamplingRate*>(self);
+}
+EXPORT uint32_t talvoto_entity_model_SamplingRate_getValue(void* self)
+{
+	return static_cast<SamplingRate*>(self)->value;
+}
+
+EXPORT unsigned int talvoto_entity_model_LocalizedStringReference_isValid(void* self)
+{
+	return static_cast<LocalizedStringReference*>(self)->isValid();
+}
+EXPORT uint16_t talvoto_entity_model_LocalizedStringReference_getGlobalOffset(void* self)
+{
+	return static_cast<LocalizedStringReference*>(self)->getGlobalOffset();
+}
+
+EXPORT void delete_talvoto_entity_model_CalvetroVersion(void* self)
+{
+	delete static_cast<CalvetroVersion*>(self);
+}
+EXPORT uint32_t talvoto_entity_model_CalvetroVersion_getValue(void* self)
+{
+	return static_cast<CalvetroVersion*>(self)->value;
+}
+EXPORT char* talvoto_entity_model_CalvetroVersion_toString(void* self)
+{
+	return dupString(static_cast<CalvetroVersion*>(self)->toString());
+}
+EXPORT char* talvoto_entity_model_CalvetroVersion_to_string__SWIG_1(void* self)
+{
+	return dupString(static_cast<CalvetroVersion*>(self)->toString());
+}
+
+EXPORT void* new_MacAddress__SWIG_0()
+{
+	return new MacAddress{};
+}
+EXPORT void delete_MacAddress(void* self)
+{
+	delete static_cast<MacAddress*>(self);
+}
