@@ -1,4 +1,4 @@
-public class DescriptorVector : global::System.IDisposable {
+public class DescriptorVector : global::System.IDisposable, global::System.Collections.Generic.IEnumerable<ushort> {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -46,5 +46,28 @@ public class DescriptorVector : global::System.IDisposable {
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
     }
+  }
+
+  public int Count {
+    get {
+      return (int)avdeccPINVOKE.DescriptorVector_size(swigCPtr);
+    }
+  }
+
+  public ushort this[int index] {
+    get {
+      ushort ret = avdeccPINVOKE.DescriptorVector_getitem(swigCPtr, index);
+      if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public global::System.Collections.Generic.IEnumerator<ushort> GetEnumerator() {
+    for (int i = 0; i < Count; i++)
+      yield return this[i];
+  }
+
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
   }
 }

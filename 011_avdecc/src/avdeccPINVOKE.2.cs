@@ -275,6 +275,12 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="DescriptorCounterArray_setitem")]
   public static extern void DescriptorCounterArray_setitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, uint jarg3);
 
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="DescriptorVector_getitem")]
+  public static extern ushort DescriptorVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="DescriptorVector_size")]
+  public static extern int DescriptorVector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="EntityCapabilities_set")]
   public static extern global::System.IntPtr EntityCapabilities_set(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
@@ -895,6 +901,39 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamInputNodeModelMap_size")]
   public static extern ulong StreamInputNodeModelMap_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_Add")]
+  public static extern void StreamOutputCounters17221_Add(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, uint jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_Clear")]
+  public static extern void StreamOutputCounters17221_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_ContainsKey")]
+  public static extern bool StreamOutputCounters17221_ContainsKey(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_Remove")]
+  public static extern bool StreamOutputCounters17221_Remove(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_create_iterator_begin")]
+  public static extern global::System.IntPtr StreamOutputCounters17221_create_iterator_begin(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_destroy_iterator")]
+  public static extern void StreamOutputCounters17221_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_empty")]
+  public static extern bool StreamOutputCounters17221_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_get_next_key")]
+  public static extern int StreamOutputCounters17221_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_getitem")]
+  public static extern uint StreamOutputCounters17221_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_setitem")]
+  public static extern void StreamOutputCounters17221_setitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, uint jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_size")]
+  public static extern ulong StreamOutputCounters17221_size(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCountersCalvetro12_Add")]
   public static extern void StreamOutputCountersCalvetro12_Add(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, uint jarg3);
@@ -2531,6 +2570,12 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamInputNodeModelMap__SWIG_1")]
   public static extern global::System.IntPtr new_StreamInputNodeModelMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputCounters17221__SWIG_0")]
+  public static extern global::System.IntPtr new_StreamOutputCounters17221__SWIG_0();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputCounters17221__SWIG_1")]
+  public static extern global::System.IntPtr new_StreamOutputCounters17221__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputCountersCalvetro12__SWIG_0")]
   public static extern global::System.IntPtr new_StreamOutputCountersCalvetro12__SWIG_0();
 
@@ -2576,6 +2621,9 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_la_networkInterface_NetworkInterfaceHelper_Observer")]
   public static extern global::System.IntPtr new_la_networkInterface_NetworkInterfaceHelper_Observer();
 
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_milliseconds")]
+  public static extern global::System.IntPtr new_milliseconds(long jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_nanoseconds")]
   public static extern global::System.IntPtr new_nanoseconds(long jarg1);
 
@@ -2614,15 +2662,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_controller_Interface")]
   public static extern global::System.IntPtr new_talvoto_entity_controller_Interface();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_AudioClusterNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_AudioClusterNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_AudioClusterNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_AudioClusterNodeStaticModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_AudioMapNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_AudioMapNodeStaticModel();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_AudioUnitNodeDynamicModel__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_entity_model_AudioUnitNodeDynamicModel__SWIG_0();
@@ -2684,21 +2723,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ClockDomainNodeStaticModel__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_ClockDomainNodeStaticModel__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ClockSourceNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ClockSourceNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ClockSourceNodeModels")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ClockSourceNodeModels();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ClockSourceNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ClockSourceNodeStaticModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ConfigurationNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ConfigurationNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ConfigurationNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ConfigurationNodeStaticModel();
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ConfigurationTree__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_entity_model_ConfigurationTree__SWIG_0();
 
@@ -2723,56 +2747,14 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ControlNodeStaticModel__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_ControlNodeStaticModel__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ControlValues")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_ControlValues();
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_EntityNodeDynamicModel__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_entity_model_EntityNodeDynamicModel__SWIG_0();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_EntityNodeDynamicModel__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_EntityNodeDynamicModel__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_EntityNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_EntityNodeStaticModel();
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_EntityTree")]
   public static extern global::System.IntPtr new_talvoto_entity_model_EntityTree();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_JackNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_JackNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_JackNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_JackNodeStaticModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_JackTree")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_JackTree();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_LocaleTree")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_LocaleTree();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MemoryObjectNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_MemoryObjectNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MemoryObjectNodeModels")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_MemoryObjectNodeModels();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MemoryObjectNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_MemoryObjectNodeStaticModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpInstanceNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_PtpInstanceNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpInstanceNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_PtpInstanceNodeStaticModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpInstanceTree")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_PtpInstanceTree();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpPortNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_PtpPortNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpPortNodeModels")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_PtpPortNodeModels();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpPortNodeStaticModel__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_entity_model_PtpPortNodeStaticModel__SWIG_0();
@@ -2821,36 +2803,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamOutputCounters__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_StreamOutputCounters__SWIG_1(int jarg1, uint jarg2, global::System.Runtime.InteropServices.HandleRef jarg3);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamOutputNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamOutputNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamOutputNodeModels")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamOutputNodeModels();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamPortNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamPortNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamPortNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamPortNodeStaticModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamPortTree")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StreamPortTree();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StringsNodeModels")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StringsNodeModels();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StringsNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_StringsNodeStaticModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_TimingNodeDynamicModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_TimingNodeDynamicModel();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_TimingNodeModels")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_TimingNodeModels();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_TimingNodeStaticModel")]
-  public static extern global::System.IntPtr new_talvoto_entity_model_TimingNodeStaticModel();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_logger_Logger_Observer")]
   public static extern global::System.IntPtr new_talvoto_logger_Logger_Observer();

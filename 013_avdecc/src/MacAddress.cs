@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-public class MacAddress : IDisposable {
+public class MacAddress : IDisposable, global::System.Collections.Generic.IEnumerable<byte> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,6 +68,15 @@ public class MacAddress : IDisposable {
       avdeccEntityModelPINVOKE.MacAddress_setitem(swigCPtr, index, value);
       if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
     }
+  }
+
+  public global::System.Collections.Generic.IEnumerator<byte> GetEnumerator() {
+    for (int i = 0; i < Count; i++)
+      yield return this[i];
+  }
+
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
   }
 
 }

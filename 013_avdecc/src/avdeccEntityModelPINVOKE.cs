@@ -1742,6 +1742,9 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_CalvetroDynamicState__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_CalvetroDynamicState__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_CalvetroInfo")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_CalvetroInfo();
+
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_CalvetroVersion__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_entity_model_CalvetroVersion__SWIG_0();
 
@@ -1763,17 +1766,56 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_CalvetroVersion__SWIG_6")]
   public static extern global::System.IntPtr new_talvoto_entity_model_CalvetroVersion__SWIG_6(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ClockDomainDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_ClockDomainDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ClockSourceDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_ClockSourceDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ConfigurationDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_ConfigurationDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ControlDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_ControlDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_EntityDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_EntityDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_ExternalPortDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_ExternalPortDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_InternalPortDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_InternalPortDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_JackDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_JackDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_LocaleDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_LocaleDescriptor();
+
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MediaClockReferenceInfo__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_entity_model_MediaClockReferenceInfo__SWIG_0();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MediaClockReferenceInfo__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_MediaClockReferenceInfo__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MemoryObjectDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_MemoryObjectDescriptor();
+
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_MsrpMapping")]
   public static extern global::System.IntPtr new_talvoto_entity_model_MsrpMapping();
 
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpInstanceDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_PtpInstanceDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_PtpPortDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_PtpPortDescriptor();
+
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_SamplingRate")]
   public static extern global::System.IntPtr new_talvoto_entity_model_SamplingRate(uint jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_StreamDescriptor();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamFormat")]
   public static extern global::System.IntPtr new_talvoto_entity_model_StreamFormat(ulong jarg1);
@@ -1789,6 +1831,15 @@ public partial class avdeccEntityModelPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamInputInfoEx__SWIG_1")]
   public static extern global::System.IntPtr new_talvoto_entity_model_StreamInputInfoEx__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StreamPortDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_StreamPortDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_StringsDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_StringsDescriptor();
+
+  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_entity_model_TimingDescriptor")]
+  public static extern global::System.IntPtr new_talvoto_entity_model_TimingDescriptor();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_raldelio_AsPath__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_raldelio_AsPath__SWIG_0();

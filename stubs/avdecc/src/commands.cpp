@@ -4,8 +4,6 @@
 #include "commands.hpp"
 #include "store.hpp"
 #include <algorithm>
-#include <chrono>
-#include <thread>
 
 using namespace stub;
 
@@ -114,9 +112,6 @@ HANDLER(Handler_Entity_GalrilorCommandStatus)
 HANDLER(Handler_Entity_GalrilorCommandStatus_UniqueIdentifier)
 HANDLER(Handler_Entity_MvuCommandStatus)
 HANDLER(Handler_Entity_DescriptorIndex_ControlStatus)
-HANDLER(Handler_Entity_GalrilorCommandStatus_OperationID)
-HANDLER(Handler_Entity_float)
-HANDLER(Handler_Entity_AaCommandStatus)
 
 // ---- the virtual entity interface director and the native handlers it answers ----
 EXPORT void* new_talvoto_entity_controller_Interface()
@@ -560,84 +555,6 @@ EXPORT void talvoto_controller_Controller_reboot(void* self, void* entityID, voi
 	auto id = uid(entityID);
 	auto* h = hd(handler);
 	withEntity(c, id, UNKNOWN_ENTITY(int(StatusUnknownEntity)), [&](ControlledEntity*) { viaInterface(c, IfReboot, RESULT_TO_HANDLER, static_cast<void*>(new UniqueIdentifier(id))); });
-}
-
-// ---- memory object operations (firmware upgrade of a virtual entity: accepted and reported done) ----
-EXPORT void* new_talvoto_MemoryBuffer__SWIG_1(uint8_t const* data, uint32_t size)
-{
-	return new std::vector<uint8_t>(data, data + size);
-}
-EXPORT void delete_talvoto_MemoryBuffer(void* self)
-{
-	delete static_cast<std::vector<uint8_t>*>(self);
-}
-EXPORT uint32_t talvoto_MemoryBuffer_size(void* self)
-{
-	return static_cast<uint32_t>(static_cast<std::vector<uint8_t>*>(self)->size());
-}
-
-static void* memoryObject(ControlledEntity* e, uint16_t index)
-{
-	auto* cfg = e->currentConfiguration();
-	return cfg && cfg->memoryObjects.count(index) ? &cfg->memoryObjects[index] : nullptr;
-}
-
-EXPORT void talvoto_controller_Controller_startUploadMemoryObjectOperation(void* self, void* entityID, uint16_t descriptorIndex, uint64_t dataLength, void* handler)
-{
-	auto* c = ctl(self);
-	auto* h = hd(handler);
-	withEntity(c, uid(entityID), [&] { invokeHandler(h, static_cast<void*>(nullptr), int(StatusUnknownEntity), uint16_t(0)); }, [&](ControlledEntity* e) {
-		auto* mo = static_cast<MemoryObjectNode*>(memoryObject(e, descriptorIndex));
-		auto ok = mo && dataLength <= mo->staticModel.maximumLength;
-		invokeHandler(h, static_cast<void*>(e), int(ok ? StatusSuccess : StatusNotSupported), c->nextOperationID());
-	});
-}
-
-EXPORT void talvoto_controller_Controller_writeDeviceMemory(void* self, void* entityID, uint64_t address, void* memoryBuffer, void* progressHandler, void* completionHandler)
-{
-	auto* c = ctl(self);
-	auto* progress = hd(progressHandler);
-	auto* completion = hd(completionHandler);
-	withEntity(c, uid(entityID), [&] { invokeHandler(completion, static_cast<void*>(nullptr), int(StatusUnknownEntity)); }, [&](ControlledEntity* e) {
-		// Progress in quarters; the progress handler answers true to cancel.
-		auto progressFn = progress ? progress->slot<unsigned int (*)(void*, float)>(2) : nullptr;
-		auto cancelled = false;
-		for (int i = 1; i <= 4 && !cancelled; ++i)
-			cancelled = progressFn && progressFn(e, i * 0.25f) != 0;
-		if (progress)
-			if (auto release = progress->slot<void (*)()>(1))
-				release();
-		invokeHandler(completion, static_cast<void*>(e), int(cancelled ? StatusInternalError : StatusSuccess));
-	});
-}
-
-EXPORT void talvoto_controller_Controller_startStoreAndRebootMemoryObjectOperation(void* self, void* entityID, uint16_t descriptorIndex, void* handler)
-{
-	auto* c = ctl(self);
-	auto id = uid(entityID);
-	auto* h = hd(handler);
-	withEntity(c, id, [&] { invokeHandler(h, static_cast<void*>(nullptr), int(StatusUnknownEntity), uint16_t(0)); }, [&](ControlledEntity* e) {
-		if (!memoryObject(e, descriptorIndex))
-		{
-			invokeHandler(h, static_cast<void*>(e), int(StatusNotSupported), uint16_t(0));
-			return;
-		}
-		auto operationID = c->nextOperationID();
-		invokeHandler(h, static_cast<void*>(e), int(StatusSuccess), operationID);
-		// Progress and completion come afterwards, from the controller's thread.
-		c->post([c, id, descriptorIndex, operationID] {
-			for (int p = 25; p <= 100; p += 25)
-			{
-				std::this_thread::sleep_for(std::chrono::milliseconds(50));
-				std::lock_guard lg(c->mutex());
-				if (auto* e = c->find(id))
-					c->notify(OnOperationProgress, e, 0x000b, descriptorIndex, operationID, static_cast<float>(p));
-			}
-			std::lock_guard lg(c->mutex());
-			if (auto* e = c->find(id))
-				c->notify(OnOperationCompleted, e, 0x000b, descriptorIndex, operationID, 0u);
-		});
-	});
 }
 
 EXPORT char* talvoto_entity_LocalEntity_statusToString__SWIG_0(int status)

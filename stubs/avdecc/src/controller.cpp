@@ -14,42 +14,11 @@ Controller::Controller(int protocol, std::string interfaceName, uint16_t progId,
 	auto h = static_cast<uint64_t>(std::hash<std::string>{}(_interfaceName)) & 0xFFFFFFFFull;
 	_eid = UniqueIdentifier{ 0x0200000000000000ull | (h << 16) | progId };
 	log(Info, "Controller " + toHex(_eid.value) + " created on " + _interfaceName + (protocol == 1 ? " (offline)" : " (no device can be reached)"));
-	_worker = std::thread([this] {
-		for (;;)
-		{
-			std::function<void()> task;
-			{
-				std::unique_lock lk(_tasksMutex);
-				_tasksCondition.wait(lk, [this] { return _stopping || !_tasks.empty(); });
-				if (_tasks.empty())
-					return;
-				task = std::move(_tasks.front());
-				_tasks.pop_front();
-			}
-			task();
-		}
-	});
 }
 
 Controller::~Controller()
 {
-	{
-		std::lock_guard lk(_tasksMutex);
-		_stopping = true;
-	}
-	_tasksCondition.notify_all();
-	if (_worker.joinable())
-		_worker.join();
 	log(Info, "Controller " + toHex(_eid.value) + " destroyed");
-}
-
-void Controller::post(std::function<void()> task)
-{
-	{
-		std::lock_guard lk(_tasksMutex);
-		_tasks.push_back(std::move(task));
-	}
-	_tasksCondition.notify_one();
 }
 
 void Controller::registerObserver(ControllerObserver* o)

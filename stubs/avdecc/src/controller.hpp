@@ -3,10 +3,7 @@
 #pragma once
 #include "common.hpp"
 #include "model.hpp"
-#include <condition_variable>
-#include <deque>
 #include <functional>
-#include <thread>
 #include <map>
 #include <memory>
 #include <mutex>
@@ -107,10 +104,6 @@ public:
 	// Keeps listener/talker connection views in step (talker's connections from the listeners' infos).
 	void refreshTalkerConnections(bool notifyChanges);
 
-	// Runs a task later on the controller's own thread (notifications that follow a command's result).
-	void post(std::function<void()> task);
-	uint16_t nextOperationID() { return ++_operationID; }
-
 	// Told of every entity that comes online (the automation controller re-applies what waits for it).
 	void setEntityOnlineListener(void* key, std::function<void(uint64_t)> listener);
 
@@ -125,13 +118,7 @@ private:
 	std::recursive_mutex _mutex;
 	std::vector<ControllerObserver*> _observers;
 	std::map<uint64_t, std::unique_ptr<ControlledEntity>> _entities;
-	uint16_t _operationID = 0;
 	std::map<void*, std::function<void(uint64_t)>> _onlineListeners;
-	std::mutex _tasksMutex;
-	std::condition_variable _tasksCondition;
-	std::deque<std::function<void()>> _tasks;
-	bool _stopping = false;
-	std::thread _worker;
 };
 
 struct ControlledEntityGuard

@@ -427,6 +427,10 @@ EXPORT void delete_nanoseconds(void* self)
 {
 	delete static_cast<int64_t*>(self);
 }
+EXPORT void* new_milliseconds(int64_t count)
+{
+	return new int64_t(count);
+}
 EXPORT int64_t milliseconds_count(void* self)
 {
 	return *static_cast<int64_t*>(self);

@@ -565,6 +565,21 @@ EXPORT void* talvoto_entity_model_EntityTree_staticModel_get(void* a0)
 	return fieldPtr(static_cast<EntityTree*>(a0)->staticModel);
 }
 
+EXPORT uint64_t talvoto_entity_model_MemoryObjectNodeStaticModel_maximumLength_get(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<MemoryObjectNodeStaticModel*>(a0)->maximumLength);
+}
+
+EXPORT int32_t talvoto_entity_model_MemoryObjectNodeStaticModel_memoryObjectType_get(void* a0)
+{
+	return static_cast<int32_t>(static_cast<MemoryObjectNodeStaticModel*>(a0)->memoryObjectType);
+}
+
+EXPORT uint64_t talvoto_entity_model_MemoryObjectNodeStaticModel_startAddress_get(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<MemoryObjectNodeStaticModel*>(a0)->startAddress);
+}
+
 EXPORT void* talvoto_entity_model_StreamDynamicInfo_acmpStatus_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamDynamicInfo*>(a0)->acmpStatus);
@@ -618,6 +633,21 @@ EXPORT void* talvoto_entity_model_StreamInputNodeDynamicModel_connectionInfo_get
 EXPORT void* talvoto_entity_model_StreamInputNodeDynamicModel_counters_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamInputNodeDynamicModel*>(a0)->counters);
+}
+
+EXPORT void* talvoto_entity_model_StreamNodeDynamicModel_objectName_get(void* a0)
+{
+	return fieldPtr(static_cast<StreamNodeDynamicModel*>(a0)->objectName);
+}
+
+EXPORT void* talvoto_entity_model_StreamNodeDynamicModel_streamDynamicInfo_get(void* a0)
+{
+	return fieldPtr(static_cast<StreamNodeDynamicModel*>(a0)->streamDynamicInfo);
+}
+
+EXPORT void* talvoto_entity_model_StreamNodeDynamicModel_streamFormat_get(void* a0)
+{
+	return fieldPtr(static_cast<StreamNodeDynamicModel*>(a0)->streamFormat);
 }
 
 EXPORT uint16_t talvoto_entity_model_StreamNodeStaticModel_avbInterfaceIndex_get(void* a0)
@@ -688,4 +718,19 @@ EXPORT uint16_t talvoto_entity_model_StreamPortNodeStaticModel_numberOfClusters_
 EXPORT void* talvoto_entity_model_StreamPortNodeStaticModel_portFlags_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamPortNodeStaticModel*>(a0)->portFlags);
+}
+
+EXPORT void* new_ConnectionFlags()
+{
+	return new BitFlags();
+}
+
+EXPORT int32_t DescriptorVector_size(void* a0)
+{
+	return static_cast<int32_t>(static_cast<std::vector<uint16_t>*>(a0)->size());
+}
+
+EXPORT uint16_t DescriptorVector_getitem(void* a0, int32_t a1)
+{
+	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::vector<uint16_t>*>(a0)->size()) { raise(Module::Avdecc, "index out of range"); return {}; } return static_cast<uint16_t>((*static_cast<std::vector<uint16_t>*>(a0))[a1]);
 }

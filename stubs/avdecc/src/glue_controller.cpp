@@ -420,6 +420,746 @@ EXPORT void* talvoto_controller_ControlledEntity_Diagnostics_streamInputOverLate
 	return fieldPtr(static_cast<Diagnostics*>(a0)->streamInputOverLatency);
 }
 
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAcquireStateChanged(void* a0, void* a1, void* a2, int32_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAcquireStateChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, int32_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAecpResponseAverageTimeChanged(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAecpResponseAverageTimeChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAecpRetryCounterChanged(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAecpRetryCounterChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAecpTimeoutCounterChanged(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAecpTimeoutCounterChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAecpUnexpectedResponseCounterChanged(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAecpUnexpectedResponseCounterChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAsPathChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAsPathChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAssociationIDChanged(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAssociationIDChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAudioClusterNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAudioClusterNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAudioUnitNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAudioUnitNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAudioUnitSamplingRateChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAudioUnitSamplingRateChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAvbInterfaceCountersChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAvbInterfaceCountersChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAvbInterfaceInfoChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAvbInterfaceInfoChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAvbInterfaceLinkStatusChanged(void* a0, void* a1, void* a2, uint16_t a3, int32_t a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAvbInterfaceLinkStatusChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, int32_t a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAvbInterfaceNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onAvbInterfaceNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onChannelInputConnectionChanged(void* a0, void* a1, void* a2, void* a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onChannelInputConnectionChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onClockDomainCountersChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onClockDomainCountersChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onClockDomainNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onClockDomainNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onClockSourceChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onClockSourceChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onClockSourceNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onClockSourceNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onCompatibilityChanged(void* a0, void* a1, void* a2, void* a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onCompatibilityChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onConfigurationNameChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onConfigurationNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onControlNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onControlNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onControlValuesChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onControlValuesChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onDiagnosticsChanged(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onDiagnosticsChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityAssociationIDChanged(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityAssociationIDChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityCapabilitiesChanged(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityCapabilitiesChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityCountersChanged(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityCountersChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityGroupNameChanged(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityGroupNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityNameChanged(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityOffline(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityOfflineSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityOnline(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityOnlineSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityQueryError(void* a0, void* a1, void* a2, int32_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityQueryErrorSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, int32_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityRedundantInterfaceOffline(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityRedundantInterfaceOfflineSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityRedundantInterfaceOnline(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onEntityRedundantInterfaceOnlineSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onGalrilorAecpUnsolicitedCounterChanged(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onGalrilorAecpUnsolicitedCounterChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onGalrilorAecpUnsolicitedLossCounterChanged(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onGalrilorAecpUnsolicitedLossCounterChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onGptpChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4, uint8_t a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onGptpChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4, uint8_t a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onIdentificationStarted(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onIdentificationStartedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onIdentificationStopped(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onIdentificationStoppedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onJackInputNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onJackInputNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onJackOutputNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onJackOutputNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onLockStateChanged(void* a0, void* a1, void* a2, int32_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onLockStateChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, int32_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMaxTransitTimeChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMaxTransitTimeChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMediaClockChainChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMediaClockChainChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMediaClockReferenceInfoChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMediaClockReferenceInfoChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMemoryObjectLengthChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, uint64_t a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMemoryObjectLengthChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, uint64_t a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMemoryObjectNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMemoryObjectNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMvuAecpUnsolicitedCounterChanged(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMvuAecpUnsolicitedCounterChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMvuAecpUnsolicitedLossCounterChanged(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onMvuAecpUnsolicitedLossCounterChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint64_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onOperationCompleted(void* a0, void* a1, void* a2, int32_t a3, uint16_t a4, uint16_t a5, unsigned int a6)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onOperationCompletedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, int32_t a3, uint16_t a4, uint16_t a5, unsigned int a6)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onOperationProgress(void* a0, void* a1, void* a2, int32_t a3, uint16_t a4, uint16_t a5, float a6)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onOperationProgressSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, int32_t a3, uint16_t a4, uint16_t a5, float a6)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onPtpInstanceNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onPtpInstanceNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onPtpPortNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onPtpPortNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputConnectionChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4, unsigned int a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputConnectionChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4, unsigned int a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputCountersChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputCountersChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputDynamicInfoChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputDynamicInfoChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputFormatChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputFormatChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputStarted(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputStartedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputStopped(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamInputStoppedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputConnectionsChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputConnectionsChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputCountersChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputCountersChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputDynamicInfoChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputDynamicInfoChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputFormatChanged(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputFormatChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputSignalPresenceChanged(void* a0, void* a1, void* a2, uint16_t a3, uint64_t a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputSignalPresenceChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint64_t a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputStarted(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputStartedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputStopped(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamOutputStoppedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamPortInputAudioMappingsChanged(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamPortInputAudioMappingsChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamPortOutputAudioMappingsChanged(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onStreamPortOutputAudioMappingsChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onSystemUniqueIDChanged(void* a0, void* a1, void* a2, void* a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onSystemUniqueIDChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, void* a3, void* a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onTimingNameChanged(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onTimingNameChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, uint16_t a3, uint16_t a4, void* a5)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onTransportError(void* a0, void* a1)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onTransportErrorSwigExplicitDefaultedObserver(void* a0, void* a1)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onUnsolicitedRegistrationChanged(void* a0, void* a1, void* a2, unsigned int a3, unsigned int a4)
+{
+	
+}
+
+EXPORT void talvoto_controller_Controller_DefaultedObserver_onUnsolicitedRegistrationChangedSwigExplicitDefaultedObserver(void* a0, void* a1, void* a2, unsigned int a3, unsigned int a4)
+{
+	
+}
+
 EXPORT void* talvoto_controller_model_AudioClusterNode_SWIGUpcast(void* a0)
 {
 	return a0;
@@ -565,6 +1305,11 @@ EXPORT void* talvoto_controller_model_EntityModelNode_SWIGUpcast(void* a0)
 	return a0;
 }
 
+EXPORT uint16_t talvoto_controller_model_EntityModelNode_descriptorIndex_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<EntityModelNode*>(a0)->descriptorIndex);
+}
+
 EXPORT void* talvoto_controller_model_EntityNode_SWIGUpcast(void* a0)
 {
 	return a0;
@@ -598,6 +1343,11 @@ EXPORT int32_t talvoto_controller_model_MediaClockChainNode_status_get(void* a0)
 EXPORT void* talvoto_controller_model_MemoryObjectNode_SWIGUpcast(void* a0)
 {
 	return a0;
+}
+
+EXPORT void* talvoto_controller_model_MemoryObjectNode_staticModel_get(void* a0)
+{
+	return fieldPtr(static_cast<MemoryObjectNode*>(a0)->staticModel);
 }
 
 EXPORT void* talvoto_controller_model_StreamInputNode_SWIGUpcast(void* a0)
@@ -663,9 +1413,4 @@ EXPORT void* talvoto_controller_model_StreamPortNode_staticModel_get(void* a0)
 EXPORT void* talvoto_controller_model_StreamPortOutputNode_SWIGUpcast(void* a0)
 {
 	return a0;
-}
-
-EXPORT void* talvoto_controller_model_MemoryObjectNode_staticModel_get(void* a0)
-{
-	return fieldPtr(static_cast<MemoryObjectNode*>(a0)->staticModel);
 }

@@ -180,6 +180,11 @@ EXPORT void delete_talvoto_entity_model_CalvetroInfo(void* a0)
 	delete static_cast<CalvetroInfo*>(a0);
 }
 
+EXPORT void* new_MacAddress__SWIG_1(void* a0)
+{
+	return new std::array<uint8_t, 6>(*static_cast<std::array<uint8_t, 6>*>(a0));
+}
+
 EXPORT void* talvoto_entity_model_CalvetroDynamicState_systemName_get(void* a0)
 {
 	return fieldPtr(static_cast<CalvetroDynamicState*>(a0)->systemName);
@@ -230,7 +235,17 @@ EXPORT uint16_t talvoto_raldelio_AudioMapping_streamIndex_get(void* a0)
 	return static_cast<uint16_t>(static_cast<AudioMapping*>(a0)->streamIndex);
 }
 
-EXPORT void* new_MacAddress__SWIG_1(void* a0)
+EXPORT void* new_talvoto_entity_model_StreamIdentification()
 {
-	return new std::array<uint8_t, 6>(*static_cast<std::array<uint8_t, 6>*>(a0));
+	return new StreamIdentification();
+}
+
+EXPORT void talvoto_entity_model_StreamIdentification_entityID_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamIdentification*>(a0)->entityID, a1);
+}
+
+EXPORT void talvoto_entity_model_StreamIdentification_streamIndex_set(void* a0, uint16_t a1)
+{
+	static_cast<StreamIdentification*>(a0)->streamIndex = static_cast<std::decay_t<decltype(static_cast<StreamIdentification*>(a0)->streamIndex)>>(a1);
 }

@@ -110,6 +110,9 @@ def value_out(rtype, expr, ctype_):
 
 def gen(name):
     r, ps, _ = decl[name]
+    # the default (empty) notifications of Controller.DefaultedObserver
+    if re.fullmatch(r'talvoto_controller_Controller_DefaultedObserver_on\w+', name) and r == 'void':
+        return ''
     # delete / new / upcast
     m = re.fullmatch(r'delete_(\w+)', name)
     if m and (m.group(1) in STRUCTS or m.group(1) in COLL):
@@ -229,7 +232,7 @@ MODULES = {'avdeccPINVOKE.2.cs': 'avdecc', 'avdeccPINVOKE.cs': 'avdecc', 'avdecc
            'avdeccControllerPINVOKE.cs': 'controller', 'atdeccAutomationPINVOKE.cs': 'automation'}
 MODENUM = {'avdecc': 'Module::Avdecc', 'em': 'Module::EntityModel', 'controller': 'Module::Controller', 'automation': 'Module::Automation'}
 wanted = [l.split('#')[0].strip() for l in open(os.path.join(here, 'entry_points.txt'))]
-wanted = [w for w in wanted if w]
+wanted = list(dict.fromkeys(w for w in wanted if w))
 handwritten = set()
 for f in glob.glob(os.path.join(here, '..', 'src', '*.cpp')):
     if os.path.basename(f).startswith('glue_'):

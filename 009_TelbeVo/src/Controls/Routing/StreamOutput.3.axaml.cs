@@ -30,7 +30,7 @@ public partial class StreamOutput : UserControl
 
             var cornerBinding = new MultiBinding
             {
-                Converter = (IMultiValueConverter)new StaticResourceExtension("StreamCornerConverter").ProvideValue(serviceProvider),
+                Converter = (IMultiValueConverter)Avalonia.Application.Current!.FindResource("StreamCornerConverter"),
                 ConverterParameter = "Right"
             };
             // The empty binding passes the item itself so the converter can place it against the
@@ -78,7 +78,7 @@ public partial class StreamOutput : UserControl
             // from the stored value.
             indexText.Bind(TextBlock.TextProperty, new Binding("Number")
             {
-                Converter = (IValueConverter)new StaticResourceExtension("MathAddConverter").ProvideValue(serviceProvider),
+                Converter = (IValueConverter)Avalonia.Application.Current!.FindResource("MathAddConverter"),
                 StringFormat = "{0}"
             });
             indexText.Classes.Add("ExpandedNumber");
@@ -130,7 +130,7 @@ public partial class StreamOutput : UserControl
             // but without isSignalPresent, so only Unknown hides it.
             signaling.BindClass("isSignalPresent", new Binding("SignalPresence")
             {
-                Converter = (IValueConverter)new StaticResourceExtension("IsEqualEnumConverter").ProvideValue(serviceProvider),
+                Converter = (IValueConverter)Avalonia.Application.Current!.FindResource("IsEqualEnumConverter"),
                 ConverterParameter = global::ViewModels.Routing.SignalingValue.SignalPresent
             }, null);
 
@@ -142,7 +142,7 @@ public partial class StreamOutput : UserControl
             };
             visibilityBinding.Bindings.Add(new Binding("SignalPresence")
             {
-                Converter = (IValueConverter)new StaticResourceExtension("IsNotEqualEnumConverter").ProvideValue(serviceProvider),
+                Converter = (IValueConverter)Avalonia.Application.Current!.FindResource("IsNotEqualEnumConverter"),
                 ConverterParameter = global::ViewModels.Routing.SignalingValue.NotSupported
             });
             visibilityBinding.Bindings.Add(new Binding("AssociatedChannel")

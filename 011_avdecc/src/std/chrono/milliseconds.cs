@@ -29,6 +29,9 @@ public class milliseconds : global::System.IDisposable {
     }
   }
 
+  public milliseconds(long count) : this(avdeccPINVOKE.new_milliseconds(count), true) {
+  }
+
   ~milliseconds() {
     Dispose(false);
   }

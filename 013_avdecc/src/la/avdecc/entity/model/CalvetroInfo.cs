@@ -18,6 +18,9 @@ public class CalvetroInfo : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public CalvetroInfo() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_CalvetroInfo(), true) {
+  }
+
   ~CalvetroInfo() {
     Dispose(false);
   }

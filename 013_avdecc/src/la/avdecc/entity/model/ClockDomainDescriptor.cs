@@ -18,6 +18,9 @@ public class ClockDomainDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public ClockDomainDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ClockDomainDescriptor(), true) {
+  }
+
   ~ClockDomainDescriptor() {
     Dispose(false);
   }

@@ -18,6 +18,9 @@ public class ClockSourceDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public ClockSourceDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ClockSourceDescriptor(), true) {
+  }
+
   ~ClockSourceDescriptor() {
     Dispose(false);
   }

@@ -18,6 +18,9 @@ public class ConfigurationDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public ConfigurationDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ConfigurationDescriptor(), true) {
+  }
+
   ~ConfigurationDescriptor() {
     Dispose(false);
   }

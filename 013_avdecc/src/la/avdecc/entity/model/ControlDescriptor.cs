@@ -18,6 +18,9 @@ public class ControlDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public ControlDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ControlDescriptor(), true) {
+  }
+
   ~ControlDescriptor() {
     Dispose(false);
   }

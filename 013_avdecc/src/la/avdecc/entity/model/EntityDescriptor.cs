@@ -18,6 +18,9 @@ public class EntityDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public EntityDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_EntityDescriptor(), true) {
+  }
+
   ~EntityDescriptor() {
     Dispose(false);
   }

@@ -18,6 +18,9 @@ public class ExternalPortDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public ExternalPortDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_ExternalPortDescriptor(), true) {
+  }
+
   ~ExternalPortDescriptor() {
     Dispose(false);
   }

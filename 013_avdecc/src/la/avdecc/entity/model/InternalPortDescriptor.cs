@@ -18,6 +18,9 @@ public class InternalPortDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public InternalPortDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_InternalPortDescriptor(), true) {
+  }
+
   ~InternalPortDescriptor() {
     Dispose(false);
   }

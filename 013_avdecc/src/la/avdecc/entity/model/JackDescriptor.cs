@@ -18,6 +18,9 @@ public class JackDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public JackDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_JackDescriptor(), true) {
+  }
+
   ~JackDescriptor() {
     Dispose(false);
   }

@@ -18,6 +18,9 @@ public class LocaleDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public LocaleDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_LocaleDescriptor(), true) {
+  }
+
   ~LocaleDescriptor() {
     Dispose(false);
   }

@@ -18,6 +18,9 @@ public class MemoryObjectDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public MemoryObjectDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_MemoryObjectDescriptor(), true) {
+  }
+
   ~MemoryObjectDescriptor() {
     Dispose(false);
   }

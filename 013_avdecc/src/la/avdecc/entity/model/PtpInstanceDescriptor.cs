@@ -18,6 +18,9 @@ public class PtpInstanceDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public PtpInstanceDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_PtpInstanceDescriptor(), true) {
+  }
+
   ~PtpInstanceDescriptor() {
     Dispose(false);
   }

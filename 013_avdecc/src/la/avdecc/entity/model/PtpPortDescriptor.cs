@@ -18,6 +18,9 @@ public class PtpPortDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public PtpPortDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_PtpPortDescriptor(), true) {
+  }
+
   ~PtpPortDescriptor() {
     Dispose(false);
   }

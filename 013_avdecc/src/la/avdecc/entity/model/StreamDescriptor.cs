@@ -18,6 +18,9 @@ public class StreamDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public StreamDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StreamDescriptor(), true) {
+  }
+
   ~StreamDescriptor() {
     Dispose(false);
   }

@@ -18,6 +18,9 @@ public class StreamPortDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public StreamPortDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StreamPortDescriptor(), true) {
+  }
+
   ~StreamPortDescriptor() {
     Dispose(false);
   }

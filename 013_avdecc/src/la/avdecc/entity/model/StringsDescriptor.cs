@@ -18,6 +18,9 @@ public class StringsDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public StringsDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_StringsDescriptor(), true) {
+  }
+
   ~StringsDescriptor() {
     Dispose(false);
   }

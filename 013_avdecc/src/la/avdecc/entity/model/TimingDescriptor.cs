@@ -18,6 +18,9 @@ public class TimingDescriptor : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public TimingDescriptor() : this(avdeccEntityModelPINVOKE.new_talvoto_entity_model_TimingDescriptor(), true) {
+  }
+
   ~TimingDescriptor() {
     Dispose(false);
   }

@@ -1,0 +1,77 @@
+using Communication.Exceptions;
+using Communication.Interfaces.Controller;
+using Communication.Interfaces.NetworkInterfaces;
+using ControllerGrpc;
+using GrpcAdapters;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Tests.Service;
+
+/// <summary>
+/// S1 start, S2 network interfaces, S3 interface selection and online state.
+/// </summary>
+[Collection(ServiceCollection.Name)]
+public class NetworkStateTests(ServiceFixture service)
+{
+    [Fact]
+    public void S1_Start_ReadsSettings_ServesGrpc_WritesSettings_AndStops()
+    {
+        var interfaceId = service.FirstEnabledInterface();
+        var settingsFile = Path.Combine(Directory.CreateTempSubdirectory("svc").FullName, "settings.json");
+        File.WriteAllText(settingsFile, $$"""{"PrimaryInterfaceId":"{{interfaceId}}","PrimaryProgId":40000,"SecondaryProgId":40001}""");
+        var port = ServiceFixture.FreePort();
+
+        var host = ServiceHost.Start("127.0.0.1", port, settingsFile);
+        try
+        {
+            var adapters = new AdaptersManager($"http://127.0.0.1:{port}");
+            using var state = new EventRecorder<ControllerEventReceivedEventArgs>(adapters.NetworkStateAdapter);
+            state.WaitFor(e => e.SelectedInterfaceChangedEvent is { Index: 0 } s && s.InterfaceId == interfaceId);
+            state.WaitFor(e => e.StatusChangedEvent is { Index: 0, IsOnline: true });
+            Assert.Equal(40000, (int)host.Manager.OnlineController.GetProgId(0));
+        }
+        finally
+        {
+            host.Stop();
+        }
+
+        var written = JObject.Parse(File.ReadAllText(settingsFile));
+        Assert.Equal(interfaceId, (string?)written["PrimaryInterfaceId"]);
+        Assert.Equal(40001, (int?)written["SecondaryProgId"]);
+        Assert.True(File.Exists(service.SettingsFile));
+        Assert.ThrowsAny<Exception>(() => new System.Net.Sockets.TcpClient("127.0.0.1", port));
+    }
+
+    [Fact]
+    public void S2_ListsTheMachinesNetworkInterfaces()
+    {
+        using var nics = new EventRecorder<NetworkInterfaceEventReceivedEventArgs>(service.Adapters.NetworkInterfaceAdapter);
+
+        var added = nics.WaitFor(e => e.AddedEvent != null).AddedEvent!;
+
+        var machineNics = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces();
+        var nic = Assert.Single(machineNics, n => n.Name == added.interfaceId);
+        Assert.Equal(nic.GetPhysicalAddress().ToString(), added.macAddress.Replace("-", ""));
+    }
+
+    [Fact]
+    public async Task S3_SelectInterface_GoesOnlineAndOffline_AndSettingsFollow()
+    {
+        var interfaceId = service.FirstEnabledInterface();
+        var adapter = service.Adapters.NetworkStateAdapter;
+        using var state = new EventRecorder<ControllerEventReceivedEventArgs>(adapter);
+
+        await adapter.SetNetworkInterfaces(new() { [0] = interfaceId });
+        state.WaitFor(e => e.SelectedInterfaceChangedEvent is { Index: 0 } s && s.InterfaceId == interfaceId);
+        state.WaitFor(e => e.StatusChangedEvent is { Index: 0, IsOnline: true });
+        Assert.Contains(interfaceId, File.ReadAllText(service.SettingsFile));
+
+        // The same interface for both controllers is refused.
+        await Assert.ThrowsAsync<CommunicationException>(() => adapter.SetNetworkInterfaces(new() { [0] = interfaceId, [1] = interfaceId }));
+
+        await adapter.SetNetworkInterfaces(new() { [0] = "" });
+        state.WaitFor(e => e.StatusChangedEvent is { Index: 0, IsOnline: false });
+        Assert.DoesNotContain(interfaceId, File.ReadAllText(service.SettingsFile));
+    }
+}

@@ -1,0 +1,148 @@
+using System.Collections.Concurrent;
+using System.Net;
+using System.Net.Sockets;
+using Communication.Interfaces;
+using Communication.Interfaces.Controller;
+using Communication.Interfaces.NetworkInterfaces;
+using ControllerGrpc;
+using GrpcAdapters;
+using Xunit;
+
+namespace Tests.Service;
+
+/// <summary>
+/// The controller service as its Program starts it (ServiceHost), on 127.0.0.1 with a free port and a
+/// settings file of its own, on the native stand-in; the tests reach it through the 004 adapters.
+/// </summary>
+public sealed class ServiceFixture : IDisposable
+{
+    public ServiceFixture()
+    {
+        Port = FreePort();
+        SettingsFile = Path.Combine(Directory.CreateTempSubdirectory("svc").FullName, "settings.json");
+        Host = ServiceHost.Start("127.0.0.1", Port, SettingsFile);
+        Adapters = new AdaptersManager($"http://127.0.0.1:{Port}");
+    }
+
+    public int Port { get; }
+    public string SettingsFile { get; }
+    public ServiceHost Host { get; }
+    public AdaptersManager Adapters { get; }
+
+    public static string DataFile(string name) => Path.Combine(AppContext.BaseDirectory, "data", name);
+
+    /// <summary>
+    /// A port free for the main server; the next few (offline servers) are free too in practice.
+    /// </summary>
+    public static int FreePort()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
+
+    /// <summary>
+    /// The first enabled interface the service lists (the stand-in finds no device on it).
+    /// </summary>
+    public string FirstEnabledInterface()
+    {
+        using var nics = new EventRecorder<NetworkInterfaceEventReceivedEventArgs>(Adapters.NetworkInterfaceAdapter);
+        return nics.WaitFor(e => e.AddedEvent is { isEnabled: true }).AddedEvent!.interfaceId;
+    }
+
+    /// <summary>
+    /// Brings the primary controller online on the first enabled interface.
+    /// </summary>
+    public void GoOnline()
+    {
+        var interfaceId = FirstEnabledInterface();
+        using var state = new EventRecorder<ControllerEventReceivedEventArgs>(Adapters.NetworkStateAdapter);
+        Adapters.NetworkStateAdapter.SetNetworkInterfaces(new() { [0] = interfaceId }).Wait();
+        state.WaitFor(e => e.StatusChangedEvent is { Index: 0, IsOnline: true });
+    }
+
+    /// <summary>
+    /// The entity names in tests/data/sample-network-state.json.
+    /// </summary>
+    public static readonly string[] SampleEntityNames = ["Stage Box 1", "Stage Box 2", "Amp Rack A", "Amp Rack B"];
+
+    public Task<List<Communication.Dto.Controller.EntityOnlineEventDto>> LoadSample(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery)
+        => Load(discovery, DataFile("sample-network-state.json"), SampleEntityNames.Length);
+
+    /// <summary>
+    /// Loads a network-state file as the UI does and waits until its entities are discovered.
+    /// </summary>
+    public async Task<List<Communication.Dto.Controller.EntityOnlineEventDto>> Load(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, string file, int count)
+    {
+        await Adapters.ControllerAdapter.LoadVirtualEntities(File.ReadAllBytes(file));
+        var online = new List<Communication.Dto.Controller.EntityOnlineEventDto>();
+        while (online.Count < count)
+            online.Add(discovery.WaitFor(e => e.EntityOnlineEvent is { } o && !online.Contains(o)).EntityOnlineEvent!);
+        return online;
+    }
+
+    public async Task Unload(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, IEnumerable<Communication.Dto.Controller.EntityOnlineEventDto> entities)
+    {
+        await Adapters.ControllerAdapter.UnloadVirtualEntities(entities.Select(e => e.Id), false);
+        foreach (var entity in entities)
+            discovery.WaitFor(e => e.EntityOfflineEvent?.Id == entity.Id);
+    }
+
+    public void Dispose() => Host.Stop();
+}
+
+[CollectionDefinition(Name)]
+public class ServiceCollection : ICollectionFixture<ServiceFixture>
+{
+    public const string Name = "Service";
+}
+
+/// <summary>
+/// Listens to one adapter's event stream for the duration of a test and waits for matching events.
+/// </summary>
+public sealed class EventRecorder<T> : IDisposable where T : EventArgs
+{
+    private readonly IBaseAdapter<T> _adapter;
+    private readonly BlockingCollection<T> _events = new();
+    private readonly List<T> _seen = new();
+
+    public EventRecorder(IBaseAdapter<T> adapter)
+    {
+        _adapter = adapter;
+        _adapter.EventReceived += OnEvent;
+        _adapter.StartListening();
+    }
+
+    private void OnEvent(object? sender, T e) => _events.Add(e);
+
+    /// <summary>
+    /// The first event not taken before that matches; unmatched events stay for later calls.
+    /// </summary>
+    public T WaitFor(Func<T, bool> match, int timeoutMs = 10000)
+    {
+        var found = _seen.FirstOrDefault(match);
+        if (found != null)
+        {
+            _seen.Remove(found);
+            return found;
+        }
+        var deadline = DateTime.UtcNow.AddMilliseconds(timeoutMs);
+        while (true)
+        {
+            var left = deadline - DateTime.UtcNow;
+            if (left <= TimeSpan.Zero || !_events.TryTake(out var e, left))
+                throw new TimeoutException($"No matching {typeof(T).Name} within {timeoutMs} ms ({_seen.Count} seen)");
+            if (match(e))
+                return e;
+            _seen.Add(e);
+        }
+    }
+
+    public void Dispose()
+    {
+        _adapter.EventReceived -= OnEvent;
+        _adapter.StopListening();
+    }
+}

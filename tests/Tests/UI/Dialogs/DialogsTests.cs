@@ -1,0 +1,245 @@
+using Avalonia.Controls;
+using Avalonia.Headless.XUnit;
+using Avalonia.VisualTree;
+using Microsoft.Extensions.DependencyInjection;
+using Model.UserFeedback;
+using NLog;
+using NLog.Targets;
+using TelbeVo.Controls;
+using TelbeVo.Controls.Common;
+using TelbeVo.Controls.MainWindow;
+using TelbeVo.DialogsAndWindows;
+using ViewModels.AutoUpdate;
+using ViewModels.DialogsAndWindows;
+using ViewModels.DialogsAndWindows.Content;
+using ViewModels.DialogsAndWindows.Interfaces;
+using ViewModels.MainWindow;
+using ViewModels.Services;
+using ViewModels.Services.Interfaces;
+using ViewModels.Services.Interfaces.Dialogs;
+using ViewModels.Teaching;
+using TeachingTip = ViewModels.Teaching.TeachingTip;
+using Xunit;
+
+namespace Tests.UI.Dialogs;
+
+/// <summary>
+/// The dialogs and windows of the jobs that do not reach the controller service, opened as the app
+/// opens them (its view models and dialog services from App's container), on the headless platform.
+/// </summary>
+public class DialogsTests
+{
+    private static AppMenuBarViewModel Menu(IServiceProvider services) => (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
+
+    [AvaloniaFact]
+    public void U6_OnlineModeExitPrompt_ListsItsChoices_AndKeepReportsCopy()
+    {
+        using var services = HeadlessApp.Compose();
+        var prompt = services.GetRequiredService<ITorvimexDialogService>().ShowDialog<IOnlineModeExitDialogViewModel>();
+
+        var dialog = HeadlessApp.WaitForWindow<TorvimexDialog>();
+        var choices = dialog.GetVisualDescendants().OfType<Button>().Where(b => b.DataContext is TorvimexDialogButtonListEntry).ToList();
+        Assert.Equal(["Save", "Discard", "Keep"], choices.Select(b => ((TorvimexDialogButtonListEntry)b.DataContext!).Content));
+        Assert.Equal("Cancel", dialog.FindControl<Button>("xe_ButtonCancel")!.Content);
+        dialog.Click(choices[2]);
+
+        HeadlessApp.WaitUntil(() => prompt.IsCompleted);
+        Assert.Equal(OnlineModeExitDialogViewModel.DialogResult.COPY, prompt.Result);
+    }
+
+    [AvaloniaFact]
+    public void U7_ExportingProgress_ShowsThePath_CancelCancelsTheExport_AndTheEndClosesIt()
+    {
+        using var services = HeadlessApp.Compose();
+        var progress = services.GetRequiredService<IExportingProgressDialogService>();
+        var export = new TaskCompletionSource();
+        var cancellation = new CancellationTokenSource();
+
+        var shown = progress.ShowDialog("/tmp/state.json", export.Task, cancellation, null);
+        var dialog = HeadlessApp.WaitForWindow<TorvimexDialog>();
+        Assert.Contains(dialog.GetVisualDescendants().OfType<TextBlock>(), t => t.Text == "/tmp/state.json");
+        Assert.Contains(dialog.GetVisualDescendants().OfType<ProgressBar>(), p => p.IsIndeterminate);
+
+        dialog.Click("xe_ButtonCancel");
+        Assert.True(cancellation.IsCancellationRequested);
+        export.SetCanceled();
+        HeadlessApp.WaitUntil(() => shown.IsCompleted);
+        Assert.False(dialog.IsVisible);
+    }
+
+    [AvaloniaFact]
+    public void U17_DifferentClockDomainsWarning_ConfirmWithDontShowAgain_IsNotShownAgain()
+    {
+        using var services = HeadlessApp.Compose();
+        var warning = services.GetRequiredService<IDifferentClockDomainsDialogService>();
+        var requested = 0;
+        warning.DialogOpenRequest += (_, _) => requested++;
+
+        var choice = warning.ShowDialog();
+        var dialog = HeadlessApp.WaitForWindow<DifferentClockDomainsDialog>();
+        dialog.FindControl<CheckBox>("xe_DontShowAgain")!.IsChecked = true;
+        dialog.Click("xe_ConfirmButton");
+
+        HeadlessApp.WaitUntil(() => choice.IsCompleted);
+        Assert.True(choice.Result);
+        Assert.False(warning.TryShowDialog());
+        Assert.Equal(0, requested);
+    }
+
+    [AvaloniaFact]
+    public void U18_About_ShowsTheAppAndItsLicences_WhichShipWithTheApp()
+    {
+        using var services = HeadlessApp.Compose();
+        var shown = Menu(services).AboutCommand.ExecuteAsync(null);
+
+        var dialog = HeadlessApp.WaitForWindow<AboutDialog>();
+        Assert.True(dialog.FindControl<Control>("xe_AboutPage")!.IsVisible);
+        dialog.Click("xe_NavigationButton");
+        Assert.True(dialog.FindControl<Control>("xe_CreditsPage")!.IsVisible);
+
+        var links = dialog.GetVisualDescendants().OfType<Button>().Where(b => b.DataContext is AboutDialogLinkItem).ToList();
+        Assert.Equal(2, links.Count);
+        using (var log = new LogRecorder())
+        {
+            links.ForEach(link => dialog.Click(link));
+            Assert.DoesNotContain(log.Messages, m => m.Contains("does not exist"));
+        }
+
+        dialog.Click("xe_CloseButton");
+        HeadlessApp.WaitUntil(() => shown.IsCompleted);
+    }
+
+    [AvaloniaFact]
+    public async Task U19_Feedback_TakesTheForm_AndSendingNeedsTheFeedbackEndpoint()
+    {
+        using var services = HeadlessApp.Compose();
+        var shown = Menu(services).SendFeedbackCommand.ExecuteAsync(null);
+
+        var dialog = HeadlessApp.WaitForWindow<UserFeedbackDialog>();
+        var viewModel = (UserFeedbackDialogViewModel)dialog.DataContext!;
+        dialog.FindControl<TextBox>("xe_UserDescription")!.Text = "Routing works well";
+        Assert.True(viewModel.IsDescriptionProvided);
+        // The endpoint (sentry.io) cannot be reached from here: sending stays off and the dialog says so.
+        Assert.False(viewModel.SendFeedbackCommand.CanExecute(null));
+        Assert.True(dialog.FindControl<TextBlock>("xe_EndpointUnavailable")!.IsVisible);
+        // Without a DSN the feedback service sends nothing and does not fail.
+        await services.GetRequiredService<IUserFeedbackService>().ReportFeedback(new Sentry.SentryFeedback("test"));
+
+        dialog.Click("xe_CancelButton");
+        HeadlessApp.WaitUntil(() => shown.IsCompleted);
+    }
+
+    [AvaloniaFact]
+    public void U20_Survey_BadgeShowsWhenDue_AndAcceptingEndsIt()
+    {
+        using var services = HeadlessApp.Compose();
+        var survey = services.GetRequiredService<ISurveyService>();
+        services.GetRequiredService<ITeachingTipsService>().Dismiss(TeachingTip.SaveLoadGeneral);
+        survey.PushBackSurvey(0);
+        var menuBar = new AppMenuBar { DataContext = Menu(services) };
+        var window = new Window { Content = menuBar, Width = 1200, Height = 200 };
+        window.Show();
+
+        var badge = menuBar.GetVisualDescendants().OfType<IconButton>().Single(b => b.Text == TelbeVo.Properties.Resources.TeachingTip_Survey_Badge);
+        Assert.True(badge.IsEffectivelyVisible);
+        services.GetRequiredService<ITeachingTipSurveyViewModel>().AcceptCommand.Execute(null);
+        HeadlessApp.WaitUntil(() => !badge.IsVisible);
+        Assert.False(survey.ShouldShowSurvey);
+        window.Close();
+    }
+
+    [AvaloniaFact]
+    public void U21_UserGuide_EverySectionOpensAPageThatShipsWithTheApp()
+    {
+        using var services = HeadlessApp.Compose();
+        var guide = services.GetRequiredService<IUserGuideService>();
+        using var log = new LogRecorder();
+
+        Menu(services).HelpCommand.Execute(null);
+        foreach (var section in Enum.GetValues<UserGuideSection>())
+            guide.OpenUserGuide(section);
+
+        Assert.DoesNotContain(log.Messages, m => m.Contains("does not exist"));
+        Assert.True(File.Exists(Path.Combine(AppContext.BaseDirectory, "docs", "UsersGuide", "index.html")));
+    }
+
+    [AvaloniaFact]
+    public void U22_TeachingTips_SaveLoadTipShowsOnTheMenu_AndDismissHidesItForGood()
+    {
+        using var services = HeadlessApp.Compose();
+        var tips = services.GetRequiredService<ITeachingTipsService>();
+        ((TeachingTipsService)tips).DebugResetTeachingTips();
+        var menuBar = new AppMenuBar { DataContext = Menu(services) };
+        var window = new Window { Content = menuBar, Width = 1200, Height = 200 };
+        window.Show();
+
+        var tip = menuBar.FindControl<Control>("xe_MainMenu")!.GetValue(TeachingTipBehaviors.TeachingTipProperty)!;
+        Assert.True(tip.IsVisible);
+        var tipViewModel = Assert.IsAssignableFrom<ITeachingTipSaveLoadViewModel>(tip.Content);
+        ((TeachingTipSaveLoadViewModel)tipViewModel).DismissCommand.Execute(null);
+
+        HeadlessApp.WaitUntil(() => !tip.IsVisible);
+        Assert.False(tips.ShouldShow(TeachingTip.SaveLoadGeneral));
+        window.Close();
+    }
+
+    [AvaloniaFact]
+    public async Task U24_AutoUpdate_StandInFindsNoUpdate_AndTheUpdateDialogReportsMissingNotes()
+    {
+        using var services = HeadlessApp.Compose();
+        var updates = services.GetRequiredService<IUpdateSectionViewModel>();
+
+        await updates.CheckForUpdatesCommand.ExecuteAsync(null);
+        Assert.False(updates.IsUpdateAvailable);
+
+        var dialogService = services.GetRequiredService<IGenericDialogService<IAppUpdateDialogViewModel, object, AppUpdateDialogResponse?>>();
+        var response = dialogService.ShowDialog();
+        var dialog = HeadlessApp.WaitForWindow<AppUpdateDialog>();
+        HeadlessApp.WaitUntil(() => dialog.FindControl<TextBlock>("xe_Error")!.IsVisible);
+        dialog.Click("xe_RemindButton");
+        HeadlessApp.WaitUntil(() => response.IsCompleted);
+        Assert.Equal(AppUpdateDialogResponse.RemindMeLater, response.Result);
+    }
+
+    [AvaloniaFact]
+    public void U26_MissingLibraryNotice_ShowsTheTextAndTheDownloadLink()
+    {
+        using var services = HeadlessApp.Compose();
+        var viewModel = new MissingLibDialogViewModel("https://example.org/lib", "A library is missing.", "Download it",
+            services.GetRequiredService<IProcessLaunchService>());
+        var dialog = new MissingLibDialog { DataContext = viewModel };
+        var shown = dialog.ShowDialog(TelbeVo.App.Current.MainWindow!);
+        HeadlessApp.WaitForWindow<MissingLibDialog>();
+
+        Assert.Equal("A library is missing.", dialog.FindControl<TextBlock>("xe_Content")!.Text);
+        Assert.Equal("Download it", dialog.FindControl<Button>("xe_DownloadLink")!.Content);
+        Assert.Same(viewModel.OpenLinkCommand, dialog.FindControl<Button>("xe_DownloadLink")!.Command);
+        dialog.Click("xe_OkButton");
+        HeadlessApp.WaitUntil(() => shown.IsCompleted);
+    }
+}
+
+/// <summary>
+/// Records the app's log messages while alive.
+/// </summary>
+public sealed class LogRecorder : IDisposable
+{
+    private readonly MemoryTarget _target = new() { Layout = "${message}" };
+
+    public LogRecorder()
+    {
+        LogManager.Configuration ??= new NLog.Config.LoggingConfiguration();
+        LogManager.Configuration.AddRuleForAllLevels(_target);
+        LogManager.ReconfigExistingLoggers();
+    }
+
+    public IList<string> Messages => _target.Logs;
+
+    public void Dispose()
+    {
+        LogManager.Configuration!.RemoveTarget(_target.Name);
+        LogManager.Configuration.LoggingRules.ToList().Where(r => r.Targets.Contains(_target)).ToList()
+            .ForEach(r => LogManager.Configuration.LoggingRules.Remove(r));
+        LogManager.ReconfigExistingLoggers();
+    }
+}
