@@ -1,5 +1,6 @@
 using ControllerGrpc.grpc;
 using ControllerService;
+using ControllerServiceModel;
 using DrasaZa;
 using la.networkInterface;
 using NLog;
@@ -29,7 +30,10 @@ namespace ControllerGrpc
 
         public static ServiceHost Start(string host, int port, string settingsFile)
         {
-            var featureFlags = new FeatureFlagsService(isDebug: false);
+            // The flags a client cannot set (FeatureFlagKind has no value for them) are on from the start:
+            // entities' system ids (S15) and stream signaling (S10).
+            var featureFlags = new FeatureFlagsService(false,
+                FeatureFlag.SystemIdentificationInformation, FeatureFlag.DeviceSeparation, FeatureFlag.StreamSignaling);
             var factory = new TalvoToEntitiesControllerFactory(featureFlags);
             var networkInterfacesProvider = new LaNetworkInterfacesProvider();
             var settingsManager = new SettingsManager(settingsFile);

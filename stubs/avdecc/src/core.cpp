@@ -409,6 +409,17 @@ EXPORT uint16_t talvoto_entity_Entity_getListenerStreamSinks(void* self)
 {
 	return static_cast<Entity*>(self)->listenerStreamSinks;
 }
+EXPORT void* talvoto_entity_Entity_getInterfaceInformation(void* self, uint16_t index)
+{
+	auto& m = static_cast<Entity*>(self)->interfacesInformation;
+	auto it = m.find(index);
+	if (it == m.end())
+	{
+		raise(Module::Avdecc, "Invalid interface index " + std::to_string(index));
+		return nullptr;
+	}
+	return &it->second;
+}
 EXPORT void* talvoto_entity_Entity_getInterfacesInformation(void* self)
 {
 	return &static_cast<Entity*>(self)->interfacesInformation;

@@ -734,3 +734,298 @@ EXPORT uint16_t DescriptorVector_getitem(void* a0, int32_t a1)
 {
 	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::vector<uint16_t>*>(a0)->size()) { raise(Module::Avdecc, "index out of range"); return {}; } return static_cast<uint16_t>((*static_cast<std::vector<uint16_t>*>(a0))[a1]);
 }
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_controlModels_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->controlModels);
+}
+
+EXPORT void ControlNodeModelMap_Clear(void* a0)
+{
+	static_cast<std::map<uint16_t, ControlNodeModels>*>(a0)->clear();
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_audioUnitTrees_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->audioUnitTrees);
+}
+
+EXPORT uint64_t AudioUnitTreeMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->size());
+}
+
+EXPORT void* AudioUnitTreeMap_create_iterator_begin(void* a0)
+{
+	return new std::map<uint16_t, AudioUnitTree>::iterator(static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->begin());
+}
+
+EXPORT uint16_t AudioUnitTreeMap_get_next_key(void* a0, void* a1)
+{
+	auto& it = *static_cast<std::map<uint16_t, AudioUnitTree>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
+}
+
+EXPORT void AudioUnitTreeMap_destroy_iterator(void* a0, void* a1)
+{
+	delete static_cast<std::map<uint16_t, AudioUnitTree>::iterator*>(a1);
+}
+
+EXPORT void* AudioUnitTreeMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
+EXPORT void* talvoto_entity_model_AudioUnitTree_staticModel_get(void* a0)
+{
+	return fieldPtr(static_cast<AudioUnitTree*>(a0)->staticModel);
+}
+
+EXPORT void talvoto_entity_model_AudioUnitNodeStaticModel_numberOfControls_set(void* a0, uint16_t a1)
+{
+	static_cast<AudioUnitNodeStaticModel*>(a0)->numberOfControls = static_cast<std::decay_t<decltype(static_cast<AudioUnitNodeStaticModel*>(a0)->numberOfControls)>>(a1);
+}
+
+EXPORT void* talvoto_entity_model_AudioUnitTree_controlModels_get(void* a0)
+{
+	return fieldPtr(static_cast<AudioUnitTree*>(a0)->controlModels);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_jackInputTrees_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->jackInputTrees);
+}
+
+EXPORT uint64_t JackTreeMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, JackTree>*>(a0)->size());
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_jackOutputTrees_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->jackOutputTrees);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_localeTrees_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->localeTrees);
+}
+
+EXPORT uint64_t LocaleTreeMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, LocaleTree>*>(a0)->size());
+}
+
+EXPORT void* LocaleTreeMap_create_iterator_begin(void* a0)
+{
+	return new std::map<uint16_t, LocaleTree>::iterator(static_cast<std::map<uint16_t, LocaleTree>*>(a0)->begin());
+}
+
+EXPORT uint16_t LocaleTreeMap_get_next_key(void* a0, void* a1)
+{
+	auto& it = *static_cast<std::map<uint16_t, LocaleTree>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
+}
+
+EXPORT void LocaleTreeMap_destroy_iterator(void* a0, void* a1)
+{
+	delete static_cast<std::map<uint16_t, LocaleTree>::iterator*>(a1);
+}
+
+EXPORT void* LocaleTreeMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, LocaleTree>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, LocaleTree>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
+EXPORT void* talvoto_entity_model_LocaleTree_stringsModels_get(void* a0)
+{
+	return fieldPtr(static_cast<LocaleTree*>(a0)->stringsModels);
+}
+
+EXPORT unsigned int StringsNodeModelMap_ContainsKey(void* a0, uint16_t a1)
+{
+	return static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->count(static_cast<uint16_t>(a1)) != 0;
+}
+
+EXPORT void* StringsNodeModelMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
+EXPORT void* talvoto_entity_model_StringsNodeModels_staticModel_get(void* a0)
+{
+	return fieldPtr(static_cast<StringsNodeModels*>(a0)->staticModel);
+}
+
+EXPORT void* talvoto_entity_model_StringsNodeStaticModel_strings_get(void* a0)
+{
+	return fieldPtr(static_cast<StringsNodeStaticModel*>(a0)->strings);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_streamInputModels_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->streamInputModels);
+}
+
+EXPORT uint64_t StreamInputNodeModelMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, StreamInputNodeModels>*>(a0)->size());
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_streamOutputModels_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->streamOutputModels);
+}
+
+EXPORT uint64_t StreamOutputNodeModelMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->size());
+}
+
+EXPORT void* StreamOutputNodeModelMap_create_iterator_begin(void* a0)
+{
+	return new std::map<uint16_t, StreamOutputNodeModels>::iterator(static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->begin());
+}
+
+EXPORT uint16_t StreamOutputNodeModelMap_get_next_key(void* a0, void* a1)
+{
+	auto& it = *static_cast<std::map<uint16_t, StreamOutputNodeModels>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
+}
+
+EXPORT void StreamOutputNodeModelMap_destroy_iterator(void* a0, void* a1)
+{
+	delete static_cast<std::map<uint16_t, StreamOutputNodeModels>::iterator*>(a1);
+}
+
+EXPORT void* StreamOutputNodeModelMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
+EXPORT void* talvoto_entity_model_StreamOutputNodeModels_staticModel_get(void* a0)
+{
+	return fieldPtr(static_cast<StreamOutputNodeModels*>(a0)->staticModel);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_entityID_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<Entity*>(a0)->entityID, a1);
+}
+
+EXPORT void* new_EntityCapabilities()
+{
+	return new BitFlags();
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_entityCapabilities_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<Entity*>(a0)->entityCapabilities, a1);
+}
+
+EXPORT void* talvoto_entity_Entity_CommonInformation_entityCapabilities_get(void* a0)
+{
+	return fieldPtr(static_cast<Entity*>(a0)->entityCapabilities);
+}
+
+EXPORT void* EntityCapabilities_set(void* a0, int32_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_listenerStreamSinks_set(void* a0, uint16_t a1)
+{
+	static_cast<Entity*>(a0)->listenerStreamSinks = static_cast<std::decay_t<decltype(static_cast<Entity*>(a0)->listenerStreamSinks)>>(a1);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_listenerCapabilities_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<Entity*>(a0)->listenerCapabilities, a1);
+}
+
+EXPORT uint16_t talvoto_entity_Entity_CommonInformation_listenerStreamSinks_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<Entity*>(a0)->listenerStreamSinks);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_talkerStreamSources_set(void* a0, uint16_t a1)
+{
+	static_cast<Entity*>(a0)->talkerStreamSources = static_cast<std::decay_t<decltype(static_cast<Entity*>(a0)->talkerStreamSources)>>(a1);
+}
+
+EXPORT void* new_TalkerCapabilities()
+{
+	return new BitFlags();
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_talkerCapabilities_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<Entity*>(a0)->talkerCapabilities, a1);
+}
+
+EXPORT uint16_t talvoto_entity_Entity_CommonInformation_talkerStreamSources_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<Entity*>(a0)->talkerStreamSources);
+}
+
+EXPORT void* talvoto_entity_Entity_CommonInformation_talkerCapabilities_get(void* a0)
+{
+	return fieldPtr(static_cast<Entity*>(a0)->talkerCapabilities);
+}
+
+EXPORT void* TalkerCapabilities_set(void* a0, int32_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_avbInterfaceModels_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->avbInterfaceModels);
+}
+
+EXPORT uint64_t AvbInterfaceNodeModelMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, AvbInterfaceNodeModels>*>(a0)->size());
+}
+
+EXPORT void* new_talvoto_entity_Entity_InterfaceInformation()
+{
+	return new InterfaceInformation();
+}
+
+EXPORT void talvoto_entity_Entity_InterfaceInformation_availableIndex_set(void* a0, uint32_t a1)
+{
+	static_cast<InterfaceInformation*>(a0)->availableIndex = static_cast<std::decay_t<decltype(static_cast<InterfaceInformation*>(a0)->availableIndex)>>(a1);
+}
+
+EXPORT void talvoto_entity_Entity_InterfaceInformation_macAddress_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<InterfaceInformation*>(a0)->macAddress, a1);
+}
+
+EXPORT void talvoto_entity_Entity_InterfaceInformation_validTime_set(void* a0, uint8_t a1)
+{
+	static_cast<InterfaceInformation*>(a0)->validTime = static_cast<std::decay_t<decltype(static_cast<InterfaceInformation*>(a0)->validTime)>>(a1);
+}
+
+EXPORT void InterfaceInformationMap_setitem(void* a0, uint16_t a1, void* a2)
+{
+	(*static_cast<std::map<uint16_t, InterfaceInformation>*>(a0))[static_cast<uint16_t>(a1)] = *static_cast<InterfaceInformation*>(a2);
+}
+
+EXPORT void talvoto_entity_model_EntityNodeDynamicModel_currentConfiguration_set(void* a0, uint16_t a1)
+{
+	static_cast<EntityNodeDynamicModel*>(a0)->currentConfiguration = static_cast<std::decay_t<decltype(static_cast<EntityNodeDynamicModel*>(a0)->currentConfiguration)>>(a1);
+}
+
+EXPORT void talvoto_entity_model_ConfigurationNodeDynamicModel_objectName_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<ConfigurationNodeDynamicModel*>(a0)->objectName, a1);
+}
+
+EXPORT void talvoto_entity_model_AudioUnitNodeDynamicModel_currentSamplingRate_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AudioUnitNodeDynamicModel*>(a0)->currentSamplingRate, a1);
+}
+
+EXPORT void talvoto_entity_model_AudioUnitNodeDynamicModel_objectName_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AudioUnitNodeDynamicModel*>(a0)->objectName, a1);
+}

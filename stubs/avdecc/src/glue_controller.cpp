@@ -1414,3 +1414,8 @@ EXPORT void* talvoto_controller_model_StreamPortOutputNode_SWIGUpcast(void* a0)
 {
 	return a0;
 }
+
+EXPORT void* CompatibilityFlags_set(void* a0, int32_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
+}

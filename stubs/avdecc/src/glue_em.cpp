@@ -249,3 +249,38 @@ EXPORT void talvoto_entity_model_StreamIdentification_streamIndex_set(void* a0, 
 {
 	static_cast<StreamIdentification*>(a0)->streamIndex = static_cast<std::decay_t<decltype(static_cast<StreamIdentification*>(a0)->streamIndex)>>(a1);
 }
+
+EXPORT uint16_t OffsetIndexPair_first_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<OffsetIndexPair*>(a0)->first);
+}
+
+EXPORT uint16_t OffsetIndexPair_second_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<OffsetIndexPair*>(a0)->second);
+}
+
+EXPORT void* AvdeccFixedStrings_getitem(void* a0, int32_t a1)
+{
+	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::array<AvdeccFixedString, 7>*>(a0)->size()) { raise(Module::EntityModel, "index out of range"); return {}; } return &(*static_cast<std::array<AvdeccFixedString, 7>*>(a0))[a1];
+}
+
+EXPORT void* new_ListenerCapabilities()
+{
+	return new BitFlags();
+}
+
+EXPORT void MacAddress_setitem(void* a0, int32_t a1, uint8_t a2)
+{
+	if (a1 >= 0 && static_cast<size_t>(a1) < static_cast<std::array<uint8_t, 6>*>(a0)->size()) (*static_cast<std::array<uint8_t, 6>*>(a0))[a1] = static_cast<uint8_t>(a2);
+}
+
+EXPORT void talvoto_entity_model_CalvetroInfo_specificationVersion_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<CalvetroInfo*>(a0)->specificationVersion, a1);
+}
+
+EXPORT void talvoto_entity_model_CalvetroInfo_protocolVersion_set(void* a0, uint32_t a1)
+{
+	static_cast<CalvetroInfo*>(a0)->protocolVersion = static_cast<std::decay_t<decltype(static_cast<CalvetroInfo*>(a0)->protocolVersion)>>(a1);
+}

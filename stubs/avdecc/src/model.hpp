@@ -54,6 +54,7 @@ struct LocalizedStringReference
 	bool isValid() const { return value != 0xFFFF; }
 	// Strings descriptor index in the upper 13 bits, string index (0-6) in the lower 3.
 	uint16_t getGlobalOffset() const { return static_cast<uint16_t>((value >> 3) * 7 + (value & 0x7)); }
+	std::pair<uint16_t, uint16_t> getOffsetIndex() const { return { static_cast<uint16_t>(value >> 3), static_cast<uint16_t>(value & 0x7) }; }
 };
 
 struct CalvetroVersion
@@ -75,6 +76,7 @@ struct BitFlags
 };
 
 using MacAddress = std::array<uint8_t, 6>;
+using OffsetIndexPair = std::pair<uint16_t, uint16_t>; // strings descriptor index, string index
 
 // The Opt* wrapper types of the bindings (the handle points at the optional itself).
 template<typename T>
@@ -163,6 +165,7 @@ struct AudioUnitNodeStaticModel
 {
 	LocalizedStringReference localizedDescription;
 	uint16_t clockDomainIndex = 0;
+	uint16_t numberOfControls = 0;
 	std::set<SamplingRate> samplingRates;
 };
 struct AudioUnitNodeDynamicModel
@@ -331,6 +334,7 @@ struct AudioMapNodeStaticModel
 };
 struct CalvetroInfo
 {
+	uint32_t protocolVersion = 1;
 	CalvetroVersion specificationVersion;
 	BitFlags featuresFlags;
 };
@@ -443,11 +447,80 @@ struct EntityNode : EntityModelNode
 	std::map<uint16_t, ConfigurationNode> configurations;
 };
 
-// ---- entity model trees (the model handed to Controller.create) ----
+// ---- entity model trees (the model handed to Controller.create and to a VirtualEntityBuilder) ----
+struct JackNodeStaticModel
+{
+	LocalizedStringReference localizedDescription;
+	uint16_t numberOfControls = 0;
+};
+struct JackNodeDynamicModel
+{
+	AvdeccFixedString objectName;
+};
+struct ControlNodeModels
+{
+};
+using ControlNodeModelMap = std::map<uint16_t, ControlNodeModels>;
+struct JackTree
+{
+	JackNodeStaticModel staticModel;
+	JackNodeDynamicModel dynamicModel;
+	ControlNodeModelMap controlModels;
+};
+struct StringsNodeStaticModel
+{
+	std::array<AvdeccFixedString, 7> strings;
+};
+struct StringsNodeModels
+{
+	StringsNodeStaticModel staticModel;
+};
+struct LocaleTree
+{
+	std::map<uint16_t, StringsNodeModels> stringsModels;
+};
+struct StreamPortTree
+{
+	StreamPortNodeStaticModel staticModel;
+	StreamPortNodeDynamicModel dynamicModel;
+	std::map<uint16_t, AudioClusterNode> audioClusters;
+	std::map<uint16_t, AudioMapNode> audioMaps;
+};
+struct AudioUnitTree
+{
+	AudioUnitNodeStaticModel staticModel;
+	AudioUnitNodeDynamicModel dynamicModel;
+	std::map<uint16_t, StreamPortTree> streamPortInputTrees;
+	std::map<uint16_t, StreamPortTree> streamPortOutputTrees;
+	ControlNodeModelMap controlModels;
+};
+template<typename S, typename D>
+struct NodeModels
+{
+	S staticModel;
+	D dynamicModel;
+};
+using StreamInputNodeModels = NodeModels<StreamNodeStaticModel, StreamInputNodeDynamicModel>;
+using StreamOutputNodeModels = NodeModels<StreamNodeStaticModel, StreamOutputNodeDynamicModel>;
+using AvbInterfaceNodeModels = NodeModels<AvbInterfaceNodeStaticModel, AvbInterfaceNodeDynamicModel>;
+using ClockSourceNodeModels = NodeModels<ClockSourceNodeStaticModel, ClockSourceNodeDynamicModel>;
+using ClockDomainNodeModels = NodeModels<ClockDomainNodeStaticModel, ClockDomainNodeDynamicModel>;
+using MemoryObjectNodeModels = NodeModels<MemoryObjectNodeStaticModel, MemoryObjectNodeDynamicModel>;
 struct ConfigurationTree
 {
 	ConfigurationNodeStaticModel staticModel;
 	ConfigurationNodeDynamicModel dynamicModel;
+	std::map<uint16_t, AudioUnitTree> audioUnitTrees;
+	std::map<uint16_t, StreamInputNodeModels> streamInputModels;
+	std::map<uint16_t, StreamOutputNodeModels> streamOutputModels;
+	std::map<uint16_t, JackTree> jackInputTrees;
+	std::map<uint16_t, JackTree> jackOutputTrees;
+	std::map<uint16_t, AvbInterfaceNodeModels> avbInterfaceModels;
+	std::map<uint16_t, ClockSourceNodeModels> clockSourceModels;
+	std::map<uint16_t, MemoryObjectNodeModels> memoryObjectModels;
+	std::map<uint16_t, LocaleTree> localeTrees;
+	ControlNodeModelMap controlModels;
+	std::map<uint16_t, ClockDomainNodeModels> clockDomainModels;
 };
 struct EntityTree
 {

@@ -94,6 +94,19 @@ EXPORT uint16_t talvoto_entity_model_LocalizedStringReference_getGlobalOffset(vo
 	return static_cast<LocalizedStringReference*>(self)->getGlobalOffset();
 }
 
+EXPORT void* talvoto_entity_model_LocalizedStringReference_getOffsetIndex(void* self)
+{
+	return new OffsetIndexPair(static_cast<LocalizedStringReference*>(self)->getOffsetIndex());
+}
+
+EXPORT void* new_talvoto_entity_model_CalvetroVersion__SWIG_4(uint8_t major, uint8_t minor)
+{
+	return new CalvetroVersion{ (static_cast<uint32_t>(major) << 24) | (static_cast<uint32_t>(minor) << 16) };
+}
+EXPORT void talvoto_entity_model_CalvetroVersion_setValue(void* self, uint32_t value)
+{
+	static_cast<CalvetroVersion*>(self)->value = value;
+}
 EXPORT void delete_talvoto_entity_model_CalvetroVersion(void* self)
 {
 	delete static_cast<CalvetroVersion*>(self);

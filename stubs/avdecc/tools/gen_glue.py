@@ -30,6 +30,7 @@ STRUCTS = {
     'la_atdeccAutomation_ChannelMapping': 'ChannelMapping', 'la_atdeccAutomation_EntityConfiguration': 'EntityConfiguration',
     'la_atdeccAutomation_EntityConfiguration_ListenerConfiguration': 'ListenerConfiguration',
     'la_atdeccAutomation_EntityConfiguration_TalkerConfiguration': 'TalkerConfiguration', 'SystemUniqueInfo': 'SystemUniqueInfo',
+    'talvoto_entity_Entity_CommonInformation': 'Entity', 'OffsetIndexPair': 'OffsetIndexPair',
     'AnsFileInfo': 'AnsFileInfo', 'AnsFileInfosResult': 'AnsFileInfosResult', 'AnsStreamInputInfo': 'AnsStreamInfo', 'AnsStreamOutputInfo': 'AnsStreamInfo',
 }
 for prefix in ('talvoto_entity_model_', 'talvoto_controller_model_', 'talvoto_raldelio_'):
@@ -44,7 +45,9 @@ for prefix in ('talvoto_entity_model_', 'talvoto_controller_model_', 'talvoto_ra
                  'AudioClusterNode', 'AudioUnitNode', 'AvbInterfaceNode', 'ClockDomainNode', 'ClockSourceNode', 'ConfigurationNode',
                  'EntityNode', 'EntityModelNode', 'Node', 'MediaClockChainNode', 'MemoryObjectNode', 'StreamInputNode', 'StreamNode',
                  'StreamOutputNode', 'StreamPortNode', 'StreamPortInputNode', 'StreamPortOutputNode', 'AudioMapNode', 'AsPath', 'AudioMapping',
-                 'EntityTree', 'ConfigurationTree']:
+                 'EntityTree', 'ConfigurationTree', 'AudioUnitTree', 'JackTree', 'LocaleTree', 'StringsNodeModels', 'StringsNodeStaticModel',
+                 'StreamInputNodeModels', 'StreamOutputNodeModels', 'AvbInterfaceNodeModels', 'ClockSourceNodeModels', 'ClockDomainNodeModels',
+                 'MemoryObjectNodeModels', 'JackNodeStaticModel', 'JackNodeDynamicModel', 'ControlNodeModels']:
         STRUCTS[prefix + name] = name
 FLAGS = ['TalkerCapabilities', 'ListenerCapabilities', 'ControllerCapabilities', 'EntityCapabilities', 'PortFlags', 'CalvetroInfoFeaturesFlags',
          'CompatibilityFlags', 'AvbInfoFlags', 'AvbInterfaceFlags', 'StreamFlags', 'JackFlags', 'ConnectionFlags', 'ClockSourceFlags',
@@ -59,10 +62,14 @@ for n, v in [('StreamInputNodeMap', 'StreamInputNode'), ('StreamOutputNodeMap', 
              ('MemoryObjectNodeMap', 'MemoryObjectNode'), ('ConfigurationNodeMap', 'ConfigurationNode'), ('StreamPortInputNodeMap', 'StreamPortInputNode'),
              ('StreamPortOutputNodeMap', 'StreamPortOutputNode'), ('AudioClusterNodeMap', 'AudioClusterNode'), ('AudioMapNodeMap', 'AudioMapNode'),
              ('LocalizedStringMap', 'AvdeccFixedString'), ('InterfaceInformationMap', 'InterfaceInformation'),
-             ('ConfigurationTreeMap', 'ConfigurationTree')]:
+             ('ConfigurationTreeMap', 'ConfigurationTree'), ('AudioUnitTreeMap', 'AudioUnitTree'), ('JackTreeMap', 'JackTree'),
+             ('LocaleTreeMap', 'LocaleTree'), ('StringsNodeModelMap', 'StringsNodeModels'), ('ControlNodeModelMap', 'ControlNodeModels'),
+             ('StreamInputNodeModelMap', 'StreamInputNodeModels'), ('StreamOutputNodeModelMap', 'StreamOutputNodeModels'),
+             ('AvbInterfaceNodeModelMap', 'AvbInterfaceNodeModels'), ('ClockSourceNodeModelMap', 'ClockSourceNodeModels'),
+             ('ClockDomainNodeModelMap', 'ClockDomainNodeModels'), ('MemoryObjectNodeModelMap', 'MemoryObjectNodeModels')]:
     COLL[n] = ('map', 'std::map<uint16_t, %s>' % v, 'uint16_t', v)
 for n in ['AvbInterfaceCounters', 'ClockDomainCounters', 'StreamInputCounters', 'EntityCounters', 'StreamOutputCounters17221',
-          'StreamOutputCountersCalvetro12', 'StreamOutputCountersCalvetroSignalPresence']:
+          'StreamOutputCountersCalvetro12', 'StreamOutputCountersCalvetroSignalPresence', 'DescriptorCounterArray']:
     COLL[n] = ('map', 'CounterMap', 'int', 'uint32_t')
 for n, v in [('SamplingRateSet', 'SamplingRate'), ('StreamFormatSet', 'StreamFormat'), ('RedundantStreamIndexSet', 'uint16_t'),
              ('StreamIdentificationSet', 'StreamIdentification')]:
@@ -75,6 +82,7 @@ for n, k, v in [('StreamNames', 'uint16_t', 'AvdeccFixedString'), ('StreamFormat
                 ('AnsFileInfos', 'UniqueIdentifier', 'AnsFileInfo'), ('AnsStreamInputInfos', 'uint16_t', 'AnsStreamInfo'),
                 ('AnsStreamOutputInfos', 'uint16_t', 'AnsStreamInfo')]:
     COLL[n] = ('map', 'std::map<%s, %s>' % (k, v), k, v)
+COLL['AvdeccFixedStrings'] = ('vector', 'std::array<AvdeccFixedString, 7>', 'int', 'AvdeccFixedString')
 COLL['ChannelMappings'] = ('vector', 'std::vector<ChannelMapping>', 'int', 'ChannelMapping')
 COLL['MediaClockChainDeque'] = ('vector', 'std::deque<MediaClockChainNode>', 'int', 'MediaClockChainNode')
 PRIM = {'uint16_t', 'uint32_t', 'int', 'uint8_t', 'uint64_t'}

@@ -11,7 +11,7 @@ namespace Tests.Service;
 /// <summary>
 /// S1 start, S2 network interfaces, S3 interface selection and online state.
 /// </summary>
-[Collection(ServiceCollection.Name)]
+[Collection(ServiceFixtureCollection.Name)]
 public class NetworkStateTests(ServiceFixture service)
 {
     [Fact]

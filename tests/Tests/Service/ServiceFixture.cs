@@ -93,8 +93,41 @@ public sealed class ServiceFixture : IDisposable
     public void Dispose() => Host.Stop();
 }
 
+/// <summary>
+/// The sample network state loaded on the online primary controller for one test; disposing unloads it.
+/// </summary>
+public sealed class LoadedSample : IAsyncDisposable
+{
+    private readonly ServiceFixture _service;
+
+    private LoadedSample(ServiceFixture service, EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, List<Communication.Dto.Controller.EntityOnlineEventDto> entities)
+    {
+        _service = service;
+        Discovery = discovery;
+        Entities = entities;
+    }
+
+    public EventRecorder<EntityDiscoveryEventReceivedEventArgs> Discovery { get; }
+    public List<Communication.Dto.Controller.EntityOnlineEventDto> Entities { get; }
+
+    public ulong this[string name] => Entities.Single(e => e.Name == name).Id;
+
+    public static async Task<LoadedSample> Load(ServiceFixture service)
+    {
+        service.GoOnline();
+        var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
+        return new LoadedSample(service, discovery, await service.LoadSample(discovery));
+    }
+
+    public async ValueTask DisposeAsync()
+    {
+        await _service.Unload(Discovery, Entities);
+        Discovery.Dispose();
+    }
+}
+
 [CollectionDefinition(Name)]
-public class ServiceCollection : ICollectionFixture<ServiceFixture>
+public class ServiceFixtureCollection : ICollectionFixture<ServiceFixture>
 {
     public const string Name = "Service";
 }
@@ -133,11 +166,18 @@ public sealed class EventRecorder<T> : IDisposable where T : EventArgs
         {
             var left = deadline - DateTime.UtcNow;
             if (left <= TimeSpan.Zero || !_events.TryTake(out var e, left))
-                throw new TimeoutException($"No matching {typeof(T).Name} within {timeoutMs} ms ({_seen.Count} seen)");
+                throw new TimeoutException($"No matching {typeof(T).Name} within {timeoutMs} ms; {_seen.Count} others: {string.Join("; ", _seen.Select(Describe))}");
             if (match(e))
                 return e;
             _seen.Add(e);
         }
+    }
+
+    private static string Describe(T e)
+    {
+        var properties = e.GetType().GetProperties().Select(p => $"{p.Name}={p.GetValue(e)}");
+        var text = string.Join(", ", properties);
+        return text.Length > 300 ? text[..300] : text;
     }
 
     public void Dispose()

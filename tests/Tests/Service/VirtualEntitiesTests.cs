@@ -9,7 +9,7 @@ namespace Tests.Service;
 /// <summary>
 /// S4 entity discovery and remote controllers, S5 virtual entities from a network-state file, S7 export.
 /// </summary>
-[Collection(ServiceCollection.Name)]
+[Collection(ServiceFixtureCollection.Name)]
 public class VirtualEntitiesTests(ServiceFixture service)
 {
     private IControllerAdapter Controller => service.Adapters.ControllerAdapter;

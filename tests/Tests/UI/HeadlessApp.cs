@@ -31,16 +31,21 @@ public static class HeadlessApp
 
     /// <summary>
     /// The container as App composes it (App.BuildServiceProvider) for a service address, made
-    /// App.ServiceProvider; and a shown main window, which the dialog services take as the dialogs' owner.
+    /// App.ServiceProvider; and, as the desktop start gives, a lifetime that tracks the open windows
+    /// with a shown main window, which the dialog services take as the dialogs' owner.
     /// </summary>
     public static ServiceProvider Compose(string serviceAddress = "http://127.0.0.1:1")
     {
         var services = App.BuildServiceProvider(serviceAddress);
         typeof(App).GetProperty(nameof(App.ServiceProvider), BindingFlags.Public | BindingFlags.Static)!.SetValue(null, services);
-        if (_lifetime is null)
+        if (Application.Current!.ApplicationLifetime is null)
         {
+            _lifetime?.Dispose();
             _lifetime = new ClassicDesktopStyleApplicationLifetime { ShutdownMode = ShutdownMode.OnExplicitShutdown };
-            Application.Current!.ApplicationLifetime = _lifetime;
+            typeof(ClassicDesktopStyleApplicationLifetime).GetMethod("SubscribeGlobalEvents", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(_lifetime, null);
+            // The headless session has initialized the app without a lifetime; the setter refuses that late.
+            typeof(Application).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Single(f => f.FieldType == typeof(IApplicationLifetime)).SetValue(Application.Current, _lifetime);
             var mainWindow = new MainWindow();
             _lifetime.MainWindow = mainWindow;
             mainWindow.Show();

@@ -1,0 +1,121 @@
+using Communication.Dto.DynamicMappings;
+using Communication.Dto.StreamConnection;
+using Communication.Exceptions;
+using Communication.Interfaces.AudioCluster;
+using Communication.Interfaces.Controller;
+using Communication.Interfaces.DynamicMappings;
+using Communication.Interfaces.StreamConnections;
+using Communication.Interfaces.StreamDynamicInfo;
+using Communication.Interfaces.StreamFormat;
+using Communication.Interfaces.StreamName;
+using Xunit;
+
+namespace Tests.Service;
+
+/// <summary>
+/// S6 entity-model files, S8 preload and submit, S9 connections, S10 stream info, S12 dynamic mappings,
+/// S14 audio cluster names (issue 9), on the sample network state.
+/// </summary>
+[Collection(ServiceFixtureCollection.Name)]
+public class StreamsTests(ServiceFixture service)
+{
+    private GrpcAdapters.AdaptersManager Adapters => service.Adapters;
+
+    [Fact]
+    public async Task S6_EntityModelFileCreatesNamedVirtualEntities()
+    {
+        service.GoOnline();
+        using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Adapters.ControllerAdapter);
+
+        await Adapters.ControllerAdapter.LoadVirtualEntityModel(File.ReadAllBytes(ServiceFixture.DataFile("StageBox16.galrilor")), "Box", 2);
+        var first = discovery.WaitFor(e => e.EntityOnlineEvent != null).EntityOnlineEvent!;
+        var second = discovery.WaitFor(e => e.EntityOnlineEvent != null).EntityOnlineEvent!;
+
+        Assert.Equal(["Box 1", "Box 2"], new[] { first.Name, second.Name }.Order());
+        Assert.True(first.IsVirtual);
+        Assert.NotEmpty(first.OutputAudioStreams);
+        await service.Unload(discovery, [first, second]);
+    }
+
+    [Fact]
+    public async Task S8_PreloadPreviewsTheFile_AndSubmitRestoresItsConnections()
+    {
+        var bytes = File.ReadAllBytes(ServiceFixture.DataFile("sample-network-state.json"));
+        var previews = await Adapters.ControllerAdapter.PreloadNetworkState(bytes);
+        Assert.Equal(ServiceFixture.SampleEntityNames.Order(), previews.Select(p => p.Name).Order());
+        var ampRackB = previews.Single(p => p.Name == "Amp Rack B");
+        Assert.Equal(0x00AA55FFFE000002ul, Assert.Single(ampRackB.BoundTalkersId));
+
+        await using var sample = await LoadedSample.Load(service);
+        using var connections = new EventRecorder<StreamConnectionReceivedEventArgs>(Adapters.StreamConnectionsAdapter);
+        await Adapters.ControllerAdapter.UnbindStream(ampRackB.Id, 0);
+        connections.WaitFor(e => e.Connection.listenerEntityId == ampRackB.Id && e.Type == StreamConnectionEventType.Destroyed);
+
+        await Adapters.ControllerAdapter.SubmitLoadNetworkState(bytes, new() { [ampRackB.Id] = ampRackB.Id });
+        connections.WaitFor(e => e.Connection.listenerEntityId == ampRackB.Id && e.Connection.talkerEntityId == 0x00AA55FFFE000002ul && e.Type == StreamConnectionEventType.Connected);
+    }
+
+    [Fact]
+    public async Task S9_BindAndUnbind_AreObservedAsConnections_AndUnknownEntityIsNotDiscovered()
+    {
+        await using var sample = await LoadedSample.Load(service);
+        using var connections = new EventRecorder<StreamConnectionReceivedEventArgs>(Adapters.StreamConnectionsAdapter);
+        ulong talker = sample["Stage Box 2"], listener = sample["Amp Rack A"];
+
+        await Adapters.ControllerAdapter.BindStreams([new StreamConnectionIdDto(listener, 1, talker, 1)]);
+        connections.WaitFor(e => e.Connection == new StreamConnectionDto(listener, 1, talker, 1, StreamConnectionTypeDto.Audio) && e.Type == StreamConnectionEventType.Connected);
+
+        await Adapters.ControllerAdapter.UnbindStream(listener, 1);
+        connections.WaitFor(e => e.Connection.listenerEntityId == listener && e.Connection.listenerStreamIndex == 1 && e.Type == StreamConnectionEventType.Destroyed);
+
+        var error = await Assert.ThrowsAsync<EntityNotDiscoveredException>(() => Adapters.ControllerAdapter.BindStreams([new StreamConnectionIdDto(0x0123456789ABCDEFul, 0, talker, 0)]));
+    }
+
+    [Fact]
+    public async Task S10_StreamNamesFormatsAndPresentationTime_AreObserved()
+    {
+        await using var sample = await LoadedSample.Load(service);
+        var talker = sample["Stage Box 1"];
+        using var names = new EventRecorder<StreamNameReceivedEventArgs>(Adapters.StreamOutputNameAdapter);
+        using var formats = new EventRecorder<StreamFormatUpdateReceivedEventArgs>(Adapters.StreamOutputFormatAdapter);
+        using var dynamicInfo = new EventRecorder<OutputStreamDynamicInfoUpdateReceivedEventArgs>(Adapters.StreamOutputDynamicInfoAdapter);
+
+        Assert.Equal(0x0205021802000000ul, formats.WaitFor(e => e.EntityId == talker && e.StreamIndex == 0).Format);
+
+        await Adapters.StreamOutputNameAdapter.SetStreamName(talker, 0, "Drums");
+        names.WaitFor(e => e.EntityId == talker && e.StreamIndex == 0 && e.Name == "Drums");
+
+        await Adapters.StreamOutputDynamicInfoAdapter.SetPresentationTime(talker, 0, 2500000);
+        dynamicInfo.WaitFor(e => e.EntityId == talker && e.StreamIndex == 0 && e.PresentationTime == 2500000);
+    }
+
+    [Fact]
+    public async Task S12_DynamicMappings_AddRemoveInput_SetOutput()
+    {
+        await using var sample = await LoadedSample.Load(service);
+        ulong talker = sample["Stage Box 1"], listener = sample["Amp Rack A"];
+        using var inputs = new EventRecorder<DynamicInputMappingsReceivedEventArgs>(Adapters.InputMappingsAdapter);
+        using var outputs = new EventRecorder<DynamicOutputMappingsReceivedEventArgs>(Adapters.OutputMappingsAdapter);
+        var mapping = new DynamicMappingsDto(1, 1, 1);
+
+        await Adapters.InputMappingsAdapter.AddMappings([listener], [mapping]);
+        inputs.WaitFor(e => e.EntityId == listener && e.Mappings.Contains(mapping));
+        await Adapters.InputMappingsAdapter.RemoveMappings([listener], [mapping]);
+        inputs.WaitFor(e => e.EntityId == listener && !e.Mappings.Contains(mapping));
+
+        await Adapters.OutputMappingsAdapter.SetMappings(talker, [mapping]);
+        outputs.WaitFor(e => e.EntityId == talker && e.Mappings.Contains(mapping));
+    }
+
+    [Fact]
+    public async Task S14_AudioClusterNames_AreSetAndObserved()
+    {
+        await using var sample = await LoadedSample.Load(service);
+        var listener = sample["Amp Rack A"];
+        using var clusters = new EventRecorder<AudioClusterNameUpdatedReceivedEventArgs>(Adapters.InputAudioClusterAdapter);
+
+        await Adapters.InputAudioClusterAdapter.SetAudioClusterName([listener], 0, "Left");
+
+        clusters.WaitFor(e => e.EntityId == listener && e.AudioClusterIndex == 0 && e.Name == "Left");
+    }
+}

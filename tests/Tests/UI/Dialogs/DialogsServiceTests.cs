@@ -1,0 +1,234 @@
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Headless;
+using Avalonia.Headless.XUnit;
+using Avalonia.VisualTree;
+using Microsoft.Extensions.DependencyInjection;
+using Model;
+using Model.Controller;
+using Model.StreamConnections;
+using Model.SystemId;
+using TelbeVo.DialogsAndWindows;
+using Tests.Service;
+using ViewModels.CommonObservables;
+using ViewModels.DialogsAndWindows;
+using ViewModels.DialogsAndWindows.Content;
+using ViewModels.DialogsAndWindows.Interfaces;
+using ViewModels.MainWindow;
+using ViewModels.Services.Interfaces;
+using ViewModels.Services.Interfaces.Dialogs;
+using Xunit;
+
+namespace Tests.UI.Dialogs;
+
+/// <summary>
+/// The dialogs of the jobs that reach the controller service: the app's container pointed at the
+/// service started for the tests (on the native stand-in), its model services started as App starts
+/// them, the dialogs opened as the app opens them, on the headless platform.
+/// </summary>
+[Collection(ServiceFixtureCollection.Name)]
+public class DialogsServiceTests(ServiceFixture service)
+{
+    private async Task<ServiceProvider> StartApp()
+    {
+        await Task.Run(service.GoOnline);
+        var services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");
+        ((IStartableService)services.GetRequiredService<IServicesManager>()).StartListening();
+        return services;
+    }
+
+    private static async Task Stop(ServiceProvider services)
+    {
+        var devices = services.GetRequiredService<IDevicesService>();
+        var loaded = devices.GetDevices().Select(d => d.EntityId).ToList();
+        if (loaded.Count > 0)
+        {
+            await devices.UnloadVirtualEntities(loaded);
+            HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 0);
+        }
+        ((IStartableService)services.GetRequiredService<IServicesManager>()).StopListening();
+        services.Dispose();
+    }
+
+    private static async Task<IReadOnlyList<IDevice>> LoadSample(IServiceProvider services)
+    {
+        var devices = services.GetRequiredService<IDevicesService>();
+        await devices.LoadVirtualEntities(ServiceFixture.DataFile("sample-network-state.json"));
+        HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 4);
+        return devices.GetDevices();
+    }
+
+    [AvaloniaFact]
+    public async Task U9_LoadOfflineNetworkState_ListsTheFilesDevices_AndApplyLoadsThem()
+    {
+        var services = await StartApp();
+        try
+        {
+            var dialogService = services.GetRequiredService<ILoadOfflineNetworkStateDialogService>();
+            var shown = dialogService.ShowDialog(new Uri(ServiceFixture.DataFile("sample-network-state.json")));
+
+            var dialog = HeadlessApp.WaitForWindow<LoadOfflineNetworkStateDialog>();
+            HeadlessApp.WaitUntil(() => dialog.GetVisualDescendants().OfType<TextBlock>().Any(t => t.Text == "Stage Box 1"));
+            Assert.Equal(4, ((ILoadOfflineNetworkStateViewModel)dialog.DataContext!).Devices.Count);
+            dialog.Click("xe_ButtonApply");
+
+            HeadlessApp.WaitUntil(() => shown.IsCompleted);
+            var devices = services.GetRequiredService<IDevicesService>();
+            HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 4);
+            Assert.Contains(devices.GetDevices(), d => d.Name == "Amp Rack A");
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U10_RemoveAllConnections_AsksFirst_ThenUnbindsEveryAudioConnection()
+    {
+        var services = await StartApp();
+        try
+        {
+            await LoadSample(services);
+            var connections = services.GetRequiredService<IStreamConnectionsService>();
+            var menu = (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
+            HeadlessApp.WaitUntil(() => menu.RemoveAllAudioStreamConnectionsCommand.CanExecute(null));
+
+            var removing = menu.RemoveAllAudioStreamConnectionsCommand.ExecuteAsync(null);
+            var dialog = HeadlessApp.WaitForWindow<TorvimexDialog>();
+            Assert.Equal(services.GetRequiredService<ILocalizationService>().RetrieveLocalizedRawString("MainMenuBar_RemoveAllStreamConnections_DialogOK"),
+                dialog.FindControl<Button>("xe_ButtonPrimary")!.Content);
+            dialog.Click("xe_ButtonPrimary");
+
+            HeadlessApp.WaitUntil(() => removing.IsCompleted);
+            HeadlessApp.WaitUntil(() => !connections.HasAnyAudioConnection());
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U11_OrganiseDevices_AddsASystem_AndAssignsTheSelectedDevicesToIt()
+    {
+        var services = await StartApp();
+        try
+        {
+            await LoadSample(services);
+            File.AppendAllText("/tmp/u11.log", "1\n");
+            var systems = services.GetRequiredService<IDeviceSystemService>();
+            File.AppendAllText("/tmp/u11.log", "2\n");
+            var menu = (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
+            File.AppendAllText("/tmp/u11.log", "3\n");
+            var shown = menu.OrganiseDevicesCommand.ExecuteAsync(null);
+            File.AppendAllText("/tmp/u11.log", "4\n");
+
+            var dialog = HeadlessApp.WaitForWindow<OrganiseDevicesDialog>();
+            File.AppendAllText("/tmp/u11.log", "5\n");
+            var name = $"Stage {Guid.NewGuid():N}"[..12];
+            File.AppendAllText("/tmp/u11.log", "6\n");
+            dialog.FindControl<TextBox>("xe_SystemName")!.Text = name;
+            File.AppendAllText("/tmp/u11.log", "7\n");
+            dialog.Click("xe_AddSystemButton");
+            File.AppendAllText("/tmp/u11.log", "8\n");
+            HeadlessApp.WaitUntil(() => systems.AvailableSystems.Any(s => s.Name == name));
+            File.AppendAllText("/tmp/u11.log", "9\n");
+
+            var systemsList = dialog.FindControl<ListBox>("xe_Systems")!;
+            File.AppendAllText("/tmp/u11.log", "10\n");
+            HeadlessApp.WaitUntil(() => systemsList.ItemCount == systems.AvailableSystems.Count);
+            File.AppendAllText("/tmp/u11.log", "11\n");
+            systemsList.SelectedItem = systems.AvailableSystems.Single(s => s.Name == name);
+            File.AppendAllText("/tmp/u11.log", "12\n");
+            var devicesList = dialog.FindControl<ListBox>("xe_Devices")!;
+            File.AppendAllText("/tmp/u11.log", "13\n");
+            devicesList.SelectedItems!.Add(devicesList.Items.Cast<ObservableDevice>().First(d => d.Name == "Stage Box 1"));
+            File.AppendAllText("/tmp/u11.log", $"sel {devicesList.SelectedItems.Count} {((OrganiseDevicesDialogViewModel)dialog.DataContext!).SelectedDevices.Count} {ReferenceEquals(devicesList.SelectedItems, ((OrganiseDevicesDialogViewModel)dialog.DataContext!).SelectedDevices)}\n");
+            File.AppendAllText("/tmp/u11.log", "14\n");
+            dialog.Click("xe_AssignButton");
+            File.AppendAllText("/tmp/u11.log", "15\n");
+
+            var devices = services.GetRequiredService<IDevicesService>();
+            File.AppendAllText("/tmp/u11.log", "16\n");
+            HeadlessApp.WaitUntil(() => devices.GetDevices().Single(d => d.Name == "Stage Box 1").SystemInfo?.Name == name);
+            File.AppendAllText("/tmp/u11.log", "17\n");
+            devicesList.SelectedItems.Clear();
+            File.AppendAllText("/tmp/u11.log", "17b\n");
+            dialog.Click("xe_CloseButton");
+            File.AppendAllText("/tmp/u11.log", "18\n");
+            HeadlessApp.WaitUntil(() => shown.IsCompleted);
+            File.AppendAllText("/tmp/u11.log", "19\n");
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U15_EntityModelPicker_OffersTheShippedModels_AndAddsTheChosenOne()
+    {
+        var services = await StartApp();
+        try
+        {
+            var picker = services.GetRequiredService<IGenericDialogService<IEntityModelPickerDialogViewModel>>();
+            var shown = picker.ShowDialog();
+
+            var dialog = HeadlessApp.WaitForWindow<EntityModelPickerDialog>();
+            var viewModel = (EntityModelPickerDialogViewModel)dialog.DataContext!;
+            Assert.Contains(viewModel.Entries, e => e.Type == "Amp Rack 8");
+            var row = dialog.GetVisualDescendants().OfType<TextBlock>().First(t => t.Text == "Amp Rack 8");
+            var center = row.TranslatePoint(new Avalonia.Point(2, 2), dialog)!.Value;
+            dialog.MouseDown(center, Avalonia.Input.MouseButton.Left);
+            dialog.MouseUp(center, Avalonia.Input.MouseButton.Left);
+            Assert.Equal("Amp Rack 8", viewModel.Selected?.Type);
+            dialog.FindControl<TextBox>("xe_DeviceName")!.Text = "Side fill";
+            dialog.Click("xe_AddButton");
+
+            var devices = services.GetRequiredService<IDevicesService>();
+            HeadlessApp.WaitUntil(() => devices.GetDevices().Any(d => d.Name.StartsWith("Side fill")));
+            dialog.Click("xe_CloseButton");
+            HeadlessApp.WaitUntil(() => shown.IsCompleted);
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U6_GoingOffline_AsksWhatToDoWithTheDevices_AndKeepTakesThemOffline()
+    {
+        var services = await StartApp();
+        try
+        {
+            await LoadSample(services);
+            var appState = services.GetRequiredService<IMainAppStateService>();
+            HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
+
+            var switching = appState.ToggleOnlineModeAsync();
+            var prompt = HeadlessApp.WaitForWindow<TorvimexDialog>();
+            Assert.IsType<OnlineModeExitDialogViewModel>(prompt.DataContext);
+            prompt.Click(prompt.GetVisualDescendants().OfType<Button>()
+                .Single(b => b.DataContext is TorvimexDialogButtonListEntry { Content: "Keep" }));
+
+            HeadlessApp.WaitUntil(() => switching.IsCompleted, 20000);
+            HeadlessApp.WaitUntil(() => !appState.IsOnlineMode, 20000);
+            var devices = services.GetRequiredService<IDevicesService>();
+            HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 4, 20000);
+
+            var back = appState.ToggleOnlineModeAsync();
+            var enterPrompt = HeadlessApp.WaitForWindow<TorvimexDialog>();
+            Assert.IsType<OnlineModeEnterDialogViewModel>(enterPrompt.DataContext);
+            enterPrompt.Click(enterPrompt.GetVisualDescendants().OfType<Button>()
+                .Single(b => b.DataContext is TorvimexDialogButtonListEntry { Content: "Discard" }));
+            HeadlessApp.WaitUntil(() => back.IsCompleted, 20000);
+            HeadlessApp.WaitUntil(() => appState.IsOnlineMode, 20000);
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+}
