@@ -301,7 +301,7 @@ public partial class FirmwareUpgradeDialogViewModel : ObservableObject, IFirmwar
         {
             _nativeSystemService.PreventOsSleep();
         }
-        catch (NativeException e)
+        catch (Exception e) when (e is NativeException or DllNotFoundException)
         {
             Sentry.SentrySdk.CaptureException(e);
         }
@@ -313,7 +313,7 @@ public partial class FirmwareUpgradeDialogViewModel : ObservableObject, IFirmwar
         {
             _nativeSystemService.RevokeOsSleepPrevention();
         }
-        catch (NativeException e)
+        catch (Exception e) when (e is NativeException or DllNotFoundException)
         {
             Sentry.SentrySdk.CaptureException(e);
         }
@@ -390,6 +390,7 @@ public partial class FirmwareUpgradeDialogViewModel : ObservableObject, IFirmwar
             {
                 Exception = ex;
                 ErrorMessage = ResolveErrorMessageForException(ex);
+                IsRunning = false;
             }
             finally
             {

@@ -94,7 +94,7 @@ namespace ViewModels.Routing
             // row.
             ListenerStreamPairs = new(
                 _connectionsService
-                .GetAvailableConnectionsForTalker(EntityId, StreamConnectionType.Redundant)
+                .GetAvailableConnectionsForTalker(EntityId, StreamConnectionType.Audio)
                 .Where(c => IsIndexOrRedundantIndex(c.TalkerStreamIndex))
                 .Select(c => TryCreateRoutingListenerStreamPair(c.ListenerEntityId, c.ListenerStreamIndex))
                 .OfType<RoutingListenerStreamPair>()

@@ -136,7 +136,7 @@ public partial class RedundantConnectionsService : IRedundantConnectionsService
 
     private void OnStreamConnectionUpdated(object? sender, StreamConnectionUpdatedEventArgs e)
     {
-        if (e.Connection.StreamType != StreamConnectionType.Redundant)
+        if (e.Connection.StreamType != StreamConnectionType.Audio)
         {
             return;
         }
@@ -524,7 +524,7 @@ public partial class RedundantConnectionsService : IRedundantConnectionsService
         // Only connections to listeners already tracked here are considered; the Listeners
         // snapshot is rebuilt for each candidate.
         var talkers = _streamConnectionsService
-            .GetAvailableConnectionsForTalker(talkerId, StreamConnectionType.Redundant)
+            .GetAvailableConnectionsForTalker(talkerId, StreamConnectionType.Audio)
             .Where(c => Listeners.Select(l => l.EntityId).Contains(c.ListenerEntityId));
 
         return talkers.ToList();
@@ -619,7 +619,7 @@ public partial class RedundantConnectionsService : IRedundantConnectionsService
         _listeners.TryAdd(listener.EntityId, listener);
 
         var streamConnections = _streamConnectionsService.GetAvailableConnectionsForListener(
-            added.EntityId, StreamConnectionType.Redundant);
+            added.EntityId, StreamConnectionType.Audio);
         foreach (var streamConnection in streamConnections)
         {
             SetNewConnectionState(

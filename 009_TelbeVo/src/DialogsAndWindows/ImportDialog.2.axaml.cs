@@ -508,7 +508,7 @@ public partial class ImportDialog : DragableWindow
         {
             BezierOffset = 40,
             OriginItemTemplate = new FuncDataTemplate<SavedDevice>(BuildOriginMapItem),
-            TargetItemTemplate = new FuncDataTemplate<TargetDevice>((_, _) => (Control)XamlClosure_36.Build_4(new UriContextProvider())),
+            TargetItemTemplate = new FuncDataTemplate<TargetDevice>((_, _) => (Control)XamlClosure_36.Build_4(new UriContextProvider { Dialog = this })),
             MappingTemplate = new FuncDataTemplate<ImportConnection>((_, _) => BuildMappingLine())
         };
         xe_NagiliMap.Bind(TorvimexMap.OriginItemsSourceProperty, new Binding("OriginItems"));
@@ -542,11 +542,21 @@ public partial class ImportDialog : DragableWindow
         return tableScrollViewer;
     }
 
-    private sealed class UriContextProvider : IServiceProvider, IUriContext
+    private sealed class UriContextProvider : IServiceProvider, IUriContext, Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlParentStackProvider
     {
         public Uri BaseUri { get; set; } = new Uri("avares://TelbeVo/DialogsAndWindows/ImportDialog.axaml");
 
-        public object GetService(Type serviceType) => serviceType == typeof(IUriContext) ? this : null;
+        /// <summary>
+        /// The dialog whose name scope (ElementName bindings) and resources (static resources) a
+        /// template built with this provider uses.
+        /// </summary>
+        public ImportDialog? Dialog { get; init; }
+
+        public IEnumerable<object> Parents => Dialog is null ? [] : [Dialog];
+
+        public object GetService(Type serviceType) =>
+            serviceType == typeof(IUriContext) || serviceType == typeof(Avalonia.Markup.Xaml.XamlIl.Runtime.IAvaloniaXamlIlParentStackProvider) ? this
+            : serviceType == typeof(INameScope) && Dialog is not null ? NameScope.GetNameScope(Dialog) : null;
     }
     #endregion
 

@@ -26,6 +26,8 @@ public partial class ImportDialog : DragableWindow {
         public static object Build_4(IServiceProvider serviceProvider)
         {
             var root = new TorvimexTargetMapItem();
+            // ElementName bindings below find their names in the dialog's name scope.
+            var dialogScope = new WeakReference<INameScope?>((INameScope?)serviceProvider.GetService(typeof(INameScope)));
             var nameScope = new NameScope();
             NameScope.SetNameScope(root, nameScope);
             // A target row only receives connections; its port reacts to PointerReleased so a drag
@@ -43,10 +45,10 @@ public partial class ImportDialog : DragableWindow {
                 Actions = {
                     new InvokeCommandAction() {
                         // The command is looked up on the DataContext of the element named
-                        // "thisControl", not on the row item, so that name must be reachable from
-                        // this template's name scope; the empty Binding passes the row item itself
-                        // as the parameter.
-                        [!InvokeCommandAction.CommandProperty] = new Binding("DataContext.PortReleaseCommand") { ElementName = "thisControl" },
+                        // "thisControl", not on the row item, so that name is looked up in the
+                        // name scope that serviceProvider serves (the dialog's); the empty Binding
+                        // passes the row item itself as the parameter.
+                        [!InvokeCommandAction.CommandProperty] = new Binding("DataContext.PortReleaseCommand") { ElementName = "thisControl", NameScope = dialogScope },
                         [!InvokeCommandAction.CommandParameterProperty] = new Binding()
                     }
                 }
@@ -84,6 +86,7 @@ public partial class ImportDialog : DragableWindow {
                 [!ColumnDefinition.WidthProperty] = new Binding("Bounds.Width")
                 {
                     ElementName = "xe_IdentifyBorder",
+                    NameScope = dialogScope,
                     Converter = (IValueConverter)new StaticResourceExtension("GridLengthConverter").ProvideValue(serviceProvider)
                 }
             });
@@ -91,6 +94,7 @@ public partial class ImportDialog : DragableWindow {
                 [!ColumnDefinition.WidthProperty] = new Binding("Bounds.Width")
                 {
                     ElementName = "xe_Name2Border",
+                    NameScope = dialogScope,
                     Converter = (IValueConverter)new StaticResourceExtension("GridLengthConverter").ProvideValue(serviceProvider)
                 }
             });
@@ -98,6 +102,7 @@ public partial class ImportDialog : DragableWindow {
                 [!ColumnDefinition.WidthProperty] = new Binding("Bounds.Width")
                 {
                     ElementName = "xe_VendorType2Border",
+                    NameScope = dialogScope,
                     Converter = (IValueConverter)new StaticResourceExtension("GridLengthConverter").ProvideValue(serviceProvider)
                 }
             });
@@ -105,6 +110,7 @@ public partial class ImportDialog : DragableWindow {
                 [!ColumnDefinition.WidthProperty] = new Binding("Bounds.Width")
                 {
                     ElementName = "xe_Redundancy2Border",
+                    NameScope = dialogScope,
                     Converter = (IValueConverter)new StaticResourceExtension("GridLengthConverter").ProvideValue(serviceProvider)
                 }
             });
@@ -112,6 +118,7 @@ public partial class ImportDialog : DragableWindow {
                 [!ColumnDefinition.WidthProperty] = new Binding("Bounds.Width")
                 {
                     ElementName = "xe_MacAddress2Border",
+                    NameScope = dialogScope,
                     Converter = (IValueConverter)new StaticResourceExtension("GridLengthConverter").ProvideValue(serviceProvider)
                 }
             });
@@ -128,7 +135,7 @@ public partial class ImportDialog : DragableWindow {
                 Classes = {
                     "IdentifyButton"},
                 [!InputElement.IsEnabledProperty] = new Binding("IsValid"),
-                [!Button.CommandProperty] = new Binding("DataContext.Identify") { ElementName = "thisControl" },
+                [!Button.CommandProperty] = new Binding("DataContext.Identify") { ElementName = "thisControl", NameScope = dialogScope },
                 [!Button.CommandParameterProperty] = new Binding(),
                 Margin = new Thickness(9d, 0d, 0d, 0d),
                 Content = new Panel() {

@@ -265,11 +265,8 @@ void AutomationController::apply(uint64_t id)
 			for (auto const& [k, v] : *t.streamPresentationTimes)
 				if (model.streamOutputs.count(k) && model.streamOutputs[k].dynamicModel.presentationTimeOffset != v)
 				{
-					auto& dyn = model.streamOutputs[k].dynamicModel;
-					dyn.presentationTimeOffset = v;
-					if (!dyn.streamDynamicInfo)
-						dyn.streamDynamicInfo = StreamDynamicInfo{};
-					c->notify(OnStreamOutputDynamicInfoChanged, e, k, static_cast<void*>(&*dyn.streamDynamicInfo));
+					model.streamOutputs[k].dynamicModel.presentationTimeOffset = v;
+					c->notify(OnMaxTransitTimeChanged, e, k, static_cast<void*>(new int64_t(v)));
 				}
 	}
 	if (cfg.listenerConfiguration)
@@ -374,8 +371,7 @@ EntityConfiguration configurationOf(ControlledEntity const& entity)
 		{
 			(*t.streamNames)[si] = s.dynamicModel.objectName;
 			(*t.streamFormats)[si] = s.dynamicModel.streamFormat;
-			if (s.dynamicModel.presentationTimeOffset)
-				(*t.streamPresentationTimes)[si] = *s.dynamicModel.presentationTimeOffset;
+			(*t.streamPresentationTimes)[si] = s.dynamicModel.presentationTimeOffset;
 		}
 		t.channelMappings = channelMappingsOf(*model, false);
 		cfg.talkerConfiguration = t;

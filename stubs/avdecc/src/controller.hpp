@@ -64,6 +64,7 @@ enum ObserverSlot : size_t
 	OnOperationProgress = 59,
 	OnOperationCompleted = 60,
 	OnMediaClockChainChanged = 61,
+	OnMaxTransitTimeChanged = 62,
 	OnSystemUniqueIDChanged = 63,
 };
 

@@ -5,6 +5,31 @@
 
 using namespace stub;
 
+EXPORT void* AudioUnitTreeMap_create_iterator_begin(void* a0)
+{
+	return new std::map<uint16_t, AudioUnitTree>::iterator(static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->begin());
+}
+
+EXPORT void AudioUnitTreeMap_destroy_iterator(void* a0, void* a1)
+{
+	delete static_cast<std::map<uint16_t, AudioUnitTree>::iterator*>(a1);
+}
+
+EXPORT uint16_t AudioUnitTreeMap_get_next_key(void* a0, void* a1)
+{
+	auto& it = *static_cast<std::map<uint16_t, AudioUnitTree>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
+}
+
+EXPORT void* AudioUnitTreeMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
+EXPORT uint64_t AudioUnitTreeMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->size());
+}
+
 EXPORT unsigned int AvbInterfaceCounters_ContainsKey(void* a0, int32_t a1)
 {
 	return static_cast<CounterMap*>(a0)->count(static_cast<int>(a1)) != 0;
@@ -30,9 +55,19 @@ EXPORT uint32_t AvbInterfaceCounters_getitem(void* a0, int32_t a1)
 	auto it = static_cast<CounterMap*>(a0)->find(static_cast<int>(a1)); if (it == static_cast<CounterMap*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return static_cast<uint32_t>(it->second);
 }
 
+EXPORT void AvbInterfaceCounters_setitem(void* a0, int32_t a1, uint32_t a2)
+{
+	(*static_cast<CounterMap*>(a0))[static_cast<int>(a1)] = static_cast<uint32_t>(a2);
+}
+
 EXPORT uint64_t AvbInterfaceCounters_size(void* a0)
 {
 	return static_cast<uint64_t>(static_cast<CounterMap*>(a0)->size());
+}
+
+EXPORT uint64_t AvbInterfaceNodeModelMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, AvbInterfaceNodeModels>*>(a0)->size());
 }
 
 EXPORT unsigned int ClockDomainCounters_ContainsKey(void* a0, int32_t a1)
@@ -100,9 +135,34 @@ EXPORT uint64_t ConfigurationTreeMap_size(void* a0)
 	return static_cast<uint64_t>(static_cast<std::map<uint16_t, ConfigurationTree>*>(a0)->size());
 }
 
+EXPORT void ControlNodeModelMap_Clear(void* a0)
+{
+	static_cast<std::map<uint16_t, ControlNodeModels>*>(a0)->clear();
+}
+
 EXPORT unsigned int ControllerCapabilities_test(void* a0, int32_t a1)
 {
 	return static_cast<BitFlags*>(a0)->test(static_cast<uint32_t>(a1));
+}
+
+EXPORT void DescriptorCounterArray_setitem(void* a0, int32_t a1, uint32_t a2)
+{
+	(*static_cast<CounterMap*>(a0))[static_cast<int>(a1)] = static_cast<uint32_t>(a2);
+}
+
+EXPORT uint16_t DescriptorVector_getitem(void* a0, int32_t a1)
+{
+	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::vector<uint16_t>*>(a0)->size()) { raise(Module::Avdecc, "index out of range"); return {}; } return static_cast<uint16_t>((*static_cast<std::vector<uint16_t>*>(a0))[a1]);
+}
+
+EXPORT int32_t DescriptorVector_size(void* a0)
+{
+	return static_cast<int32_t>(static_cast<std::vector<uint16_t>*>(a0)->size());
+}
+
+EXPORT void* EntityCapabilities_set(void* a0, int32_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
 }
 
 EXPORT unsigned int EntityCounters_ContainsKey(void* a0, int32_t a1)
@@ -160,9 +220,44 @@ EXPORT void* InterfaceInformationMap_getitem(void* a0, uint16_t a1)
 	auto it = static_cast<std::map<uint16_t, InterfaceInformation>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, InterfaceInformation>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
 }
 
+EXPORT void InterfaceInformationMap_setitem(void* a0, uint16_t a1, void* a2)
+{
+	(*static_cast<std::map<uint16_t, InterfaceInformation>*>(a0))[static_cast<uint16_t>(a1)] = *static_cast<InterfaceInformation*>(a2);
+}
+
 EXPORT uint64_t InterfaceInformationMap_size(void* a0)
 {
 	return static_cast<uint64_t>(static_cast<std::map<uint16_t, InterfaceInformation>*>(a0)->size());
+}
+
+EXPORT uint64_t JackTreeMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, JackTree>*>(a0)->size());
+}
+
+EXPORT void* LocaleTreeMap_create_iterator_begin(void* a0)
+{
+	return new std::map<uint16_t, LocaleTree>::iterator(static_cast<std::map<uint16_t, LocaleTree>*>(a0)->begin());
+}
+
+EXPORT void LocaleTreeMap_destroy_iterator(void* a0, void* a1)
+{
+	delete static_cast<std::map<uint16_t, LocaleTree>::iterator*>(a1);
+}
+
+EXPORT uint16_t LocaleTreeMap_get_next_key(void* a0, void* a1)
+{
+	auto& it = *static_cast<std::map<uint16_t, LocaleTree>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
+}
+
+EXPORT void* LocaleTreeMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, LocaleTree>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, LocaleTree>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
+EXPORT uint64_t LocaleTreeMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, LocaleTree>*>(a0)->size());
 }
 
 EXPORT unsigned int LocalizedStringMap_ContainsKey(void* a0, uint16_t a1)
@@ -230,6 +325,11 @@ EXPORT uint64_t StreamInputCounters_size(void* a0)
 	return static_cast<uint64_t>(static_cast<CounterMap*>(a0)->size());
 }
 
+EXPORT uint64_t StreamInputNodeModelMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, StreamInputNodeModels>*>(a0)->size());
+}
+
 EXPORT unsigned int StreamOutputCountersCalvetro12_ContainsKey(void* a0, int32_t a1)
 {
 	return static_cast<CounterMap*>(a0)->count(static_cast<int>(a1)) != 0;
@@ -253,6 +353,11 @@ EXPORT int32_t StreamOutputCountersCalvetro12_get_next_key(void* a0, void* a1)
 EXPORT uint32_t StreamOutputCountersCalvetro12_getitem(void* a0, int32_t a1)
 {
 	auto it = static_cast<CounterMap*>(a0)->find(static_cast<int>(a1)); if (it == static_cast<CounterMap*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return static_cast<uint32_t>(it->second);
+}
+
+EXPORT void StreamOutputCountersCalvetro12_setitem(void* a0, int32_t a1, uint32_t a2)
+{
+	(*static_cast<CounterMap*>(a0))[static_cast<int>(a1)] = static_cast<uint32_t>(a2);
 }
 
 EXPORT uint64_t StreamOutputCountersCalvetro12_size(void* a0)
@@ -290,14 +395,109 @@ EXPORT uint64_t StreamOutputCountersCalvetroSignalPresence_size(void* a0)
 	return static_cast<uint64_t>(static_cast<CounterMap*>(a0)->size());
 }
 
+EXPORT void* StreamOutputNodeModelMap_create_iterator_begin(void* a0)
+{
+	return new std::map<uint16_t, StreamOutputNodeModels>::iterator(static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->begin());
+}
+
+EXPORT void StreamOutputNodeModelMap_destroy_iterator(void* a0, void* a1)
+{
+	delete static_cast<std::map<uint16_t, StreamOutputNodeModels>::iterator*>(a1);
+}
+
+EXPORT uint16_t StreamOutputNodeModelMap_get_next_key(void* a0, void* a1)
+{
+	auto& it = *static_cast<std::map<uint16_t, StreamOutputNodeModels>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
+}
+
+EXPORT void* StreamOutputNodeModelMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
+EXPORT uint64_t StreamOutputNodeModelMap_size(void* a0)
+{
+	return static_cast<uint64_t>(static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->size());
+}
+
+EXPORT unsigned int StringsNodeModelMap_ContainsKey(void* a0, uint16_t a1)
+{
+	return static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->count(static_cast<uint16_t>(a1)) != 0;
+}
+
+EXPORT void* StringsNodeModelMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
+EXPORT void* TalkerCapabilities_set(void* a0, int32_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
+}
+
 EXPORT unsigned int TalkerCapabilities_test(void* a0, int32_t a1)
 {
 	return static_cast<BitFlags*>(a0)->test(static_cast<uint32_t>(a1));
 }
 
+EXPORT void delete_AvbInterfaceCounters(void* a0)
+{
+	delete static_cast<CounterMap*>(a0);
+}
+
 EXPORT void delete_ConfigurationTreeMap(void* a0)
 {
 	delete static_cast<std::map<uint16_t, ConfigurationTree>*>(a0);
+}
+
+EXPORT void delete_ConnectionFlags(void* a0)
+{
+	delete static_cast<BitFlags*>(a0);
+}
+
+EXPORT void delete_DescriptorCounterArray(void* a0)
+{
+	delete static_cast<CounterMap*>(a0);
+}
+
+EXPORT void delete_EntityCapabilities(void* a0)
+{
+	delete static_cast<BitFlags*>(a0);
+}
+
+EXPORT void delete_OptUInt32(void* a0)
+{
+	delete static_cast<OptUInt32*>(a0);
+}
+
+EXPORT void delete_StreamOutputCounters17221(void* a0)
+{
+	delete static_cast<CounterMap*>(a0);
+}
+
+EXPORT void delete_StreamOutputCountersCalvetro12(void* a0)
+{
+	delete static_cast<CounterMap*>(a0);
+}
+
+EXPORT void delete_StreamOutputCountersCalvetroSignalPresence(void* a0)
+{
+	delete static_cast<CounterMap*>(a0);
+}
+
+EXPORT void delete_TalkerCapabilities(void* a0)
+{
+	delete static_cast<BitFlags*>(a0);
+}
+
+EXPORT void delete_talvoto_entity_Entity_InterfaceInformation(void* a0)
+{
+	delete static_cast<InterfaceInformation*>(a0);
+}
+
+EXPORT void delete_talvoto_entity_model_AvbInterfaceInfo(void* a0)
+{
+	delete static_cast<AvbInterfaceInfo*>(a0);
 }
 
 EXPORT void delete_talvoto_entity_model_ConfigurationTree(void* a0)
@@ -315,6 +515,51 @@ EXPORT void delete_talvoto_entity_model_EntityTree(void* a0)
 	delete static_cast<EntityTree*>(a0);
 }
 
+EXPORT void delete_talvoto_entity_model_StreamDynamicInfo(void* a0)
+{
+	delete static_cast<StreamDynamicInfo*>(a0);
+}
+
+EXPORT void* new_AvbInterfaceCounters__SWIG_0()
+{
+	return new CounterMap();
+}
+
+EXPORT void* new_ConnectionFlags()
+{
+	return new BitFlags();
+}
+
+EXPORT void* new_DescriptorCounterArray()
+{
+	return new CounterMap();
+}
+
+EXPORT void* new_EntityCapabilities()
+{
+	return new BitFlags();
+}
+
+EXPORT void* new_OptUInt32__SWIG_1(uint32_t a0)
+{
+	return new OptUInt32(a0);
+}
+
+EXPORT void* new_TalkerCapabilities()
+{
+	return new BitFlags();
+}
+
+EXPORT void* new_talvoto_entity_Entity_InterfaceInformation()
+{
+	return new InterfaceInformation();
+}
+
+EXPORT void* new_talvoto_entity_model_AvbInterfaceInfo__SWIG_0()
+{
+	return new AvbInterfaceInfo();
+}
+
 EXPORT void* new_talvoto_entity_model_ConfigurationTree__SWIG_0()
 {
 	return new ConfigurationTree();
@@ -330,14 +575,89 @@ EXPORT void* new_talvoto_entity_model_EntityTree()
 	return new EntityTree();
 }
 
+EXPORT void* new_talvoto_entity_model_StreamDynamicInfo__SWIG_0()
+{
+	return new StreamDynamicInfo();
+}
+
+EXPORT void* talvoto_entity_Entity_CommonInformation_entityCapabilities_get(void* a0)
+{
+	return fieldPtr(static_cast<Entity*>(a0)->entityCapabilities);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_entityCapabilities_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<Entity*>(a0)->entityCapabilities, a1);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_entityID_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<Entity*>(a0)->entityID, a1);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_listenerCapabilities_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<Entity*>(a0)->listenerCapabilities, a1);
+}
+
+EXPORT uint16_t talvoto_entity_Entity_CommonInformation_listenerStreamSinks_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<Entity*>(a0)->listenerStreamSinks);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_listenerStreamSinks_set(void* a0, uint16_t a1)
+{
+	static_cast<Entity*>(a0)->listenerStreamSinks = static_cast<std::decay_t<decltype(static_cast<Entity*>(a0)->listenerStreamSinks)>>(a1);
+}
+
+EXPORT void* talvoto_entity_Entity_CommonInformation_talkerCapabilities_get(void* a0)
+{
+	return fieldPtr(static_cast<Entity*>(a0)->talkerCapabilities);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_talkerCapabilities_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<Entity*>(a0)->talkerCapabilities, a1);
+}
+
+EXPORT uint16_t talvoto_entity_Entity_CommonInformation_talkerStreamSources_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<Entity*>(a0)->talkerStreamSources);
+}
+
+EXPORT void talvoto_entity_Entity_CommonInformation_talkerStreamSources_set(void* a0, uint16_t a1)
+{
+	static_cast<Entity*>(a0)->talkerStreamSources = static_cast<std::decay_t<decltype(static_cast<Entity*>(a0)->talkerStreamSources)>>(a1);
+}
+
+EXPORT void talvoto_entity_Entity_InterfaceInformation_availableIndex_set(void* a0, uint32_t a1)
+{
+	static_cast<InterfaceInformation*>(a0)->availableIndex = static_cast<std::decay_t<decltype(static_cast<InterfaceInformation*>(a0)->availableIndex)>>(a1);
+}
+
 EXPORT void* talvoto_entity_Entity_InterfaceInformation_macAddress_get(void* a0)
 {
 	return fieldPtr(static_cast<InterfaceInformation*>(a0)->macAddress);
 }
 
+EXPORT void talvoto_entity_Entity_InterfaceInformation_macAddress_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<InterfaceInformation*>(a0)->macAddress, a1);
+}
+
+EXPORT void talvoto_entity_Entity_InterfaceInformation_validTime_set(void* a0, uint8_t a1)
+{
+	static_cast<InterfaceInformation*>(a0)->validTime = static_cast<std::decay_t<decltype(static_cast<InterfaceInformation*>(a0)->validTime)>>(a1);
+}
+
 EXPORT void* talvoto_entity_model_AudioClusterNodeDynamicModel_objectName_get(void* a0)
 {
 	return fieldPtr(static_cast<AudioClusterNodeDynamicModel*>(a0)->objectName);
+}
+
+EXPORT void talvoto_entity_model_AudioClusterNodeDynamicModel_objectName_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AudioClusterNodeDynamicModel*>(a0)->objectName, a1);
 }
 
 EXPORT void* talvoto_entity_model_AudioClusterNodeStaticModel_localizedDescription_get(void* a0)
@@ -350,9 +670,19 @@ EXPORT void* talvoto_entity_model_AudioUnitNodeDynamicModel_currentSamplingRate_
 	return fieldPtr(static_cast<AudioUnitNodeDynamicModel*>(a0)->currentSamplingRate);
 }
 
+EXPORT void talvoto_entity_model_AudioUnitNodeDynamicModel_currentSamplingRate_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AudioUnitNodeDynamicModel*>(a0)->currentSamplingRate, a1);
+}
+
 EXPORT void* talvoto_entity_model_AudioUnitNodeDynamicModel_objectName_get(void* a0)
 {
 	return fieldPtr(static_cast<AudioUnitNodeDynamicModel*>(a0)->objectName);
+}
+
+EXPORT void talvoto_entity_model_AudioUnitNodeDynamicModel_objectName_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AudioUnitNodeDynamicModel*>(a0)->objectName, a1);
 }
 
 EXPORT void* talvoto_entity_model_AudioUnitNodeStaticModel_localizedDescription_get(void* a0)
@@ -360,9 +690,24 @@ EXPORT void* talvoto_entity_model_AudioUnitNodeStaticModel_localizedDescription_
 	return fieldPtr(static_cast<AudioUnitNodeStaticModel*>(a0)->localizedDescription);
 }
 
+EXPORT void talvoto_entity_model_AudioUnitNodeStaticModel_numberOfControls_set(void* a0, uint16_t a1)
+{
+	static_cast<AudioUnitNodeStaticModel*>(a0)->numberOfControls = static_cast<std::decay_t<decltype(static_cast<AudioUnitNodeStaticModel*>(a0)->numberOfControls)>>(a1);
+}
+
 EXPORT void* talvoto_entity_model_AudioUnitNodeStaticModel_samplingRates_get(void* a0)
 {
 	return fieldPtr(static_cast<AudioUnitNodeStaticModel*>(a0)->samplingRates);
+}
+
+EXPORT void* talvoto_entity_model_AudioUnitTree_controlModels_get(void* a0)
+{
+	return fieldPtr(static_cast<AudioUnitTree*>(a0)->controlModels);
+}
+
+EXPORT void* talvoto_entity_model_AudioUnitTree_staticModel_get(void* a0)
+{
+	return fieldPtr(static_cast<AudioUnitTree*>(a0)->staticModel);
 }
 
 EXPORT void* talvoto_entity_model_AvbInterfaceInfo_flags_get(void* a0)
@@ -380,9 +725,19 @@ EXPORT uint32_t talvoto_entity_model_AvbInterfaceInfo_propagationDelay_get(void*
 	return static_cast<uint32_t>(static_cast<AvbInterfaceInfo*>(a0)->propagationDelay);
 }
 
+EXPORT void talvoto_entity_model_AvbInterfaceInfo_propagationDelay_set(void* a0, uint32_t a1)
+{
+	static_cast<AvbInterfaceInfo*>(a0)->propagationDelay = static_cast<std::decay_t<decltype(static_cast<AvbInterfaceInfo*>(a0)->propagationDelay)>>(a1);
+}
+
 EXPORT void* talvoto_entity_model_AvbInterfaceNodeDynamicModel_asPath_get(void* a0)
 {
 	return fieldPtr(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->asPath);
+}
+
+EXPORT void talvoto_entity_model_AvbInterfaceNodeDynamicModel_asPath_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->asPath, a1);
 }
 
 EXPORT void* talvoto_entity_model_AvbInterfaceNodeDynamicModel_avbInterfaceInfo_get(void* a0)
@@ -390,14 +745,29 @@ EXPORT void* talvoto_entity_model_AvbInterfaceNodeDynamicModel_avbInterfaceInfo_
 	return fieldPtr(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->avbInterfaceInfo);
 }
 
+EXPORT void talvoto_entity_model_AvbInterfaceNodeDynamicModel_avbInterfaceInfo_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->avbInterfaceInfo, a1);
+}
+
 EXPORT void* talvoto_entity_model_AvbInterfaceNodeDynamicModel_clockIdentity_get(void* a0)
 {
 	return fieldPtr(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->clockIdentity);
 }
 
+EXPORT void talvoto_entity_model_AvbInterfaceNodeDynamicModel_clockIdentity_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->clockIdentity, a1);
+}
+
 EXPORT void* talvoto_entity_model_AvbInterfaceNodeDynamicModel_counters_get(void* a0)
 {
 	return fieldPtr(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->counters);
+}
+
+EXPORT void talvoto_entity_model_AvbInterfaceNodeDynamicModel_counters_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->counters, a1);
 }
 
 EXPORT uint8_t talvoto_entity_model_AvbInterfaceNodeDynamicModel_gptpDomainNumber_get(void* a0)
@@ -410,9 +780,19 @@ EXPORT void* talvoto_entity_model_AvbInterfaceNodeDynamicModel_gptpGrandmasterID
 	return fieldPtr(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->gptpGrandmasterID);
 }
 
+EXPORT void talvoto_entity_model_AvbInterfaceNodeDynamicModel_gptpGrandmasterID_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->gptpGrandmasterID, a1);
+}
+
 EXPORT void* talvoto_entity_model_AvbInterfaceNodeDynamicModel_macAddress_get(void* a0)
 {
 	return fieldPtr(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->macAddress);
+}
+
+EXPORT void talvoto_entity_model_AvbInterfaceNodeDynamicModel_macAddress_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<AvbInterfaceNodeDynamicModel*>(a0)->macAddress, a1);
 }
 
 EXPORT void* talvoto_entity_model_AvbInterfaceNodeDynamicModel_objectName_get(void* a0)
@@ -450,6 +830,11 @@ EXPORT void* talvoto_entity_model_ClockSourceNodeDynamicModel_objectName_get(voi
 	return fieldPtr(static_cast<ClockSourceNodeDynamicModel*>(a0)->objectName);
 }
 
+EXPORT void talvoto_entity_model_ClockSourceNodeDynamicModel_objectName_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<ClockSourceNodeDynamicModel*>(a0)->objectName, a1);
+}
+
 EXPORT uint16_t talvoto_entity_model_ClockSourceNodeStaticModel_clockSourceLocationIndex_get(void* a0)
 {
 	return static_cast<uint16_t>(static_cast<ClockSourceNodeStaticModel*>(a0)->clockSourceLocationIndex);
@@ -485,9 +870,29 @@ EXPORT void* talvoto_entity_model_ConfigurationNodeDynamicModel_objectName_get(v
 	return fieldPtr(static_cast<ConfigurationNodeDynamicModel*>(a0)->objectName);
 }
 
+EXPORT void talvoto_entity_model_ConfigurationNodeDynamicModel_objectName_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<ConfigurationNodeDynamicModel*>(a0)->objectName, a1);
+}
+
 EXPORT void* talvoto_entity_model_ConfigurationNodeStaticModel_localizedDescription_get(void* a0)
 {
 	return fieldPtr(static_cast<ConfigurationNodeStaticModel*>(a0)->localizedDescription);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_audioUnitTrees_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->audioUnitTrees);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_avbInterfaceModels_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->avbInterfaceModels);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_controlModels_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->controlModels);
 }
 
 EXPORT void* talvoto_entity_model_ConfigurationTree_dynamicModel_get(void* a0)
@@ -495,14 +900,44 @@ EXPORT void* talvoto_entity_model_ConfigurationTree_dynamicModel_get(void* a0)
 	return fieldPtr(static_cast<ConfigurationTree*>(a0)->dynamicModel);
 }
 
+EXPORT void* talvoto_entity_model_ConfigurationTree_jackInputTrees_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->jackInputTrees);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_jackOutputTrees_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->jackOutputTrees);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_localeTrees_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->localeTrees);
+}
+
 EXPORT void* talvoto_entity_model_ConfigurationTree_staticModel_get(void* a0)
 {
 	return fieldPtr(static_cast<ConfigurationTree*>(a0)->staticModel);
 }
 
+EXPORT void* talvoto_entity_model_ConfigurationTree_streamInputModels_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->streamInputModels);
+}
+
+EXPORT void* talvoto_entity_model_ConfigurationTree_streamOutputModels_get(void* a0)
+{
+	return fieldPtr(static_cast<ConfigurationTree*>(a0)->streamOutputModels);
+}
+
 EXPORT void* talvoto_entity_model_EntityNodeDynamicModel_counters_get(void* a0)
 {
 	return fieldPtr(static_cast<EntityNodeDynamicModel*>(a0)->counters);
+}
+
+EXPORT void talvoto_entity_model_EntityNodeDynamicModel_currentConfiguration_set(void* a0, uint16_t a1)
+{
+	static_cast<EntityNodeDynamicModel*>(a0)->currentConfiguration = static_cast<std::decay_t<decltype(static_cast<EntityNodeDynamicModel*>(a0)->currentConfiguration)>>(a1);
 }
 
 EXPORT void* talvoto_entity_model_EntityNodeDynamicModel_entityName_get(void* a0)
@@ -565,6 +1000,11 @@ EXPORT void* talvoto_entity_model_EntityTree_staticModel_get(void* a0)
 	return fieldPtr(static_cast<EntityTree*>(a0)->staticModel);
 }
 
+EXPORT void* talvoto_entity_model_LocaleTree_stringsModels_get(void* a0)
+{
+	return fieldPtr(static_cast<LocaleTree*>(a0)->stringsModels);
+}
+
 EXPORT uint64_t talvoto_entity_model_MemoryObjectNodeStaticModel_maximumLength_get(void* a0)
 {
 	return static_cast<uint64_t>(static_cast<MemoryObjectNodeStaticModel*>(a0)->maximumLength);
@@ -593,6 +1033,11 @@ EXPORT unsigned int talvoto_entity_model_StreamDynamicInfo_hasSrpRegistrationFai
 EXPORT void* talvoto_entity_model_StreamDynamicInfo_msrpAccumulatedLatency_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamDynamicInfo*>(a0)->msrpAccumulatedLatency);
+}
+
+EXPORT void talvoto_entity_model_StreamDynamicInfo_msrpAccumulatedLatency_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamDynamicInfo*>(a0)->msrpAccumulatedLatency, a1);
 }
 
 EXPORT void* talvoto_entity_model_StreamDynamicInfo_msrpFailureCode_get(void* a0)
@@ -640,6 +1085,11 @@ EXPORT void* talvoto_entity_model_StreamNodeDynamicModel_objectName_get(void* a0
 	return fieldPtr(static_cast<StreamNodeDynamicModel*>(a0)->objectName);
 }
 
+EXPORT void talvoto_entity_model_StreamNodeDynamicModel_objectName_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamNodeDynamicModel*>(a0)->objectName, a1);
+}
+
 EXPORT void* talvoto_entity_model_StreamNodeDynamicModel_streamDynamicInfo_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamNodeDynamicModel*>(a0)->streamDynamicInfo);
@@ -648,6 +1098,11 @@ EXPORT void* talvoto_entity_model_StreamNodeDynamicModel_streamDynamicInfo_get(v
 EXPORT void* talvoto_entity_model_StreamNodeDynamicModel_streamFormat_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamNodeDynamicModel*>(a0)->streamFormat);
+}
+
+EXPORT void talvoto_entity_model_StreamNodeDynamicModel_streamFormat_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamNodeDynamicModel*>(a0)->streamFormat, a1);
 }
 
 EXPORT uint16_t talvoto_entity_model_StreamNodeStaticModel_avbInterfaceIndex_get(void* a0)
@@ -680,9 +1135,19 @@ EXPORT void* talvoto_entity_model_StreamOutputNodeDynamicModel_connections_get(v
 	return fieldPtr(static_cast<StreamOutputNodeDynamicModel*>(a0)->connections);
 }
 
+EXPORT void talvoto_entity_model_StreamOutputNodeDynamicModel_connections_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamOutputNodeDynamicModel*>(a0)->connections, a1);
+}
+
 EXPORT void* talvoto_entity_model_StreamOutputNodeDynamicModel_counters_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamOutputNodeDynamicModel*>(a0)->counters);
+}
+
+EXPORT void talvoto_entity_model_StreamOutputNodeDynamicModel_counters_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamOutputNodeDynamicModel*>(a0)->counters, a1);
 }
 
 EXPORT void* talvoto_entity_model_StreamOutputNodeDynamicModel_presentationTimeOffset_get(void* a0)
@@ -698,6 +1163,21 @@ EXPORT void* talvoto_entity_model_StreamOutputNodeDynamicModel_signalPresence_ge
 EXPORT void* talvoto_entity_model_StreamOutputNodeDynamicModel_streamDynamicInfo_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamOutputNodeDynamicModel*>(a0)->streamDynamicInfo);
+}
+
+EXPORT void talvoto_entity_model_StreamOutputNodeDynamicModel_streamDynamicInfo_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamOutputNodeDynamicModel*>(a0)->streamDynamicInfo, a1);
+}
+
+EXPORT void* talvoto_entity_model_StreamOutputNodeModels_staticModel_get(void* a0)
+{
+	return fieldPtr(static_cast<StreamOutputNodeModels*>(a0)->staticModel);
+}
+
+EXPORT void* talvoto_entity_model_StreamPortNodeDynamicModel_dynamicAudioMap_get(void* a0)
+{
+	return fieldPtr(static_cast<StreamPortNodeDynamicModel*>(a0)->dynamicAudioMap);
 }
 
 EXPORT uint16_t talvoto_entity_model_StreamPortNodeStaticModel_baseCluster_get(void* a0)
@@ -720,136 +1200,6 @@ EXPORT void* talvoto_entity_model_StreamPortNodeStaticModel_portFlags_get(void* 
 	return fieldPtr(static_cast<StreamPortNodeStaticModel*>(a0)->portFlags);
 }
 
-EXPORT void* new_ConnectionFlags()
-{
-	return new BitFlags();
-}
-
-EXPORT int32_t DescriptorVector_size(void* a0)
-{
-	return static_cast<int32_t>(static_cast<std::vector<uint16_t>*>(a0)->size());
-}
-
-EXPORT uint16_t DescriptorVector_getitem(void* a0, int32_t a1)
-{
-	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::vector<uint16_t>*>(a0)->size()) { raise(Module::Avdecc, "index out of range"); return {}; } return static_cast<uint16_t>((*static_cast<std::vector<uint16_t>*>(a0))[a1]);
-}
-
-EXPORT void* talvoto_entity_model_ConfigurationTree_controlModels_get(void* a0)
-{
-	return fieldPtr(static_cast<ConfigurationTree*>(a0)->controlModels);
-}
-
-EXPORT void ControlNodeModelMap_Clear(void* a0)
-{
-	static_cast<std::map<uint16_t, ControlNodeModels>*>(a0)->clear();
-}
-
-EXPORT void* talvoto_entity_model_ConfigurationTree_audioUnitTrees_get(void* a0)
-{
-	return fieldPtr(static_cast<ConfigurationTree*>(a0)->audioUnitTrees);
-}
-
-EXPORT uint64_t AudioUnitTreeMap_size(void* a0)
-{
-	return static_cast<uint64_t>(static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->size());
-}
-
-EXPORT void* AudioUnitTreeMap_create_iterator_begin(void* a0)
-{
-	return new std::map<uint16_t, AudioUnitTree>::iterator(static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->begin());
-}
-
-EXPORT uint16_t AudioUnitTreeMap_get_next_key(void* a0, void* a1)
-{
-	auto& it = *static_cast<std::map<uint16_t, AudioUnitTree>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
-}
-
-EXPORT void AudioUnitTreeMap_destroy_iterator(void* a0, void* a1)
-{
-	delete static_cast<std::map<uint16_t, AudioUnitTree>::iterator*>(a1);
-}
-
-EXPORT void* AudioUnitTreeMap_getitem(void* a0, uint16_t a1)
-{
-	auto it = static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, AudioUnitTree>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
-}
-
-EXPORT void* talvoto_entity_model_AudioUnitTree_staticModel_get(void* a0)
-{
-	return fieldPtr(static_cast<AudioUnitTree*>(a0)->staticModel);
-}
-
-EXPORT void talvoto_entity_model_AudioUnitNodeStaticModel_numberOfControls_set(void* a0, uint16_t a1)
-{
-	static_cast<AudioUnitNodeStaticModel*>(a0)->numberOfControls = static_cast<std::decay_t<decltype(static_cast<AudioUnitNodeStaticModel*>(a0)->numberOfControls)>>(a1);
-}
-
-EXPORT void* talvoto_entity_model_AudioUnitTree_controlModels_get(void* a0)
-{
-	return fieldPtr(static_cast<AudioUnitTree*>(a0)->controlModels);
-}
-
-EXPORT void* talvoto_entity_model_ConfigurationTree_jackInputTrees_get(void* a0)
-{
-	return fieldPtr(static_cast<ConfigurationTree*>(a0)->jackInputTrees);
-}
-
-EXPORT uint64_t JackTreeMap_size(void* a0)
-{
-	return static_cast<uint64_t>(static_cast<std::map<uint16_t, JackTree>*>(a0)->size());
-}
-
-EXPORT void* talvoto_entity_model_ConfigurationTree_jackOutputTrees_get(void* a0)
-{
-	return fieldPtr(static_cast<ConfigurationTree*>(a0)->jackOutputTrees);
-}
-
-EXPORT void* talvoto_entity_model_ConfigurationTree_localeTrees_get(void* a0)
-{
-	return fieldPtr(static_cast<ConfigurationTree*>(a0)->localeTrees);
-}
-
-EXPORT uint64_t LocaleTreeMap_size(void* a0)
-{
-	return static_cast<uint64_t>(static_cast<std::map<uint16_t, LocaleTree>*>(a0)->size());
-}
-
-EXPORT void* LocaleTreeMap_create_iterator_begin(void* a0)
-{
-	return new std::map<uint16_t, LocaleTree>::iterator(static_cast<std::map<uint16_t, LocaleTree>*>(a0)->begin());
-}
-
-EXPORT uint16_t LocaleTreeMap_get_next_key(void* a0, void* a1)
-{
-	auto& it = *static_cast<std::map<uint16_t, LocaleTree>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
-}
-
-EXPORT void LocaleTreeMap_destroy_iterator(void* a0, void* a1)
-{
-	delete static_cast<std::map<uint16_t, LocaleTree>::iterator*>(a1);
-}
-
-EXPORT void* LocaleTreeMap_getitem(void* a0, uint16_t a1)
-{
-	auto it = static_cast<std::map<uint16_t, LocaleTree>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, LocaleTree>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
-}
-
-EXPORT void* talvoto_entity_model_LocaleTree_stringsModels_get(void* a0)
-{
-	return fieldPtr(static_cast<LocaleTree*>(a0)->stringsModels);
-}
-
-EXPORT unsigned int StringsNodeModelMap_ContainsKey(void* a0, uint16_t a1)
-{
-	return static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->count(static_cast<uint16_t>(a1)) != 0;
-}
-
-EXPORT void* StringsNodeModelMap_getitem(void* a0, uint16_t a1)
-{
-	auto it = static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, StringsNodeModels>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
-}
-
 EXPORT void* talvoto_entity_model_StringsNodeModels_staticModel_get(void* a0)
 {
 	return fieldPtr(static_cast<StringsNodeModels*>(a0)->staticModel);
@@ -858,174 +1208,4 @@ EXPORT void* talvoto_entity_model_StringsNodeModels_staticModel_get(void* a0)
 EXPORT void* talvoto_entity_model_StringsNodeStaticModel_strings_get(void* a0)
 {
 	return fieldPtr(static_cast<StringsNodeStaticModel*>(a0)->strings);
-}
-
-EXPORT void* talvoto_entity_model_ConfigurationTree_streamInputModels_get(void* a0)
-{
-	return fieldPtr(static_cast<ConfigurationTree*>(a0)->streamInputModels);
-}
-
-EXPORT uint64_t StreamInputNodeModelMap_size(void* a0)
-{
-	return static_cast<uint64_t>(static_cast<std::map<uint16_t, StreamInputNodeModels>*>(a0)->size());
-}
-
-EXPORT void* talvoto_entity_model_ConfigurationTree_streamOutputModels_get(void* a0)
-{
-	return fieldPtr(static_cast<ConfigurationTree*>(a0)->streamOutputModels);
-}
-
-EXPORT uint64_t StreamOutputNodeModelMap_size(void* a0)
-{
-	return static_cast<uint64_t>(static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->size());
-}
-
-EXPORT void* StreamOutputNodeModelMap_create_iterator_begin(void* a0)
-{
-	return new std::map<uint16_t, StreamOutputNodeModels>::iterator(static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->begin());
-}
-
-EXPORT uint16_t StreamOutputNodeModelMap_get_next_key(void* a0, void* a1)
-{
-	auto& it = *static_cast<std::map<uint16_t, StreamOutputNodeModels>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
-}
-
-EXPORT void StreamOutputNodeModelMap_destroy_iterator(void* a0, void* a1)
-{
-	delete static_cast<std::map<uint16_t, StreamOutputNodeModels>::iterator*>(a1);
-}
-
-EXPORT void* StreamOutputNodeModelMap_getitem(void* a0, uint16_t a1)
-{
-	auto it = static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, StreamOutputNodeModels>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
-}
-
-EXPORT void* talvoto_entity_model_StreamOutputNodeModels_staticModel_get(void* a0)
-{
-	return fieldPtr(static_cast<StreamOutputNodeModels*>(a0)->staticModel);
-}
-
-EXPORT void talvoto_entity_Entity_CommonInformation_entityID_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<Entity*>(a0)->entityID, a1);
-}
-
-EXPORT void* new_EntityCapabilities()
-{
-	return new BitFlags();
-}
-
-EXPORT void talvoto_entity_Entity_CommonInformation_entityCapabilities_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<Entity*>(a0)->entityCapabilities, a1);
-}
-
-EXPORT void* talvoto_entity_Entity_CommonInformation_entityCapabilities_get(void* a0)
-{
-	return fieldPtr(static_cast<Entity*>(a0)->entityCapabilities);
-}
-
-EXPORT void* EntityCapabilities_set(void* a0, int32_t a1)
-{
-	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
-}
-
-EXPORT void talvoto_entity_Entity_CommonInformation_listenerStreamSinks_set(void* a0, uint16_t a1)
-{
-	static_cast<Entity*>(a0)->listenerStreamSinks = static_cast<std::decay_t<decltype(static_cast<Entity*>(a0)->listenerStreamSinks)>>(a1);
-}
-
-EXPORT void talvoto_entity_Entity_CommonInformation_listenerCapabilities_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<Entity*>(a0)->listenerCapabilities, a1);
-}
-
-EXPORT uint16_t talvoto_entity_Entity_CommonInformation_listenerStreamSinks_get(void* a0)
-{
-	return static_cast<uint16_t>(static_cast<Entity*>(a0)->listenerStreamSinks);
-}
-
-EXPORT void talvoto_entity_Entity_CommonInformation_talkerStreamSources_set(void* a0, uint16_t a1)
-{
-	static_cast<Entity*>(a0)->talkerStreamSources = static_cast<std::decay_t<decltype(static_cast<Entity*>(a0)->talkerStreamSources)>>(a1);
-}
-
-EXPORT void* new_TalkerCapabilities()
-{
-	return new BitFlags();
-}
-
-EXPORT void talvoto_entity_Entity_CommonInformation_talkerCapabilities_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<Entity*>(a0)->talkerCapabilities, a1);
-}
-
-EXPORT uint16_t talvoto_entity_Entity_CommonInformation_talkerStreamSources_get(void* a0)
-{
-	return static_cast<uint16_t>(static_cast<Entity*>(a0)->talkerStreamSources);
-}
-
-EXPORT void* talvoto_entity_Entity_CommonInformation_talkerCapabilities_get(void* a0)
-{
-	return fieldPtr(static_cast<Entity*>(a0)->talkerCapabilities);
-}
-
-EXPORT void* TalkerCapabilities_set(void* a0, int32_t a1)
-{
-	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
-}
-
-EXPORT void* talvoto_entity_model_ConfigurationTree_avbInterfaceModels_get(void* a0)
-{
-	return fieldPtr(static_cast<ConfigurationTree*>(a0)->avbInterfaceModels);
-}
-
-EXPORT uint64_t AvbInterfaceNodeModelMap_size(void* a0)
-{
-	return static_cast<uint64_t>(static_cast<std::map<uint16_t, AvbInterfaceNodeModels>*>(a0)->size());
-}
-
-EXPORT void* new_talvoto_entity_Entity_InterfaceInformation()
-{
-	return new InterfaceInformation();
-}
-
-EXPORT void talvoto_entity_Entity_InterfaceInformation_availableIndex_set(void* a0, uint32_t a1)
-{
-	static_cast<InterfaceInformation*>(a0)->availableIndex = static_cast<std::decay_t<decltype(static_cast<InterfaceInformation*>(a0)->availableIndex)>>(a1);
-}
-
-EXPORT void talvoto_entity_Entity_InterfaceInformation_macAddress_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<InterfaceInformation*>(a0)->macAddress, a1);
-}
-
-EXPORT void talvoto_entity_Entity_InterfaceInformation_validTime_set(void* a0, uint8_t a1)
-{
-	static_cast<InterfaceInformation*>(a0)->validTime = static_cast<std::decay_t<decltype(static_cast<InterfaceInformation*>(a0)->validTime)>>(a1);
-}
-
-EXPORT void InterfaceInformationMap_setitem(void* a0, uint16_t a1, void* a2)
-{
-	(*static_cast<std::map<uint16_t, InterfaceInformation>*>(a0))[static_cast<uint16_t>(a1)] = *static_cast<InterfaceInformation*>(a2);
-}
-
-EXPORT void talvoto_entity_model_EntityNodeDynamicModel_currentConfiguration_set(void* a0, uint16_t a1)
-{
-	static_cast<EntityNodeDynamicModel*>(a0)->currentConfiguration = static_cast<std::decay_t<decltype(static_cast<EntityNodeDynamicModel*>(a0)->currentConfiguration)>>(a1);
-}
-
-EXPORT void talvoto_entity_model_ConfigurationNodeDynamicModel_objectName_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<ConfigurationNodeDynamicModel*>(a0)->objectName, a1);
-}
-
-EXPORT void talvoto_entity_model_AudioUnitNodeDynamicModel_currentSamplingRate_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<AudioUnitNodeDynamicModel*>(a0)->currentSamplingRate, a1);
-}
-
-EXPORT void talvoto_entity_model_AudioUnitNodeDynamicModel_objectName_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<AudioUnitNodeDynamicModel*>(a0)->objectName, a1);
 }

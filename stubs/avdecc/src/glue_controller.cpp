@@ -195,6 +195,11 @@ EXPORT uint32_t CompatibilityChangedEvents_size(void* a0)
 	return static_cast<uint32_t>(static_cast<std::vector<CompatibilityChangedEvent>*>(a0)->size());
 }
 
+EXPORT void* CompatibilityFlags_set(void* a0, int32_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
+}
+
 EXPORT unsigned int CompatibilityFlags_test(void* a0, int32_t a1)
 {
 	return static_cast<BitFlags*>(a0)->test(static_cast<uint32_t>(a1));
@@ -1413,9 +1418,4 @@ EXPORT void* talvoto_controller_model_StreamPortNode_staticModel_get(void* a0)
 EXPORT void* talvoto_controller_model_StreamPortOutputNode_SWIGUpcast(void* a0)
 {
 	return a0;
-}
-
-EXPORT void* CompatibilityFlags_set(void* a0, int32_t a1)
-{
-	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
 }

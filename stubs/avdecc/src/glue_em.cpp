@@ -5,6 +5,11 @@
 
 using namespace stub;
 
+EXPORT void AudioMappingVector_Add(void* a0, void* a1)
+{
+	static_cast<std::vector<AudioMapping>*>(a0)->push_back(*static_cast<AudioMapping*>(a1));
+}
+
 EXPORT void* AudioMappingVector_getitem(void* a0, int32_t a1)
 {
 	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::vector<AudioMapping>*>(a0)->size()) { raise(Module::EntityModel, "index out of range"); return {}; } return &(*static_cast<std::vector<AudioMapping>*>(a0))[a1];
@@ -13,6 +18,16 @@ EXPORT void* AudioMappingVector_getitem(void* a0, int32_t a1)
 EXPORT int32_t AudioMappingVector_size(void* a0)
 {
 	return static_cast<int32_t>(static_cast<std::vector<AudioMapping>*>(a0)->size());
+}
+
+EXPORT void* AvbInfoFlags_set(void* a0, uint8_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
+}
+
+EXPORT void* AvdeccFixedStrings_getitem(void* a0, int32_t a1)
+{
+	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::array<AvdeccFixedString, 7>*>(a0)->size()) { raise(Module::EntityModel, "index out of range"); return {}; } return &(*static_cast<std::array<AvdeccFixedString, 7>*>(a0))[a1];
 }
 
 EXPORT unsigned int CalvetroInfoFeaturesFlags_test(void* a0, uint32_t a1)
@@ -30,9 +45,19 @@ EXPORT uint8_t MacAddress_getitem(void* a0, int32_t a1)
 	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::array<uint8_t, 6>*>(a0)->size()) { raise(Module::EntityModel, "index out of range"); return {}; } return static_cast<uint8_t>((*static_cast<std::array<uint8_t, 6>*>(a0))[a1]);
 }
 
+EXPORT void MacAddress_setitem(void* a0, int32_t a1, uint8_t a2)
+{
+	if (a1 >= 0 && static_cast<size_t>(a1) < static_cast<std::array<uint8_t, 6>*>(a0)->size()) (*static_cast<std::array<uint8_t, 6>*>(a0))[a1] = static_cast<uint8_t>(a2);
+}
+
 EXPORT int32_t MacAddress_size(void* a0)
 {
 	return static_cast<int32_t>(static_cast<std::array<uint8_t, 6>*>(a0)->size());
+}
+
+EXPORT void MsrpMappingVector_Add(void* a0, void* a1)
+{
+	static_cast<std::vector<MsrpMapping>*>(a0)->push_back(*static_cast<MsrpMapping*>(a1));
 }
 
 EXPORT void* MsrpMappingVector_getitem(void* a0, int32_t a1)
@@ -43,6 +68,16 @@ EXPORT void* MsrpMappingVector_getitem(void* a0, int32_t a1)
 EXPORT int32_t MsrpMappingVector_size(void* a0)
 {
 	return static_cast<int32_t>(static_cast<std::vector<MsrpMapping>*>(a0)->size());
+}
+
+EXPORT uint16_t OffsetIndexPair_first_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<OffsetIndexPair*>(a0)->first);
+}
+
+EXPORT uint16_t OffsetIndexPair_second_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<OffsetIndexPair*>(a0)->second);
 }
 
 EXPORT unsigned int RedundantStreamIndexSet_Contains(void* a0, uint16_t a1)
@@ -155,6 +190,11 @@ EXPORT uint64_t StreamIdentificationSet_size(void* a0)
 	return static_cast<uint64_t>(static_cast<std::set<StreamIdentification>*>(a0)->size());
 }
 
+EXPORT void UniqueIdentifierVector_Add(void* a0, void* a1)
+{
+	static_cast<std::vector<UniqueIdentifier>*>(a0)->push_back(*static_cast<UniqueIdentifier*>(a1));
+}
+
 EXPORT void* UniqueIdentifierVector_getitem(void* a0, int32_t a1)
 {
 	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::vector<UniqueIdentifier>*>(a0)->size()) { raise(Module::EntityModel, "index out of range"); return {}; } return &(*static_cast<std::vector<UniqueIdentifier>*>(a0))[a1];
@@ -170,6 +210,21 @@ EXPORT void delete_AudioMappingVector(void* a0)
 	delete static_cast<std::vector<AudioMapping>*>(a0);
 }
 
+EXPORT void delete_ListenerCapabilities(void* a0)
+{
+	delete static_cast<BitFlags*>(a0);
+}
+
+EXPORT void delete_OffsetIndexPair(void* a0)
+{
+	delete static_cast<OffsetIndexPair*>(a0);
+}
+
+EXPORT void delete_StreamIdentificationSet(void* a0)
+{
+	delete static_cast<std::set<StreamIdentification>*>(a0);
+}
+
 EXPORT void delete_talvoto_entity_model_CalvetroDynamicState(void* a0)
 {
 	delete static_cast<CalvetroDynamicState*>(a0);
@@ -180,9 +235,59 @@ EXPORT void delete_talvoto_entity_model_CalvetroInfo(void* a0)
 	delete static_cast<CalvetroInfo*>(a0);
 }
 
+EXPORT void delete_talvoto_entity_model_MsrpMapping(void* a0)
+{
+	delete static_cast<MsrpMapping*>(a0);
+}
+
+EXPORT void delete_talvoto_entity_model_StreamIdentification(void* a0)
+{
+	delete static_cast<StreamIdentification*>(a0);
+}
+
+EXPORT void delete_talvoto_raldelio_AsPath(void* a0)
+{
+	delete static_cast<AsPath*>(a0);
+}
+
+EXPORT void delete_talvoto_raldelio_AudioMapping(void* a0)
+{
+	delete static_cast<AudioMapping*>(a0);
+}
+
+EXPORT void* new_ListenerCapabilities()
+{
+	return new BitFlags();
+}
+
 EXPORT void* new_MacAddress__SWIG_1(void* a0)
 {
 	return new std::array<uint8_t, 6>(*static_cast<std::array<uint8_t, 6>*>(a0));
+}
+
+EXPORT void* new_StreamIdentificationSet__SWIG_0()
+{
+	return new std::set<StreamIdentification>();
+}
+
+EXPORT void* new_talvoto_entity_model_MsrpMapping()
+{
+	return new MsrpMapping();
+}
+
+EXPORT void* new_talvoto_entity_model_StreamIdentification()
+{
+	return new StreamIdentification();
+}
+
+EXPORT void* new_talvoto_raldelio_AsPath__SWIG_0()
+{
+	return new AsPath();
+}
+
+EXPORT void* new_talvoto_raldelio_AudioMapping()
+{
+	return new AudioMapping();
 }
 
 EXPORT void* talvoto_entity_model_CalvetroDynamicState_systemName_get(void* a0)
@@ -200,79 +305,14 @@ EXPORT void* talvoto_entity_model_CalvetroInfo_featuresFlags_get(void* a0)
 	return fieldPtr(static_cast<CalvetroInfo*>(a0)->featuresFlags);
 }
 
+EXPORT void talvoto_entity_model_CalvetroInfo_protocolVersion_set(void* a0, uint32_t a1)
+{
+	static_cast<CalvetroInfo*>(a0)->protocolVersion = static_cast<std::decay_t<decltype(static_cast<CalvetroInfo*>(a0)->protocolVersion)>>(a1);
+}
+
 EXPORT void* talvoto_entity_model_CalvetroInfo_specificationVersion_get(void* a0)
 {
 	return fieldPtr(static_cast<CalvetroInfo*>(a0)->specificationVersion);
-}
-
-EXPORT void* talvoto_entity_model_StreamIdentification_entityID_get(void* a0)
-{
-	return fieldPtr(static_cast<StreamIdentification*>(a0)->entityID);
-}
-
-EXPORT uint16_t talvoto_entity_model_StreamIdentification_streamIndex_get(void* a0)
-{
-	return static_cast<uint16_t>(static_cast<StreamIdentification*>(a0)->streamIndex);
-}
-
-EXPORT void* talvoto_raldelio_AsPath_sequence_get(void* a0)
-{
-	return fieldPtr(static_cast<AsPath*>(a0)->sequence);
-}
-
-EXPORT uint16_t talvoto_raldelio_AudioMapping_clusterOffset_get(void* a0)
-{
-	return static_cast<uint16_t>(static_cast<AudioMapping*>(a0)->clusterOffset);
-}
-
-EXPORT uint16_t talvoto_raldelio_AudioMapping_streamChannel_get(void* a0)
-{
-	return static_cast<uint16_t>(static_cast<AudioMapping*>(a0)->streamChannel);
-}
-
-EXPORT uint16_t talvoto_raldelio_AudioMapping_streamIndex_get(void* a0)
-{
-	return static_cast<uint16_t>(static_cast<AudioMapping*>(a0)->streamIndex);
-}
-
-EXPORT void* new_talvoto_entity_model_StreamIdentification()
-{
-	return new StreamIdentification();
-}
-
-EXPORT void talvoto_entity_model_StreamIdentification_entityID_set(void* a0, void* a1)
-{
-	fieldSet(static_cast<StreamIdentification*>(a0)->entityID, a1);
-}
-
-EXPORT void talvoto_entity_model_StreamIdentification_streamIndex_set(void* a0, uint16_t a1)
-{
-	static_cast<StreamIdentification*>(a0)->streamIndex = static_cast<std::decay_t<decltype(static_cast<StreamIdentification*>(a0)->streamIndex)>>(a1);
-}
-
-EXPORT uint16_t OffsetIndexPair_first_get(void* a0)
-{
-	return static_cast<uint16_t>(static_cast<OffsetIndexPair*>(a0)->first);
-}
-
-EXPORT uint16_t OffsetIndexPair_second_get(void* a0)
-{
-	return static_cast<uint16_t>(static_cast<OffsetIndexPair*>(a0)->second);
-}
-
-EXPORT void* AvdeccFixedStrings_getitem(void* a0, int32_t a1)
-{
-	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::array<AvdeccFixedString, 7>*>(a0)->size()) { raise(Module::EntityModel, "index out of range"); return {}; } return &(*static_cast<std::array<AvdeccFixedString, 7>*>(a0))[a1];
-}
-
-EXPORT void* new_ListenerCapabilities()
-{
-	return new BitFlags();
-}
-
-EXPORT void MacAddress_setitem(void* a0, int32_t a1, uint8_t a2)
-{
-	if (a1 >= 0 && static_cast<size_t>(a1) < static_cast<std::array<uint8_t, 6>*>(a0)->size()) (*static_cast<std::array<uint8_t, 6>*>(a0))[a1] = static_cast<uint8_t>(a2);
 }
 
 EXPORT void talvoto_entity_model_CalvetroInfo_specificationVersion_set(void* a0, void* a1)
@@ -280,7 +320,77 @@ EXPORT void talvoto_entity_model_CalvetroInfo_specificationVersion_set(void* a0,
 	fieldSet(static_cast<CalvetroInfo*>(a0)->specificationVersion, a1);
 }
 
-EXPORT void talvoto_entity_model_CalvetroInfo_protocolVersion_set(void* a0, uint32_t a1)
+EXPORT void talvoto_entity_model_MsrpMapping_priority_set(void* a0, uint8_t a1)
 {
-	static_cast<CalvetroInfo*>(a0)->protocolVersion = static_cast<std::decay_t<decltype(static_cast<CalvetroInfo*>(a0)->protocolVersion)>>(a1);
+	static_cast<MsrpMapping*>(a0)->priority = static_cast<std::decay_t<decltype(static_cast<MsrpMapping*>(a0)->priority)>>(a1);
+}
+
+EXPORT void talvoto_entity_model_MsrpMapping_trafficClass_set(void* a0, uint8_t a1)
+{
+	static_cast<MsrpMapping*>(a0)->trafficClass = static_cast<std::decay_t<decltype(static_cast<MsrpMapping*>(a0)->trafficClass)>>(a1);
+}
+
+EXPORT void talvoto_entity_model_MsrpMapping_vlanID_set(void* a0, uint16_t a1)
+{
+	static_cast<MsrpMapping*>(a0)->vlanID = static_cast<std::decay_t<decltype(static_cast<MsrpMapping*>(a0)->vlanID)>>(a1);
+}
+
+EXPORT void* talvoto_entity_model_StreamIdentification_entityID_get(void* a0)
+{
+	return fieldPtr(static_cast<StreamIdentification*>(a0)->entityID);
+}
+
+EXPORT void talvoto_entity_model_StreamIdentification_entityID_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamIdentification*>(a0)->entityID, a1);
+}
+
+EXPORT uint16_t talvoto_entity_model_StreamIdentification_streamIndex_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<StreamIdentification*>(a0)->streamIndex);
+}
+
+EXPORT void talvoto_entity_model_StreamIdentification_streamIndex_set(void* a0, uint16_t a1)
+{
+	static_cast<StreamIdentification*>(a0)->streamIndex = static_cast<std::decay_t<decltype(static_cast<StreamIdentification*>(a0)->streamIndex)>>(a1);
+}
+
+EXPORT void* talvoto_raldelio_AsPath_sequence_get(void* a0)
+{
+	return fieldPtr(static_cast<AsPath*>(a0)->sequence);
+}
+
+EXPORT void talvoto_raldelio_AudioMapping_clusterChannel_set(void* a0, uint16_t a1)
+{
+	static_cast<AudioMapping*>(a0)->clusterChannel = static_cast<std::decay_t<decltype(static_cast<AudioMapping*>(a0)->clusterChannel)>>(a1);
+}
+
+EXPORT uint16_t talvoto_raldelio_AudioMapping_clusterOffset_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<AudioMapping*>(a0)->clusterOffset);
+}
+
+EXPORT void talvoto_raldelio_AudioMapping_clusterOffset_set(void* a0, uint16_t a1)
+{
+	static_cast<AudioMapping*>(a0)->clusterOffset = static_cast<std::decay_t<decltype(static_cast<AudioMapping*>(a0)->clusterOffset)>>(a1);
+}
+
+EXPORT uint16_t talvoto_raldelio_AudioMapping_streamChannel_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<AudioMapping*>(a0)->streamChannel);
+}
+
+EXPORT void talvoto_raldelio_AudioMapping_streamChannel_set(void* a0, uint16_t a1)
+{
+	static_cast<AudioMapping*>(a0)->streamChannel = static_cast<std::decay_t<decltype(static_cast<AudioMapping*>(a0)->streamChannel)>>(a1);
+}
+
+EXPORT uint16_t talvoto_raldelio_AudioMapping_streamIndex_get(void* a0)
+{
+	return static_cast<uint16_t>(static_cast<AudioMapping*>(a0)->streamIndex);
+}
+
+EXPORT void talvoto_raldelio_AudioMapping_streamIndex_set(void* a0, uint16_t a1)
+{
+	static_cast<AudioMapping*>(a0)->streamIndex = static_cast<std::decay_t<decltype(static_cast<AudioMapping*>(a0)->streamIndex)>>(a1);
 }

@@ -219,7 +219,7 @@ struct StreamOutputNodeDynamicModel : StreamNodeDynamicModel
 {
 	std::set<StreamIdentification> connections;
 	std::optional<StreamOutputCounters> counters;
-	std::optional<int64_t> presentationTimeOffset; // nanoseconds
+	int64_t presentationTimeOffset = 0; // nanoseconds
 	OptUInt64 signalPresence;
 };
 struct AvbInterfaceInfo

@@ -503,8 +503,7 @@ ordered_json writeConfiguration(ConfigurationNode const& cfg)
 	{
 		ordered_json o;
 		writeStream(o, s, s.dynamicModel, cfg);
-		if (s.dynamicModel.presentationTimeOffset)
-			o["presentationTimeOffset"] = *s.dynamicModel.presentationTimeOffset;
+		o["presentationTimeOffset"] = s.dynamicModel.presentationTimeOffset;
 		if (s.dynamicModel.signalPresence)
 			o["signalPresence"] = *s.dynamicModel.signalPresence;
 		if (s.dynamicModel.counters)

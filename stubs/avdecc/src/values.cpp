@@ -132,3 +132,64 @@ EXPORT void delete_MacAddress(void* self)
 {
 	delete static_cast<MacAddress*>(self);
 }
+
+// ---- stream output counters: a layout (CounterType), its valid flags and the counters by flag ----
+EXPORT void* new_talvoto_entity_model_StreamOutputCounters__SWIG_1(int counterType, uint32_t validFlags, void* counters)
+{
+	return new StreamOutputCounters{ counterType, validFlags, *static_cast<CounterMap*>(counters) };
+}
+EXPORT void delete_talvoto_entity_model_StreamOutputCounters(void* self)
+{
+	delete static_cast<StreamOutputCounters*>(self);
+}
+EXPORT int talvoto_entity_model_StreamOutputCounters_getCounterType(void* self)
+{
+	return static_cast<StreamOutputCounters*>(self)->counterType;
+}
+EXPORT uint32_t talvoto_entity_model_StreamOutputCounters_getBaseValidFlags(void* self)
+{
+	return static_cast<StreamOutputCounters*>(self)->validFlags;
+}
+EXPORT void* talvoto_entity_model_StreamOutputCounters_getBaseCounters(void* self)
+{
+	return &static_cast<StreamOutputCounters*>(self)->counters;
+}
+static void* countersOfType(void* self, int type)
+{
+	auto* c = static_cast<StreamOutputCounters*>(self);
+	return new CounterMap(c->counterType == type ? c->counters : CounterMap{});
+}
+static void setCountersOfType(void* self, int type, void* counters)
+{
+	auto* c = static_cast<StreamOutputCounters*>(self);
+	c->counterType = type;
+	c->counters = *static_cast<CounterMap*>(counters);
+	c->validFlags = 0;
+	for (auto const& [flag, value] : c->counters)
+		c->validFlags |= static_cast<uint32_t>(flag);
+}
+// CounterType values: Calvetro_12 1, IEEE17221_2021 2, Calvetro_SignalPresence 3.
+EXPORT void* talvoto_entity_model_StreamOutputCounters_getCounters_Calvetro12(void* self)
+{
+	return countersOfType(self, 1);
+}
+EXPORT void* talvoto_entity_model_StreamOutputCounters_getCounters_17221(void* self)
+{
+	return countersOfType(self, 2);
+}
+EXPORT void* talvoto_entity_model_StreamOutputCounters_getCounters_CalvetroSignalPresence(void* self)
+{
+	return countersOfType(self, 3);
+}
+EXPORT void talvoto_entity_model_StreamOutputCounters_setCounters_Calvetro12(void* self, void* counters)
+{
+	setCountersOfType(self, 1, counters);
+}
+EXPORT void talvoto_entity_model_StreamOutputCounters_setCounters_17221(void* self, void* counters)
+{
+	setCountersOfType(self, 2, counters);
+}
+EXPORT void talvoto_entity_model_StreamOutputCounters_setCounters_CalvetroSignalPresence(void* self, void* counters)
+{
+	setCountersOfType(self, 3, counters);
+}

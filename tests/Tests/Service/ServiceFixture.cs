@@ -1,6 +1,7 @@
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
+using Communication.Dto.Controller;
 using Communication.Interfaces;
 using Communication.Interfaces.Controller;
 using Communication.Interfaces.NetworkInterfaces;
@@ -68,22 +69,22 @@ public sealed class ServiceFixture : IDisposable
     /// </summary>
     public static readonly string[] SampleEntityNames = ["Stage Box 1", "Stage Box 2", "Amp Rack A", "Amp Rack B"];
 
-    public Task<List<Communication.Dto.Controller.EntityOnlineEventDto>> LoadSample(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery)
+    public Task<List<EntityOnlineEventDto>> LoadSample(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery)
         => Load(discovery, DataFile("sample-network-state.json"), SampleEntityNames.Length);
 
     /// <summary>
     /// Loads a network-state file as the UI does and waits until its entities are discovered.
     /// </summary>
-    public async Task<List<Communication.Dto.Controller.EntityOnlineEventDto>> Load(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, string file, int count)
+    public async Task<List<EntityOnlineEventDto>> Load(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, string file, int count)
     {
         await Adapters.ControllerAdapter.LoadVirtualEntities(File.ReadAllBytes(file));
-        var online = new List<Communication.Dto.Controller.EntityOnlineEventDto>();
+        var online = new List<EntityOnlineEventDto>();
         while (online.Count < count)
-            online.Add(discovery.WaitFor(e => e.EntityOnlineEvent is { } o && !online.Contains(o)).EntityOnlineEvent!);
+            online.Add(discovery.WaitFor(e => e.EntityOnlineEvent != null).EntityOnlineEvent!);
         return online;
     }
 
-    public async Task Unload(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, IEnumerable<Communication.Dto.Controller.EntityOnlineEventDto> entities)
+    public async Task Unload(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, IEnumerable<EntityOnlineEventDto> entities)
     {
         await Adapters.ControllerAdapter.UnloadVirtualEntities(entities.Select(e => e.Id), false);
         foreach (var entity in entities)
@@ -100,7 +101,7 @@ public sealed class LoadedSample : IAsyncDisposable
 {
     private readonly ServiceFixture _service;
 
-    private LoadedSample(ServiceFixture service, EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, List<Communication.Dto.Controller.EntityOnlineEventDto> entities)
+    private LoadedSample(ServiceFixture service, EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, List<EntityOnlineEventDto> entities)
     {
         _service = service;
         Discovery = discovery;
@@ -108,7 +109,7 @@ public sealed class LoadedSample : IAsyncDisposable
     }
 
     public EventRecorder<EntityDiscoveryEventReceivedEventArgs> Discovery { get; }
-    public List<Communication.Dto.Controller.EntityOnlineEventDto> Entities { get; }
+    public List<EntityOnlineEventDto> Entities { get; }
 
     public ulong this[string name] => Entities.Single(e => e.Name == name).Id;
 

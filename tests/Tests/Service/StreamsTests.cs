@@ -27,7 +27,7 @@ public class StreamsTests(ServiceFixture service)
         service.GoOnline();
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Adapters.ControllerAdapter);
 
-        await Adapters.ControllerAdapter.LoadVirtualEntityModel(File.ReadAllBytes(ServiceFixture.DataFile("StageBox16.galrilor")), "Box", 2);
+        await Adapters.ControllerAdapter.LoadVirtualEntityModel(File.ReadAllBytes(ServiceFixture.DataFile("sample-entity-model.galrilor")), "Box", 2);
         var first = discovery.WaitFor(e => e.EntityOnlineEvent != null).EntityOnlineEvent!;
         var second = discovery.WaitFor(e => e.EntityOnlineEvent != null).EntityOnlineEvent!;
 

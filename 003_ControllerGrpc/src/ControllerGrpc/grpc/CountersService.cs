@@ -29,7 +29,10 @@ namespace ControllerGrpc.grpc
         {
             StreamInputCountersType.Experimental,
             StreamInputCountersType.StreamStart,
-            StreamInputCountersType.StreamStop
+            StreamInputCountersType.StreamStop,
+            StreamInputCountersType.MediaLocked,
+            StreamInputCountersType.MediaUnlocked,
+            StreamInputCountersType.FramesRx
         };
 
         public CountersService(IAvdeccCountersDataStore countersDataStore, string loggerSuffix = "")

@@ -116,49 +116,54 @@ public class DialogsServiceTests(ServiceFixture service)
         try
         {
             await LoadSample(services);
-            File.AppendAllText("/tmp/u11.log", "1\n");
             var systems = services.GetRequiredService<IDeviceSystemService>();
-            File.AppendAllText("/tmp/u11.log", "2\n");
             var menu = (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
-            File.AppendAllText("/tmp/u11.log", "3\n");
             var shown = menu.OrganiseDevicesCommand.ExecuteAsync(null);
-            File.AppendAllText("/tmp/u11.log", "4\n");
 
             var dialog = HeadlessApp.WaitForWindow<OrganiseDevicesDialog>();
-            File.AppendAllText("/tmp/u11.log", "5\n");
             var name = $"Stage {Guid.NewGuid():N}"[..12];
-            File.AppendAllText("/tmp/u11.log", "6\n");
             dialog.FindControl<TextBox>("xe_SystemName")!.Text = name;
-            File.AppendAllText("/tmp/u11.log", "7\n");
             dialog.Click("xe_AddSystemButton");
-            File.AppendAllText("/tmp/u11.log", "8\n");
             HeadlessApp.WaitUntil(() => systems.AvailableSystems.Any(s => s.Name == name));
-            File.AppendAllText("/tmp/u11.log", "9\n");
 
             var systemsList = dialog.FindControl<ListBox>("xe_Systems")!;
-            File.AppendAllText("/tmp/u11.log", "10\n");
             HeadlessApp.WaitUntil(() => systemsList.ItemCount == systems.AvailableSystems.Count);
-            File.AppendAllText("/tmp/u11.log", "11\n");
             systemsList.SelectedItem = systems.AvailableSystems.Single(s => s.Name == name);
-            File.AppendAllText("/tmp/u11.log", "12\n");
             var devicesList = dialog.FindControl<ListBox>("xe_Devices")!;
-            File.AppendAllText("/tmp/u11.log", "13\n");
             devicesList.SelectedItems!.Add(devicesList.Items.Cast<ObservableDevice>().First(d => d.Name == "Stage Box 1"));
-            File.AppendAllText("/tmp/u11.log", $"sel {devicesList.SelectedItems.Count} {((OrganiseDevicesDialogViewModel)dialog.DataContext!).SelectedDevices.Count} {ReferenceEquals(devicesList.SelectedItems, ((OrganiseDevicesDialogViewModel)dialog.DataContext!).SelectedDevices)}\n");
-            File.AppendAllText("/tmp/u11.log", "14\n");
             dialog.Click("xe_AssignButton");
-            File.AppendAllText("/tmp/u11.log", "15\n");
 
             var devices = services.GetRequiredService<IDevicesService>();
-            File.AppendAllText("/tmp/u11.log", "16\n");
             HeadlessApp.WaitUntil(() => devices.GetDevices().Single(d => d.Name == "Stage Box 1").SystemInfo?.Name == name);
-            File.AppendAllText("/tmp/u11.log", "17\n");
-            devicesList.SelectedItems.Clear();
-            File.AppendAllText("/tmp/u11.log", "17b\n");
             dialog.Click("xe_CloseButton");
-            File.AppendAllText("/tmp/u11.log", "18\n");
             HeadlessApp.WaitUntil(() => shown.IsCompleted);
-            File.AppendAllText("/tmp/u11.log", "19\n");
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U14_FirmwareUpgrade_RunsForTheChosenDevices_AndEndsWithASummary()
+    {
+        var services = await StartApp();
+        try
+        {
+            var devices = (await LoadSample(services)).Where(d => d.Name.StartsWith("Stage Box")).Select(d => new ObservableDevice(d)).ToList();
+            var upgrade = services.GetRequiredService<IFirmwareUpgradeDialogService>();
+            var shown = upgrade.ShowDialog(devices, "/tmp/firmware.bin", new byte[4096]);
+
+            var dialog = HeadlessApp.WaitForWindow<FirmwareUpgradeDialog>();
+            var viewModel = (FirmwareUpgradeDialogViewModel)dialog.DataContext!;
+            Assert.Equal(2, dialog.FindControl<ItemsControl>("xe_UpdateItems")!.ItemCount);
+            dialog.Click("xe_StartButton");
+
+            HeadlessApp.WaitUntil(() => dialog.FindControl<Button>("xe_CloseButton")!.IsVisible, 60000);
+            Assert.All(viewModel.UpdateItems, i => Assert.False(i.IsRunning));
+            Assert.Equal(viewModel.UpdateSummary, dialog.FindControl<TextBlock>("xe_UpdateSummary")!.Text);
+            dialog.Click("xe_CloseButton");
+            HeadlessApp.WaitUntil(() => shown.IsCompleted);
         }
         finally
         {
@@ -177,12 +182,12 @@ public class DialogsServiceTests(ServiceFixture service)
 
             var dialog = HeadlessApp.WaitForWindow<EntityModelPickerDialog>();
             var viewModel = (EntityModelPickerDialogViewModel)dialog.DataContext!;
-            Assert.Contains(viewModel.Entries, e => e.Type == "Amp Rack 8");
-            var row = dialog.GetVisualDescendants().OfType<TextBlock>().First(t => t.Text == "Amp Rack 8");
+            Assert.Contains(viewModel.Entries, e => e.Type == "Stage Box 16");
+            var row = dialog.GetVisualDescendants().OfType<TextBlock>().First(t => t.Text == "Stage Box 16");
             var center = row.TranslatePoint(new Avalonia.Point(2, 2), dialog)!.Value;
             dialog.MouseDown(center, Avalonia.Input.MouseButton.Left);
             dialog.MouseUp(center, Avalonia.Input.MouseButton.Left);
-            Assert.Equal("Amp Rack 8", viewModel.Selected?.Type);
+            Assert.Equal("Stage Box 16", viewModel.Selected?.Type);
             dialog.FindControl<TextBox>("xe_DeviceName")!.Text = "Side fill";
             dialog.Click("xe_AddButton");
 

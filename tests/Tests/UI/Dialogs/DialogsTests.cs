@@ -32,7 +32,7 @@ public class DialogsTests
     private static AppMenuBarViewModel Menu(IServiceProvider services) => (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
 
     [AvaloniaFact]
-    public void U6_OnlineModeExitPrompt_ListsItsChoices_AndKeepReportsCopy()
+    public void U6_OnlineModeExitPrompt_ListsItsChoices_AndKeepReportsCopy_AndDisconnectionNoticeShows()
     {
         using var services = HeadlessApp.Compose();
         var prompt = services.GetRequiredService<ITorvimexDialogService>().ShowDialog<IOnlineModeExitDialogViewModel>();
@@ -45,6 +45,15 @@ public class DialogsTests
 
         HeadlessApp.WaitUntil(() => prompt.IsCompleted);
         Assert.Equal(OnlineModeExitDialogViewModel.DialogResult.COPY, prompt.Result);
+
+        // The service-disconnection dialog of the same job: its message and the support address.
+        var disconnected = services.GetRequiredService<ITorvimexDialogService>().ShowDialog<IServiceDisconnectionDialogViewModel>();
+        var notice = HeadlessApp.WaitForWindow<TorvimexDialog>();
+        var content = Assert.IsType<ServiceDisconnectionDialogContent>(((ITorvimexDialogViewModel)notice.DataContext!).Content);
+        Assert.Contains(notice.GetVisualDescendants().OfType<TextBlock>(), t => t.Text == content.Message);
+        Assert.Contains(notice.GetVisualDescendants().OfType<Button>(), b => b.Command == content.ContactSupportCommand);
+        notice.Click("xe_ButtonCancel");
+        HeadlessApp.WaitUntil(() => disconnected.IsCompleted);
     }
 
     [AvaloniaFact]

@@ -2,21 +2,25 @@ using Avalonia.Controls;
 using Avalonia.Headless.XUnit;
 using TelbeVo.Controls.Overview;
 using TelbeVo.Controls.Overview.Matrix;
+using ViewModels.CommonObservables;
 using ViewModels.Overview;
+using Tests.Service;
 using Xunit;
 
 namespace Tests.UI.Tabs;
 
 /// <summary>
-/// U2 Overview tab on the sample network state: the talker × listener matrix, its connections,
-/// connect and disconnect by clicking a cross point.
+/// U2 Overview tab on the sample network state: the talker × listener matrix with the sample's
+/// connections; a click on a collapsed cross point expands, on a stream cross point disconnects or
+/// connects; the sort order button.
 /// </summary>
-public class OverviewTabTests(TabsServiceFixture fixture) : IClassFixture<TabsServiceFixture>
+[Collection(ServiceFixtureCollection.Name)]
+public class OverviewTabTests(ServiceFixture service)
 {
     [AvaloniaFact]
     public void U2_MatrixShowsTheSampleConnections_AndAClickDisconnectsAndConnects()
     {
-        using var session = fixture.OpenSession();
+        using var session = TabsSession.OpenWithSample(service);
         var vm = (OverviewMainTabViewModel)session.Get<IOverviewMainTabViewModel>();
         var tab = new OverviewMainTab { DataContext = vm };
         var window = new Window { Content = tab, Width = 1200, Height = 800 };
@@ -26,20 +30,29 @@ public class OverviewTabTests(TabsServiceFixture fixture) : IClassFixture<TabsSe
         HeadlessApp.WaitUntil(() => matrix.Pairs.Count == 4);
         Assert.Equal(["Stage Box 1", "Stage Box 2"], vm.Talkers.Select(t => t.Name));
         Assert.Equal(["Amp Rack A", "Amp Rack B"], vm.Listeners.Select(l => l.Name));
+        Assert.Equal("Device name", tab.FindControl<DropDownButton>("xe_Sorting")!.Content);
+        window.Click("xe_SortingOrder");
+        Assert.Equal(["Stage Box 2", "Stage Box 1"], vm.Talkers.Select(t => t.Name));
+        window.Click("xe_SortingOrder");
 
         DevicePair Pair() => matrix.Pairs.Single(p => p.Listener.Name == "Amp Rack A" && p.Talker.Name == "Stage Box 1");
-        HeadlessApp.WaitUntil(() => Pair().Squares.Single().Connection is not null);
-
-        matrix.Click(Pair().Squares.Single().Bounds.Center);
-        HeadlessApp.WaitUntil(() => Pair().IsFullyExpanded() && Pair().Squares.Count == 4);
         ConnectionSquare MainToMain() => Pair().Squares.Single(s => s.LocalHorizontalIndex == 0 && s.LocalVerticalIndex == 0);
-        Assert.Equal(ViewModels.CommonObservables.ConnectionState.Connected, MainToMain().Connection!.Value.Primary);
+        void Click(ConnectionSquare square)
+        {
+            HeadlessApp.WaitUntil(() => !vm.AppState.IsProcessing);
+            matrix.Click(square.Bounds.Center);
+        }
 
-        matrix.Click(MainToMain().Bounds.Center);
+        HeadlessApp.WaitUntil(() => Pair().Squares.Single().Connection is not null);
+        Click(Pair().Squares.Single());
+        HeadlessApp.WaitUntil(() => Pair().IsFullyExpanded() && Pair().Squares.Count == 4);
+        Assert.Equal(ConnectionState.Connected, MainToMain().Connection!.Value.Primary);
+
+        Click(MainToMain());
         HeadlessApp.WaitUntil(() => MainToMain().Connection is null);
 
-        matrix.Click(MainToMain().Bounds.Center);
-        HeadlessApp.WaitUntil(() => MainToMain().Connection is not null);
+        Click(MainToMain());
+        HeadlessApp.WaitUntil(() => MainToMain().Connection?.Primary == ConnectionState.Connected);
         window.Close();
     }
 }

@@ -1,0 +1,322 @@
+using System.Reflection;
+using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Controls.ApplicationLifetimes;
+using Avalonia.Headless.XUnit;
+using Avalonia.Platform.Storage;
+using Avalonia.Styling;
+using Avalonia.VisualTree;
+using Microsoft.Extensions.DependencyInjection;
+using Model;
+using Model.Controller;
+using TelbeVo.Controls.Devices;
+using TelbeVo.Controls.Overview;
+using TelbeVo.DialogsAndWindows;
+using TelbeVo.Services;
+using Tests.Service;
+using ViewModels.DialogsAndWindows;
+using ViewModels.DialogsAndWindows.Interfaces;
+using ViewModels.MainWindow;
+using ViewModels.Network;
+using ViewModels.Services.Interfaces;
+using Xunit;
+
+namespace Tests.UI;
+
+/// <summary>
+/// The app's own jobs (issue 12): the main window as App starts it (App's container pointed at the
+/// service started for the tests, its model services started, the window's view model), driven
+/// through the menu bar's view model and the app's services, on the headless platform.
+/// </summary>
+[Collection(ServiceFixtureCollection.Name)]
+public class AppJobsTests(ServiceFixture service)
+{
+    private static string Sample => ServiceFixture.DataFile("sample-network-state.json");
+
+    // The fixture's calls run off the UI thread, and the app's calls are awaited: a blocking wait on
+    // the UI thread would hold back their continuations.
+    private async Task<ServiceProvider> StartApp()
+    {
+        await Task.Run(service.GoOnline);
+        var services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");
+        ((IStartableService)services.GetRequiredService<IServicesManager>()).StartListening();
+        TelbeVo.App.Current.MainWindow!.DataContext = services.GetRequiredService<IMainWindowViewModel>();
+        return services;
+    }
+
+    private static async Task Stop(ServiceProvider services)
+    {
+        var devices = services.GetRequiredService<IDevicesService>();
+        var loaded = devices.GetDevices().Select(d => d.EntityId).ToList();
+        if (loaded.Count > 0)
+        {
+            await devices.UnloadVirtualEntities(loaded);
+            HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 0);
+        }
+        ((IStartableService)services.GetRequiredService<IServicesManager>()).StopListening();
+        services.Dispose();
+    }
+
+    private static async Task<IDevicesService> LoadSample(IServiceProvider services)
+    {
+        var devices = services.GetRequiredService<IDevicesService>();
+        await devices.LoadVirtualEntities(Sample);
+        HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 4);
+        return devices;
+    }
+
+    private static AppMenuBarViewModel Menu(IServiceProvider services) => (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
+
+    private static IEnumerable<string?> Texts(Visual root) => root.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text);
+
+    [AvaloniaFact]
+    public async Task U1_MainWindowOpensWithItsFourTabs_TheOverviewShownFirst()
+    {
+        var services = await StartApp();
+        try
+        {
+            var window = TelbeVo.App.Current.MainWindow!;
+            var tabs = window.FindControl<TabControl>("xe_MainTabs")!;
+            HeadlessApp.WaitUntil(() => window.GetVisualDescendants().OfType<OverviewMainTab>().Any());
+
+            Assert.Equal(4, tabs.ItemCount);
+            window.UpdateLayout();
+            var headers = tabs.GetVisualDescendants().OfType<TabItem>().Select(t => Texts(t).First()).ToList();
+            Assert.Equal(((MainWindowViewModel)window.DataContext!).Tabs.Select(t => t.TabName), headers);
+            Assert.DoesNotContain(headers, string.IsNullOrEmpty);
+            Assert.NotNull(window.FindControl<Control>("xe_AppMenuBar"));
+            Assert.NotNull(window.FindControl<Control>("xe_AppStatusBar"));
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U3_DevicesTab_ListsTheDevicesLoadedInOfflineMode()
+    {
+        var services = await StartApp();
+        try
+        {
+            var appState = services.GetRequiredService<IMainAppStateService>();
+            HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
+            var switching = appState.ToggleOnlineModeAsync();
+            HeadlessApp.WaitUntil(() => switching.IsCompleted && appState.IsOfflineMode, 20000);
+            await LoadSample(services);
+
+            var window = TelbeVo.App.Current.MainWindow!;
+            var mainVm = (MainWindowViewModel)window.DataContext!;
+            var devicesTab = (ViewModels.Devices.DevicesMainTabViewModel)mainVm.Tabs.Single(t => t is ViewModels.Devices.IDevicesMainTabViewModel);
+            mainVm.SelectedTab = devicesTab;
+            HeadlessApp.WaitUntil(() => devicesTab.Devices.Count == 4);
+            Assert.Equal(ServiceFixture.SampleEntityNames.Order(), devicesTab.Devices.Select(d => d.Name).Order());
+
+            HeadlessApp.WaitUntil(() => window.GetVisualDescendants().OfType<DevicesMainTab>().Any(v => v.IsEffectivelyVisible));
+            var view = window.GetVisualDescendants().OfType<DevicesMainTab>().Single();
+            HeadlessApp.WaitUntil(() => ServiceFixture.SampleEntityNames.All(n => view.GetVisualDescendants().OfType<TextBox>().Any(t => t.Text == n)));
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U6_OfflineModeAndBack_TheAppFollowsTheServerOfEachMode()
+    {
+        var services = await StartApp();
+        try
+        {
+            var appState = services.GetRequiredService<IMainAppStateService>();
+            var devices = services.GetRequiredService<IDevicesService>();
+            var networkTab = services.GetRequiredService<INetworkMainTabViewModel>();
+            var menu = Menu(services);
+            HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
+
+            var offline = menu.ToggleOnlineModeCommand.ExecuteAsync(null);
+            HeadlessApp.WaitUntil(() => offline.IsCompleted && appState.IsOfflineMode, 20000);
+            Assert.False(networkTab.IsTabSelectable);
+
+            // Devices that come online on the online server meanwhile are not the offline mode's.
+            using var discovery = new EventRecorder<Communication.Interfaces.Controller.EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
+            var entities = await Task.Run(() => service.LoadSample(discovery));
+            try
+            {
+                Avalonia.Threading.Dispatcher.UIThread.RunJobs();
+                Assert.Empty(devices.GetDevices());
+
+                var online = menu.ToggleOnlineModeCommand.ExecuteAsync(null);
+                HeadlessApp.WaitUntil(() => online.IsCompleted && appState.IsOnlineMode, 20000);
+                Assert.True(networkTab.IsTabSelectable);
+                HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 4);
+            }
+            finally
+            {
+                await Task.Run(() => service.Unload(discovery, entities));
+                HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 0);
+            }
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U7_Export_WritesTheNetworkStateToTheChosenFile_WhichLoadsBack()
+    {
+        var file = Path.Combine(Directory.CreateTempSubdirectory("ui-export").FullName, "state.json");
+        var services = await StartApp();
+        PickedFile.Install(TelbeVo.App.Current.MainWindow!, file);
+        try
+        {
+            await LoadSample(services);
+            var export = Menu(services).ExportCommand.ExecuteAsync(null);
+            HeadlessApp.WaitUntil(() => export.IsCompleted, 20000);
+
+            Assert.True(File.Exists(file));
+            var preload = await services.GetRequiredService<IControllerService>().PreloadNetworkState(file);
+            Assert.Equal(ServiceFixture.SampleEntityNames.Order(), preload.Select(e => e.Name).Order());
+            Assert.False(services.GetRequiredService<IChangeTrackingService>().HasUnsavedChanges);
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U8_Import_OpensTheImportDialog_WithTheSavedDevicesMatchedToTheOnlineOnes()
+    {
+        var services = await StartApp();
+        PickedFile.Install(TelbeVo.App.Current.MainWindow!, Sample);
+        try
+        {
+            await LoadSample(services);
+            var import = Menu(services).ImportCommand.ExecuteAsync(null);
+
+            var dialog = HeadlessApp.WaitForWindow<ImportDialog>();
+            var vm = (ImportDialogViewModel)dialog.DataContext!;
+            HeadlessApp.WaitUntil(() => vm.Matchings.Count == 4);
+            Assert.Equal(ServiceFixture.SampleEntityNames.Order(), vm.OriginItems.Select(d => d.Name).Order());
+            Assert.Equal(ServiceFixture.SampleEntityNames.Order(), vm.TargetItems.Select(d => d.Name).Order());
+            Assert.All(vm.TargetItems, t => Assert.True(t.IsOnline));
+            Assert.True(vm.CanApply);
+            // Each name shows twice: the saved device and its online target.
+            HeadlessApp.WaitUntil(() => ServiceFixture.SampleEntityNames.All(n => Texts(dialog).Count(t => t == n) >= 2));
+
+            dialog.Close();
+            HeadlessApp.WaitUntil(() => import.IsCompleted);
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public void U23_ColourMode_SwitchesTheAppTheme_AndIsKeptInTheSettings()
+    {
+        using var services = HeadlessApp.Compose();
+        services.GetRequiredService<IColorModeService>().Init();
+        var menu = Menu(services);
+        var window = TelbeVo.App.Current.MainWindow!;
+
+        menu.ColorMode = ColorMode.Dark;
+        Assert.Equal(ThemeVariant.Dark, window.ActualThemeVariant);
+        Assert.Equal(ColorMode.Dark, services.GetRequiredService<IAppSettingsService>().ColorModeSettings);
+
+        menu.ColorMode = ColorMode.Light;
+        Assert.Equal(ThemeVariant.Light, window.ActualThemeVariant);
+        Assert.Equal(ColorMode.Light, services.GetRequiredService<IAppSettingsService>().ColorModeSettings);
+    }
+
+    [AvaloniaFact]
+    public async Task U25_DebugWindow_LoadsAndUnloadsVirtualEntities()
+    {
+        var services = await StartApp();
+        try
+        {
+            Menu(services).DebugCommand.Execute(null);
+            var window = HeadlessApp.WaitForWindow<DebugWindow>();
+            window.FindControl<TextBox>("xe_TextBox_NetworkStateFile")!.Text = Sample;
+            Button Button(string content) => window.GetVisualDescendants().OfType<Button>().Single(b => b.Content as string == content);
+
+            window.Click(Button("Load virtual entities"));
+            var list = window.FindControl<ListBox>("xe_ListBox_Devices")!;
+            HeadlessApp.WaitUntil(() => list.ItemCount == 4);
+            Assert.Equal(4, services.GetRequiredService<IDevicesService>().GetDevices().Count);
+            HeadlessApp.WaitUntil(() => Texts(list).Contains("Amp Rack B"));
+
+            window.Click(Button("Unload virtual entities"));
+            HeadlessApp.WaitUntil(() => list.ItemCount == 0);
+            HeadlessApp.WaitUntil(() => services.GetRequiredService<IDevicesService>().GetDevices().Count == 0);
+            window.Close();
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task U27_Exit_SavesTheSettings_AndShutsTheAppDown()
+    {
+        var services = await StartApp();
+        try
+        {
+            var window = TelbeVo.App.Current.MainWindow!;
+            var lifetime = (IClassicDesktopStyleApplicationLifetime)Application.Current!.ApplicationLifetime!;
+            lifetime.ShutdownMode = ShutdownMode.OnMainWindowClose;
+            var shutdownRequested = false;
+            // The test host keeps running: the shutdown is seen and then held back.
+            lifetime.ShutdownRequested += (_, e) => { shutdownRequested = true; e.Cancel = true; };
+            var settings = services.GetRequiredService<IAppSettingsService>();
+            settings.ShowPreviewFeatures = !settings.ShowPreviewFeatures;
+
+            Menu(services).ExitApplicationCommand.Execute(null);
+            HeadlessApp.WaitUntil(() => shutdownRequested);
+            Assert.False(window.IsVisible);
+            HeadlessApp.WaitUntil(() => new AppSettingsFileService().LoadSettings().ShowPreviewFeatures == settings.ShowPreviewFeatures);
+        }
+        finally
+        {
+            await Stop(services);
+        }
+    }
+}
+
+/// <summary>
+/// The platform's file picker (an OS dialog, which the headless platform has not) of a window,
+/// answering every open and save request with one file.
+/// </summary>
+public class PickedFile : DispatchProxy
+{
+    private string _path = null!;
+
+    public static void Install(Window window, string path)
+    {
+        var provider = Create<IStorageProvider, PickedFile>();
+        ((PickedFile)(object)provider)._path = path;
+        typeof(TopLevel).GetField("_storageProvider", BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(window, provider);
+    }
+
+    private IStorageFile File()
+    {
+        var file = Create<IStorageFile, PickedFile>();
+        ((PickedFile)(object)file)._path = _path;
+        return file;
+    }
+
+    protected override object? Invoke(MethodInfo? method, object?[]? args) => method!.Name switch
+    {
+        "get_Path" => new Uri(_path),
+        "get_Name" => Path.GetFileName(_path),
+        "get_CanOpen" or "get_CanSave" => true,
+        "SaveFilePickerAsync" => Task.FromResult<IStorageFile?>(File()),
+        "OpenFilePickerAsync" => Task.FromResult<IReadOnlyList<IStorageFile>>([File()]),
+        "Dispose" => null,
+        _ => throw new NotSupportedException(method.Name),
+    };
+}

@@ -1,0 +1,48 @@
+using Avalonia.Controls;
+using Avalonia.Controls.Primitives;
+using Avalonia.Headless.XUnit;
+using Avalonia.VisualTree;
+using TelbeVo.Controls.Network;
+using ViewModels.Network;
+using ViewModels.Network.Diagram;
+using ViewModels.Services;
+using ViewModels.Utils;
+using Tests.Service;
+using Xunit;
+
+namespace Tests.UI.Tabs;
+
+/// <summary>
+/// U5 Network tab on the sample network state: the diagram laid out by the layout service with a
+/// box per device, find device (found: selected; not found: the notice), and the vendor table
+/// resource the diagram service reads.
+/// </summary>
+[Collection(ServiceFixtureCollection.Name)]
+public class NetworkTabTests(ServiceFixture service)
+{
+    [AvaloniaFact]
+    public void U5_DiagramShowsTheDevices_AndFindDeviceSelectsOne()
+    {
+        Assert.NotNull(System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, string>>>(
+            ResourcesUtils.ReadTextResourceAsync(typeof(NetworkDiagramService).Assembly, "Utils.oui.json").Result)!["oui_24"]);
+
+        using var session = TabsSession.OpenWithSample(service);
+        var vm = (NetworkMainTabViewModel)session.Get<INetworkMainTabViewModel>();
+        var diagram = (NetworkDiagramViewModel)vm.NetworkStatusVM.NetworkDiagramVM;
+        var tab = new NetworkMainTab { DataContext = vm };
+        var window = new Window { Content = tab, Width = 1400, Height = 900 };
+        window.Show();
+
+        HeadlessApp.WaitUntil(() => diagram.LayoutDefinition?.ItemsLayout.Count(i => i.Item is DiagramEntity) == 4);
+        HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<ToggleButton>().Count(b => b.DataContext is DiagramEntity) == 4);
+
+        tab.FindControl<TextBox>("xe_FindName")!.Text = "no such device";
+        window.Click("xe_FindDevice");
+        HeadlessApp.WaitUntil(() => diagram.IsDeviceNotFoundVisible);
+
+        tab.FindControl<TextBox>("xe_FindName")!.Text = "Amp Rack B";
+        window.Click("xe_FindDevice");
+        HeadlessApp.WaitUntil(() => diagram.LayoutDefinition!.ItemsLayout.Select(i => i.Item).OfType<DiagramEntity>().Single(e => e.Name == "Amp Rack B").IsSelected);
+        window.Close();
+    }
+}
