@@ -4,6 +4,8 @@
 #include "commands.hpp"
 #include "store.hpp"
 #include <algorithm>
+#include <mutex>
+#include <set>
 
 using namespace stub;
 
@@ -13,6 +15,10 @@ AutomationController* ac(void* p)
 {
 	return static_cast<AutomationController*>(p);
 }
+
+// Live automation controllers: an observer that goes away leaves every one it is registered with.
+std::mutex s_automationMutex;
+std::set<AutomationController*> s_automation;
 } // namespace
 
 namespace stub
@@ -26,10 +32,17 @@ std::vector<AutomationObserver*> AutomationController::observersSnapshot()
 
 EXPORT void* la_atdeccAutomation_AutomationController_create()
 {
-	return new AutomationController();
+	auto* a = new AutomationController();
+	std::lock_guard lg(s_automationMutex);
+	s_automation.insert(a);
+	return a;
 }
 EXPORT void delete_la_atdeccAutomation_AutomationController(void* self)
 {
+	{
+		std::lock_guard lg(s_automationMutex);
+		s_automation.erase(ac(self));
+	}
 	if (ac(self)->controller)
 		ac(self)->controller->setEntityOnlineListener(ac(self), nullptr);
 	delete ac(self);
@@ -97,6 +110,14 @@ EXPORT void* new_la_atdeccAutomation_AutomationController_Observer()
 }
 EXPORT void delete_la_atdeccAutomation_AutomationController_Observer(void* self)
 {
+	{
+		std::lock_guard lg(s_automationMutex);
+		for (auto* a : s_automation)
+		{
+			std::lock_guard alg(a->mutex);
+			a->observers.erase(std::remove(a->observers.begin(), a->observers.end(), self), a->observers.end());
+		}
+	}
 	delete static_cast<AutomationObserver*>(self);
 }
 EXPORT void la_atdeccAutomation_AutomationController_Observer_director_connect(void* self, void* s0, void* s1, void* s2, void* s3, void* s4, void* s5)
@@ -266,7 +287,7 @@ void AutomationController::apply(uint64_t id)
 				if (model.streamOutputs.count(k) && model.streamOutputs[k].dynamicModel.presentationTimeOffset != v)
 				{
 					model.streamOutputs[k].dynamicModel.presentationTimeOffset = v;
-					c->notify(OnMaxTransitTimeChanged, e, k, static_cast<void*>(new int64_t(v)));
+					c->notify(OnMaxTransitTimeChanged, e, k, Owned<int64_t>{ v });
 				}
 	}
 	if (cfg.listenerConfiguration)

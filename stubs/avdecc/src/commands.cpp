@@ -254,11 +254,11 @@ void commandSetStreamFormat(Controller* c, uint64_t id, bool input, uint16_t str
 			if (!(current == format))
 			{
 				current = format;
-				c->notify(input ? OnStreamInputFormatChanged : OnStreamOutputFormatChanged, e, streamIndex, static_cast<void*>(new StreamFormat(format)));
+				c->notify(input ? OnStreamInputFormatChanged : OnStreamOutputFormatChanged, e, streamIndex, Owned<StreamFormat>{ format });
 			}
 		}
 		done(status);
-	}, static_cast<void*>(new UniqueIdentifier(id)), streamIndex, static_cast<void*>(new StreamFormat(format)));
+	}, static_cast<void*>(new UniqueIdentifier(id)), streamIndex, Owned<StreamFormat>{ format });
 }
 
 void commandSetClockSource(Controller* c, uint64_t id, uint16_t clockDomainIndex, uint16_t clockSourceIndex, Done done)
@@ -300,7 +300,7 @@ void commandSetSystemUniqueID(Controller* c, uint64_t id, UniqueIdentifier syste
 		{
 			e->calvetroDynamicState.systemUniqueID = systemID;
 			e->calvetroDynamicState.systemName = name;
-			c->notify(OnSystemUniqueIDChanged, e, static_cast<void*>(new UniqueIdentifier(systemID)), static_cast<void*>(&*e->calvetroDynamicState.systemName));
+			c->notify(OnSystemUniqueIDChanged, e, Owned<UniqueIdentifier>{ systemID }, static_cast<void*>(&*e->calvetroDynamicState.systemName));
 		}
 		done(status);
 	}, static_cast<void*>(new UniqueIdentifier(id)), static_cast<void*>(new UniqueIdentifier(systemID)), static_cast<void*>(&arg));
@@ -499,7 +499,7 @@ static void lockCommand(void* self, void* entityID, void* handler, bool lock)
 			{
 				e->lockState = lock ? 4 : 2;
 				e->lockingController = UniqueIdentifier{ lock ? c->controllerEID().value : 0 };
-				c->notify(OnLockStateChanged, e, e->lockState, static_cast<void*>(new UniqueIdentifier(e->lockingController)));
+				c->notify(OnLockStateChanged, e, e->lockState, Owned<UniqueIdentifier>{ e->lockingController });
 			}
 			invokeHandler(h, static_cast<void*>(e), status, static_cast<void*>(new UniqueIdentifier(e ? e->lockingController.value : 0)));
 		}, static_cast<void*>(new UniqueIdentifier(id)), 0x0000, uint16_t(0));
@@ -542,7 +542,7 @@ EXPORT void talvoto_controller_Controller_setAudioUnitSamplingRate(void* self, v
 			if (status == StatusSuccess && cfg)
 			{
 				cfg->audioUnits[audioUnitIndex].dynamicModel.currentSamplingRate = rate;
-				c->notify(OnAudioUnitSamplingRateChanged, e, audioUnitIndex, static_cast<void*>(new SamplingRate(rate)));
+				c->notify(OnAudioUnitSamplingRateChanged, e, audioUnitIndex, Owned<SamplingRate>{ rate });
 			}
 			invokeHandler(h, static_cast<void*>(e), status);
 		}, static_cast<void*>(new UniqueIdentifier(id)), audioUnitIndex, static_cast<void*>(new SamplingRate(rate)));

@@ -7,6 +7,20 @@
 
 namespace stub
 {
+namespace
+{
+// Live controllers: an observer that goes away leaves every controller it is registered with.
+std::mutex s_controllersMutex;
+std::set<Controller*> s_controllers;
+
+void forgetObserver(ControllerObserver* o)
+{
+	std::lock_guard lg(s_controllersMutex);
+	for (auto* c : s_controllers)
+		c->unregisterObserver(o);
+}
+} // namespace
+
 Controller::Controller(int protocol, std::string interfaceName, uint16_t progId, UniqueIdentifier entityModelID, std::string executorName, InterfaceDirector* virtualInterface)
 	: _protocol(protocol), _interfaceName(std::move(interfaceName)), _progId(progId), _virtualInterface(virtualInterface)
 {
@@ -14,10 +28,16 @@ Controller::Controller(int protocol, std::string interfaceName, uint16_t progId,
 	auto h = static_cast<uint64_t>(std::hash<std::string>{}(_interfaceName)) & 0xFFFFFFFFull;
 	_eid = UniqueIdentifier{ 0x0200000000000000ull | (h << 16) | progId };
 	log(Info, "Controller " + toHex(_eid.value) + " created on " + _interfaceName + (protocol == 1 ? " (offline)" : " (no device can be reached)"));
+	std::lock_guard lg(s_controllersMutex);
+	s_controllers.insert(this);
 }
 
 Controller::~Controller()
 {
+	{
+		std::lock_guard lg(s_controllersMutex);
+		s_controllers.erase(this);
+	}
 	log(Info, "Controller " + toHex(_eid.value) + " destroyed");
 }
 
@@ -226,14 +246,17 @@ EXPORT void* new_talvoto_controller_Controller_DefaultedObserver()
 }
 EXPORT void delete_talvoto_controller_Controller_Observer(void* p)
 {
+	forgetObserver(static_cast<ControllerObserver*>(p));
 	delete static_cast<ControllerObserver*>(p);
 }
 EXPORT void delete_talvoto_controller_Controller_DefaultedObserver(void* p)
 {
+	forgetObserver(static_cast<ControllerObserver*>(p));
 	delete static_cast<ControllerObserver*>(p);
 }
 EXPORT void delete_ControllerObserver(void* p)
 {
+	forgetObserver(static_cast<ControllerObserver*>(p));
 	delete static_cast<ControllerObserver*>(p);
 }
 EXPORT void* talvoto_controller_Controller_Observer_SWIGUpcast(void* p)
@@ -358,7 +381,7 @@ EXPORT void talvoto_controller_Controller_setEntityLockedState(void* self, void*
 	{
 		e->lockState = lockState;
 		e->lockingController = UniqueIdentifier{ uid(lockingController) };
-		ctl(self)->notify(OnLockStateChanged, e, lockState, static_cast<void*>(new UniqueIdentifier(e->lockingController)));
+		ctl(self)->notify(OnLockStateChanged, e, lockState, Owned<UniqueIdentifier>{ e->lockingController });
 	}
 }
 EXPORT void talvoto_controller_Controller_setStreamOutputCounters(void* self, void* entityID, uint16_t streamIndex, void* counters)

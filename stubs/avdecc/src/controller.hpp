@@ -70,6 +70,23 @@ enum ObserverSlot : size_t
 
 struct InterfaceDirector;
 
+// A value handed to each observer as a new object that the C# side owns (and deletes).
+template<typename T>
+struct Owned
+{
+	T value;
+};
+template<typename A>
+A passArg(A const& a)
+{
+	return a;
+}
+template<typename T>
+void* passArg(Owned<T> const& o)
+{
+	return new T(o.value);
+}
+
 class Controller
 {
 public:
@@ -96,10 +113,10 @@ public:
 	template<typename... Args>
 	void notify(ObserverSlot slot, ControlledEntity* entity, Args... args)
 	{
-		using Fn = void (*)(void*, void*, Args...);
+		using Fn = void (*)(void*, void*, decltype(passArg(args))...);
 		for (auto* o : observersSnapshot())
 			if (auto fn = o->slot<Fn>(slot))
-				fn(this, entity, args...);
+				fn(this, entity, passArg(args)...);
 	}
 
 	// Keeps listener/talker connection views in step (talker's connections from the listeners' infos).

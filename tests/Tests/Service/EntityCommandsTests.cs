@@ -155,8 +155,11 @@ public class EntityCommandsTests(ServiceFixture service)
         using (var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(offline.ControllerAdapter))
         {
             await offline.ControllerAdapter.LoadVirtualEntities(File.ReadAllBytes(ServiceFixture.DataFile("sample-network-state.json")));
-            var names = Enumerable.Range(0, 4).Select(_ => discovery.WaitFor(e => e.EntityOnlineEvent != null).EntityOnlineEvent!.Name);
-            Assert.Equal(ServiceFixture.SampleEntityNames.Order(), names.Order());
+            var entities = Enumerable.Range(0, 4).Select(_ => discovery.WaitFor(e => e.EntityOnlineEvent != null).EntityOnlineEvent!).ToList();
+            Assert.Equal(ServiceFixture.SampleEntityNames.Order(), entities.Select(e => e.Name).Order());
+            await offline.ControllerAdapter.UnloadVirtualEntities(entities.Select(e => e.Id));
+            foreach (var entity in entities)
+                discovery.WaitFor(e => e.EntityOfflineEvent?.Id == entity.Id);
         }
 
         using var busy = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, endpoint.Port + 1);

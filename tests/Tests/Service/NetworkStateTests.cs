@@ -1,7 +1,7 @@
+using System.Diagnostics;
 using Communication.Exceptions;
 using Communication.Interfaces.Controller;
 using Communication.Interfaces.NetworkInterfaces;
-using ControllerGrpc;
 using GrpcAdapters;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -14,33 +14,58 @@ namespace Tests.Service;
 [Collection(ServiceFixtureCollection.Name)]
 public class NetworkStateTests(ServiceFixture service)
 {
+    /// <summary>
+    /// The service executable as a user starts it (Program), stopped by Ctrl+C (SIGINT).
+    /// </summary>
     [Fact]
-    public void S1_Start_ReadsSettings_ServesGrpc_WritesSettings_AndStops()
+    public void S1_Start_ReadsSettings_ServesGrpc_WritesSettings_AndStopsOnCtrlC()
     {
         var interfaceId = service.FirstEnabledInterface();
         var settingsFile = Path.Combine(Directory.CreateTempSubdirectory("svc").FullName, "settings.json");
-        File.WriteAllText(settingsFile, $$"""{"PrimaryInterfaceId":"{{interfaceId}}","PrimaryProgId":40000,"SecondaryProgId":40001}""");
+        File.WriteAllText(settingsFile, $$"""{"PrimaryInterfaceId":"{{interfaceId}}","PrimaryProgId":40000}""");
         var port = ServiceFixture.FreePort();
-
-        var host = ServiceHost.Start("127.0.0.1", port, settingsFile);
+        var program = Path.Combine(AppContext.BaseDirectory, "ControllerGrpc.dll");
+        var output = new System.Text.StringBuilder();
+        using var process = new Process { StartInfo = new ProcessStartInfo("dotnet", $"\"{program}\" --port {port} --settings \"{settingsFile}\"") { RedirectStandardOutput = true } };
+        process.OutputDataReceived += (_, e) => { lock (output) output.AppendLine(e.Data); };
+        process.Start();
+        process.BeginOutputReadLine();
         try
         {
+            WaitUntilListening(port);
             var adapters = new AdaptersManager($"http://127.0.0.1:{port}");
-            using var state = new EventRecorder<ControllerEventReceivedEventArgs>(adapters.NetworkStateAdapter);
-            state.WaitFor(e => e.SelectedInterfaceChangedEvent is { Index: 0 } s && s.InterfaceId == interfaceId);
-            state.WaitFor(e => e.StatusChangedEvent is { Index: 0, IsOnline: true });
-            Assert.Equal(40000, (int)host.Manager.OnlineController.GetProgId(0));
+            using (var state = new EventRecorder<ControllerEventReceivedEventArgs>(adapters.NetworkStateAdapter))
+            {
+                state.WaitFor(e => e.SelectedInterfaceChangedEvent is { Index: 0 } s && s.InterfaceId == interfaceId);
+                state.WaitFor(e => e.StatusChangedEvent is { Index: 0, IsOnline: true });
+            }
+            var written = JObject.Parse(File.ReadAllText(settingsFile));
+            Assert.Equal(interfaceId, (string?)written["PrimaryInterfaceId"]);
+            Assert.Equal(40000, (int?)written["PrimaryProgId"]);
+            Assert.True(written.ContainsKey("SecondaryProgId"));
         }
         finally
         {
-            host.Stop();
+            Process.Start("kill", $"-INT {process.Id}").WaitForExit();
+            Assert.True(process.WaitForExit(20000));
         }
+        Assert.Equal(0, process.ExitCode);
+        lock (output) Assert.Contains("Controller service stopped", output.ToString());
+    }
 
-        var written = JObject.Parse(File.ReadAllText(settingsFile));
-        Assert.Equal(interfaceId, (string?)written["PrimaryInterfaceId"]);
-        Assert.Equal(40001, (int?)written["SecondaryProgId"]);
-        Assert.True(File.Exists(service.SettingsFile));
-        Assert.ThrowsAny<Exception>(() => new System.Net.Sockets.TcpClient("127.0.0.1", port));
+    private static void WaitUntilListening(int port)
+    {
+        for (var deadline = DateTime.UtcNow.AddSeconds(30); ; Thread.Sleep(200))
+        {
+            try
+            {
+                using var client = new System.Net.Sockets.TcpClient("127.0.0.1", port);
+                return;
+            }
+            catch (System.Net.Sockets.SocketException) when (DateTime.UtcNow < deadline)
+            {
+            }
+        }
     }
 
     [Fact]

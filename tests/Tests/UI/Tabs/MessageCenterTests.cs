@@ -41,7 +41,7 @@ public class MessageCenterTests(ServiceFixture service)
         var main = new Window { Content = panel, Width = 600, Height = 600 };
         main.Show();
 
-        main.Click("xe_FloatButton");
+        main.Click(panel.FindControl<Button>("xe_FloatButton")!);
         var floating = HeadlessApp.WaitForWindow<MessageCenterWindow>();
         Assert.True(display.IsFloating);
         var floatingLogs = floating.FindControl<MessageCenterPanel>("xe_MessageCenter")!.FindControl<ListBox>("xe_Logs")!;

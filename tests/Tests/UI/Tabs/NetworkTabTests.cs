@@ -37,11 +37,11 @@ public class NetworkTabTests(ServiceFixture service)
         HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<ToggleButton>().Count(b => b.DataContext is DiagramEntity) == 4);
 
         tab.FindControl<TextBox>("xe_FindName")!.Text = "no such device";
-        window.Click("xe_FindDevice");
+        window.Click(tab.FindControl<Button>("xe_FindDevice")!);
         HeadlessApp.WaitUntil(() => diagram.IsDeviceNotFoundVisible);
 
         tab.FindControl<TextBox>("xe_FindName")!.Text = "Amp Rack B";
-        window.Click("xe_FindDevice");
+        window.Click(tab.FindControl<Button>("xe_FindDevice")!);
         HeadlessApp.WaitUntil(() => diagram.LayoutDefinition!.ItemsLayout.Select(i => i.Item).OfType<DiagramEntity>().Single(e => e.Name == "Amp Rack B").IsSelected);
         window.Close();
     }

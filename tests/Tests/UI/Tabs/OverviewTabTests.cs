@@ -31,9 +31,9 @@ public class OverviewTabTests(ServiceFixture service)
         Assert.Equal(["Stage Box 1", "Stage Box 2"], vm.Talkers.Select(t => t.Name));
         Assert.Equal(["Amp Rack A", "Amp Rack B"], vm.Listeners.Select(l => l.Name));
         Assert.Equal("Device name", tab.FindControl<DropDownButton>("xe_Sorting")!.Content);
-        window.Click("xe_SortingOrder");
+        window.Click(tab.FindControl<Button>("xe_SortingOrder")!);
         Assert.Equal(["Stage Box 2", "Stage Box 1"], vm.Talkers.Select(t => t.Name));
-        window.Click("xe_SortingOrder");
+        window.Click(tab.FindControl<Button>("xe_SortingOrder")!);
 
         DevicePair Pair() => matrix.Pairs.Single(p => p.Listener.Name == "Amp Rack A" && p.Talker.Name == "Stage Box 1");
         ConnectionSquare MainToMain() => Pair().Squares.Single(s => s.LocalHorizontalIndex == 0 && s.LocalVerticalIndex == 0);

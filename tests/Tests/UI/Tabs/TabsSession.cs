@@ -19,12 +19,15 @@ public sealed class TabsSession : IDisposable
     private TabsSession(ServiceFixture service)
     {
         _service = service;
-        service.GoOnline();
+        Trace("ctor");
+        Task.Run(service.GoOnline).Wait();
+        Trace("online");
         Services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");
         ((IStartableService)Services.GetRequiredService<IServicesManager>()).StartListening();
     }
 
     public ServiceProvider Services { get; }
+    public static void Trace(string s) => File.AppendAllText("/tmp/ui-tabs-trace.txt", $"{DateTime.Now:HH:mm:ss.fff} {Environment.CurrentManagedThreadId} {s}\n");
 
     public T Get<T>() where T : notnull => Services.GetRequiredService<T>();
 
@@ -35,8 +38,10 @@ public sealed class TabsSession : IDisposable
         var session = new TabsSession(service);
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
         // Off the UI thread: the load awaits the gRPC call, whose continuation must not wait for the UI thread.
+        Trace("load");
         var entities = Task.Run(() => service.Load(discovery, ServiceFixture.DataFile("sample-network-state.json"), 4)).Result;
         session._entities.AddRange(entities.Select(e => e.Id));
+        Trace("loaded");
         return session;
     }
 
