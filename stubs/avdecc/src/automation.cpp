@@ -43,9 +43,13 @@ EXPORT void delete_la_atdeccAutomation_AutomationController(void* self)
 		std::lock_guard lg(s_automationMutex);
 		s_automation.erase(ac(self));
 	}
+	// The object stays allocated (offline, without observers): the C# side may still ask whether it is online.
+	std::lock_guard lg(ac(self)->mutex);
 	if (ac(self)->controller)
 		ac(self)->controller->setEntityOnlineListener(ac(self), nullptr);
-	delete ac(self);
+	ac(self)->controller = nullptr;
+	ac(self)->observers.clear();
+	ac(self)->configurations.clear();
 }
 EXPORT void la_atdeccAutomation_AutomationController_setOnline(void* self, void* controller)
 {

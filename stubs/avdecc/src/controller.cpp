@@ -13,6 +13,16 @@ namespace
 std::mutex s_controllersMutex;
 std::set<Controller*> s_controllers;
 
+// Entities that left a controller stay allocated: the C# side may still hold handles to them and to their
+// nodes (as it may with the library, where a ControlledEntity outlives its notifications).
+void keepAlive(std::unique_ptr<ControlledEntity> e)
+{
+	static std::mutex m;
+	static std::vector<std::unique_ptr<ControlledEntity>> kept;
+	std::lock_guard lg(m);
+	kept.push_back(std::move(e));
+}
+
 void forgetObserver(ControllerObserver* o)
 {
 	std::lock_guard lg(s_controllersMutex);
@@ -38,6 +48,8 @@ Controller::~Controller()
 		std::lock_guard lg(s_controllersMutex);
 		s_controllers.erase(this);
 	}
+	for (auto& [id, e] : _entities)
+		keepAlive(std::move(e));
 	log(Info, "Controller " + toHex(_eid.value) + " destroyed");
 }
 
@@ -146,9 +158,7 @@ void Controller::removeVirtualEntity(uint64_t entityID)
 		return;
 	notify(OnEntityOffline, it->second.get());
 	log(Info, "Virtual entity " + toHex(entityID) + " offline");
-	// Entities are kept alive until the controller goes away: the C# side may still hold their handles.
-	static std::vector<std::unique_ptr<ControlledEntity>> graveyard;
-	graveyard.push_back(std::move(it->second));
+	keepAlive(std::move(it->second));
 	_entities.erase(it);
 	refreshTalkerConnections(true);
 }

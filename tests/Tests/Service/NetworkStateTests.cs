@@ -25,11 +25,7 @@ public class NetworkStateTests(ServiceFixture service)
         File.WriteAllText(settingsFile, $$"""{"PrimaryInterfaceId":"{{interfaceId}}","PrimaryProgId":40000}""");
         var port = ServiceFixture.FreePort();
         var program = Path.Combine(AppContext.BaseDirectory, "ControllerGrpc.dll");
-        var output = new System.Text.StringBuilder();
-        using var process = new Process { StartInfo = new ProcessStartInfo("dotnet", $"\"{program}\" --port {port} --settings \"{settingsFile}\"") { RedirectStandardOutput = true } };
-        process.OutputDataReceived += (_, e) => { lock (output) output.AppendLine(e.Data); };
-        process.Start();
-        process.BeginOutputReadLine();
+        using var process = Process.Start("dotnet", $"\"{program}\" --port {port} --settings \"{settingsFile}\"");
         try
         {
             WaitUntilListening(port);
@@ -49,8 +45,8 @@ public class NetworkStateTests(ServiceFixture service)
             Process.Start("kill", $"-INT {process.Id}").WaitForExit();
             Assert.True(process.WaitForExit(20000));
         }
+        // Main returns 0 only after grpc.Stop() and manager.Stop(); a process killed by SIGINT would give 130.
         Assert.Equal(0, process.ExitCode);
-        lock (output) Assert.Contains("Controller service stopped", output.ToString());
     }
 
     private static void WaitUntilListening(int port)

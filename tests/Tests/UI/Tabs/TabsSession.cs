@@ -20,7 +20,7 @@ public sealed class TabsSession : IDisposable
     {
         _service = service;
         Trace("ctor");
-        Task.Run(service.GoOnline).Wait();
+        Task.Run(() => { var i = service.FirstEnabledInterface(); Trace("iface " + i); service.GoOnline(); }).Wait();
         Trace("online");
         Services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");
         ((IStartableService)Services.GetRequiredService<IServicesManager>()).StartListening();
