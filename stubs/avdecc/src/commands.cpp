@@ -51,13 +51,13 @@ template<typename... A>
 void viaInterface(Controller* c, size_t slot, std::function<void(int)> done, A... args)
 {
 	auto* itf = c->virtualInterface();
-	auto fn = itf ? itf->slot<void (*)(A..., void*)>(slot) : nullptr;
+	auto fn = itf ? itf->slot<void (*)(decltype(passArg(args))..., void*)>(slot) : nullptr;
 	if (!fn)
 	{
 		done(StatusSuccess);
 		return;
 	}
-	fn(args..., new InterfaceHandler{ std::move(done) });
+	fn(passArg(args)..., new InterfaceHandler{ std::move(done) });
 }
 
 // Runs the command on a known entity, else answers UnknownEntity through the result handler.
