@@ -69,11 +69,10 @@ namespace Model.NetworkInterfaces
         /// </summary>
         public void SetNetworkInterfaces(INetworkInterface primaryInterface, INetworkInterface secondaryInterface)
         {
-            _networkStateAdapter.SetNetworkInterfaces(new Dictionary<uint, string>()
-            {
-                { 0, primaryInterface.Id },
-                { 1, secondaryInterface.Id }
-            });
+            var interfaces = new Dictionary<uint, string>();
+            if (primaryInterface != null) interfaces[0] = primaryInterface.Id;
+            if (secondaryInterface != null) interfaces[1] = secondaryInterface.Id;
+            _networkStateAdapter.SetNetworkInterfaces(interfaces);
         }
 
         private void ControllerEventReceived(object? sender, ControllerEventReceivedEventArgs e)

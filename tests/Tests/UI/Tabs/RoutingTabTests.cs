@@ -44,7 +44,9 @@ public class RoutingTabTests(ServiceFixture service)
 
         window.Click(tab.FindControl<RadioButton>("xe_ShowTalkers")!);
         tab.FindControl<ListBox>("xe_Talkers")!.SelectedItem = devices.Talkers.Single(d => d.Name == "Stage Box 1");
-        HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<StreamOutput>().Count() == 2);
+        var talkers = (TalkersRoutingMatrixViewModel)vm.MatrixSectionViewModel.TalkersMatrixViewModel;
+        try { HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<StreamOutput>().Count() == 2); }
+        catch (TimeoutException) { Assert.Fail($"DIAG obsOut={talkers.SelectedDevice?.OutputStreams.Count} bindable={talkers.SelectedDevice?.BindableOutputAudioStreams.Count} ifaces={string.Join(",", talkers.SelectedDevice!.OutputStreams.Select(s => s.Interface + ":" + (s.RedundantStream is null)))} show={vm.MatrixSectionViewModel.ShowTalkers} sel={talkers.SelectedDevice?.Name} outs={talkers.StreamOutputs.Count} cards={tab.GetVisualDescendants().OfType<StreamOutput>().Count()} vis={tab.FindControl<DockPanel>("xe_TalkersMatrix")!.IsVisible}"); }
         Assert.False(tab.FindControl<DockPanel>("xe_ListenersMatrix")!.IsVisible);
         window.Close();
     }

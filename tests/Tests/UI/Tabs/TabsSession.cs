@@ -19,15 +19,12 @@ public sealed class TabsSession : IDisposable
     private TabsSession(ServiceFixture service)
     {
         _service = service;
-        Trace("ctor");
-        Task.Run(() => { var i = service.FirstEnabledInterface(); Trace("iface " + i); service.GoOnline(); }).Wait();
-        Trace("online");
+        WithoutUiContext(() => { service.GoOnline(); return 0; });
         Services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");
         ((IStartableService)Services.GetRequiredService<IServicesManager>()).StartListening();
     }
 
     public ServiceProvider Services { get; }
-    public static void Trace(string s) => File.AppendAllText("/tmp/ui-tabs-trace.txt", $"{DateTime.Now:HH:mm:ss.fff} {Environment.CurrentManagedThreadId} {s}\n");
 
     public T Get<T>() where T : notnull => Services.GetRequiredService<T>();
 
@@ -37,18 +34,33 @@ public sealed class TabsSession : IDisposable
     {
         var session = new TabsSession(service);
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
-        // Off the UI thread: the load awaits the gRPC call, whose continuation must not wait for the UI thread.
-        Trace("load");
-        var entities = Task.Run(() => service.Load(discovery, ServiceFixture.DataFile("sample-network-state.json"), 4)).Result;
+        var entities = WithoutUiContext(() => service.Load(discovery, ServiceFixture.DataFile("sample-network-state.json"), 4).Result);
         session._entities.AddRange(entities.Select(e => e.Id));
-        Trace("loaded");
         return session;
+    }
+
+    /// <summary>
+    /// Runs a blocking call into the service from the UI thread without the UI's synchronization
+    /// context, so the awaits inside it do not wait for the (blocked) UI thread.
+    /// </summary>
+    private static T WithoutUiContext<T>(Func<T> call)
+    {
+        var context = SynchronizationContext.Current;
+        SynchronizationContext.SetSynchronizationContext(null);
+        try
+        {
+            return call();
+        }
+        finally
+        {
+            SynchronizationContext.SetSynchronizationContext(context);
+        }
     }
 
     public void Dispose()
     {
         if (_entities.Count > 0)
-            Task.Run(() => _service.Adapters.ControllerAdapter.UnloadVirtualEntities(_entities, false)).Wait();
+            WithoutUiContext(() => { _service.Adapters.ControllerAdapter.UnloadVirtualEntities(_entities, false).Wait(); return 0; });
         ((IStartableService)Services.GetRequiredService<IServicesManager>()).StopListening();
         Services.Dispose();
     }
