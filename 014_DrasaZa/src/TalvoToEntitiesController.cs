@@ -150,7 +150,7 @@ namespace DrasaZa
             return _entitiesDataStore.GetEntity(entityId);
         }
 
-        public bool IsOnline { get => _controller.IsOnline; }
+        public bool IsOnline { get => !_disposedValue && _controller.IsOnline; }
 
         public void SetOffline()
         {

@@ -412,14 +412,14 @@ public partial class TalkersRoutingMatrixViewModel : ObservableObject, ITalkersR
         var allStandardGroups = new List<LogicalChannelGroup>();
         for (var i = 0; i < groupsCount; i++)
         {
-            allStandardGroups.Add(new LogicalChannelGroup(_audioClustersService, [SelectedDevice], i * SelectedChannelsGrouping, SelectedChannelsGrouping, SelectedChannelsGrouping)
+            allStandardGroups.Add(new LogicalChannelGroup(_audioClustersService, [SelectedDevice], i * SelectedChannelsGrouping, SelectedChannelsGrouping, SelectedChannelsGrouping, isOutput: true)
             {
                 IsExpanded = expandStates.IsChannelGroupExpanded(i * SelectedChannelsGrouping)
             });
         }
         if (groupSizeRemainder > 0)
         {
-            allStandardGroups.Add(new LogicalChannelGroup(_audioClustersService, [SelectedDevice], groupsCount * SelectedChannelsGrouping, groupSizeRemainder, SelectedChannelsGrouping)
+            allStandardGroups.Add(new LogicalChannelGroup(_audioClustersService, [SelectedDevice], groupsCount * SelectedChannelsGrouping, groupSizeRemainder, SelectedChannelsGrouping, isOutput: true)
             {
                 IsExpanded = expandStates.IsChannelGroupExpanded(groupsCount * SelectedChannelsGrouping)
             });

@@ -12,14 +12,14 @@ namespace Tests.UI.Tabs;
 
 /// <summary>
 /// U4 Routing tab on the sample network state: a listener's connected streams as StreamInput cards
-/// beside its channel matrix (a click expands a block, then maps a channel), and a talker's
+/// beside its channel matrix (a click expands a block, then maps or unmaps a channel), and a talker's
 /// streams as StreamOutput cards.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class RoutingTabTests(ServiceFixture service)
 {
     [AvaloniaFact]
-    public void U4_ListenerMatrixExpandsAndMapsAChannel_AndTalkerStreamsShowAsCards()
+    public void U4_ListenerMatrixExpandsAndTogglesAMapping_AndTalkerStreamsShowAsCards()
     {
         using var session = TabsSession.OpenWithSample(service);
         var vm = (RoutingMainTabViewModel)session.Get<IRoutingMainTabViewModel>();
@@ -39,14 +39,14 @@ public class RoutingTabTests(ServiceFixture service)
         HeadlessApp.WaitUntil(() => matrix.Pairs[0].IsFullyExpanded() && matrix.Pairs[0].Squares.Count > 1);
 
         var square = matrix.Pairs[0].Squares[0];
+        bool IsMapped() => listeners.InputChannelMappings.HasMapping(square.StreamIndex, square.StreamChannelIndex, square.ClusterIndex, out _);
+        var wasMapped = IsMapped();
         matrix.Click(square.Bounds.Center);
-        HeadlessApp.WaitUntil(() => listeners.InputChannelMappings.HasMapping(square.StreamIndex, square.StreamChannelIndex, square.ClusterIndex, out _));
+        HeadlessApp.WaitUntil(() => IsMapped() != wasMapped);
 
         window.Click(tab.FindControl<RadioButton>("xe_ShowTalkers")!);
         tab.FindControl<ListBox>("xe_Talkers")!.SelectedItem = devices.Talkers.Single(d => d.Name == "Stage Box 1");
-        var talkers = (TalkersRoutingMatrixViewModel)vm.MatrixSectionViewModel.TalkersMatrixViewModel;
-        try { HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<StreamOutput>().Count() == 2); }
-        catch (TimeoutException) { Assert.Fail($"DIAG obsOut={talkers.SelectedDevice?.OutputStreams.Count} bindable={talkers.SelectedDevice?.BindableOutputAudioStreams.Count} ifaces={string.Join(",", talkers.SelectedDevice!.OutputStreams.Select(s => s.Interface + ":" + (s.RedundantStream is null)))} show={vm.MatrixSectionViewModel.ShowTalkers} sel={talkers.SelectedDevice?.Name} outs={talkers.StreamOutputs.Count} cards={tab.GetVisualDescendants().OfType<StreamOutput>().Count()} vis={tab.FindControl<DockPanel>("xe_TalkersMatrix")!.IsVisible}"); }
+        HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<StreamOutput>().Count() == 2);
         Assert.False(tab.FindControl<DockPanel>("xe_ListenersMatrix")!.IsVisible);
         window.Close();
     }

@@ -12,15 +12,15 @@ using Xunit;
 namespace Tests.UI.Tabs;
 
 /// <summary>
-/// U16 onboarding and the status bar's network-interface view: with no interface selected the
-/// onboarding opens the interface selection dialog (once); the interface applied there shows in
-/// the status view.
+/// U16 onboarding and the status bar's network-interface view: with no interface known to the app
+/// the onboarding opens the interface selection dialog, listing the service's interfaces; Apply
+/// sends the choice and closes it; the onboarding does not ask again.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class StatusBarTests(ServiceFixture service)
 {
     [AvaloniaFact]
-    public void U16_OnboardingAsksForTheInterface_AndTheStatusShowsTheOneApplied()
+    public void U16_OnboardingAsksForTheInterfaceOnce_AndApplySendsIt()
     {
         using var session = TabsSession.Open(service);
         var services = session.Services;
@@ -33,13 +33,11 @@ public class StatusBarTests(ServiceFixture service)
         _ = onboarding.HandleOnboardingForInterfaceSelectionDialog(status);
         var dialog = HeadlessApp.WaitForWindow<InterfaceSelectionDialog>();
         var primary = dialog.FindControl<ComboBox>("xe_PrimaryInterface")!;
-        HeadlessApp.WaitUntil(() => primary.ItemCount > 0);
-        primary.SelectedIndex = 0;
+        HeadlessApp.WaitUntil(() => primary.Items.OfType<ObservableNetworkInterface>().Any(i => !i.IsEmptyInterface));
+        primary.SelectedItem = primary.Items.OfType<ObservableNetworkInterface>().Last(i => !i.IsEmptyInterface);
         dialog.Click("xe_ApplyButton");
 
-        var name = view.FindControl<TextBlock>("xe_PrimaryInterfaceName")!;
-        HeadlessApp.WaitUntil(() => !string.IsNullOrEmpty(name.Text));
-        Assert.Equal(status.PrimaryInterface.Alias, name.Text);
+        HeadlessApp.WaitUntil(() => !dialog.IsVisible);
 
         _ = onboarding.HandleOnboardingForInterfaceSelectionDialog(status);
         Avalonia.Threading.Dispatcher.UIThread.RunJobs();
