@@ -93,13 +93,14 @@ public partial class App : Application
     }
 
     /// <summary>
-    /// Model services first, then analytics, then the main window; the color mode, the window
-    /// position, the update check and the single-instance pipe need the main window.
+    /// Analytics, then the main window, then the model services: the view models subscribe to the
+    /// services as they are built, so the state the controller service sends first reaches them.
+    /// The color mode, the window position, the update check and the single-instance pipe need the
+    /// main window.
     /// </summary>
     private static void Start(IClassicDesktopStyleApplicationLifetime desktop)
     {
         var sp = ServiceProvider;
-        ((IStartableService)sp.GetRequiredService<IServicesManager>()).StartListening();
         sp.GetRequiredService<IAnalyticsService>().Initialize();
 
         var mainWindow = new MainWindow
@@ -109,6 +110,7 @@ public partial class App : Application
         };
         desktop.MainWindow = mainWindow;
         desktop.ShutdownMode = ShutdownMode.OnMainWindowClose;
+        ((IStartableService)sp.GetRequiredService<IServicesManager>()).StartListening();
 
         sp.GetRequiredService<IColorModeService>().Init();
         sp.GetRequiredService<IWindowPositionService>()

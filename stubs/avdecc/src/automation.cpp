@@ -433,7 +433,7 @@ EXPORT void* getAnsFileInfoFromJsonNetworkState(void* automation, char const* fi
 {
 	auto* result = new AnsFileInfosResult();
 	auto r = loadNetworkState(filePath ? filePath : "", static_cast<BitFlags*>(flags)->test(1u << 15));
-	// A file that is not in the binary format cannot be opened as one (the caller then reads it as JSON).
+	// A file that does not parse when asked as binary is reported as not openable in that form (the caller then reads it as JSON).
 	if (r.error == DeserializationError::ParseError && static_cast<BitFlags*>(flags)->test(1u << 15))
 		r.error = DeserializationError::OpenFailed;
 	result->error = static_cast<int>(r.error);

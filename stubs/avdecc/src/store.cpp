@@ -556,12 +556,6 @@ LoadResult readFile(std::string const& path, bool binary, json& out)
 		r.message = "Cannot open file: " + path;
 		return r;
 	}
-	if (binary)
-	{
-		r.error = DeserializationError::ParseError;
-		r.message = "Not a binary network-state file: " + path;
-		return r;
-	}
 	std::stringstream ss;
 	ss << f.rdbuf();
 	try

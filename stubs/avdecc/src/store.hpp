@@ -32,8 +32,8 @@ struct LoadResult
 };
 
 // Reads a network-state file ({"entities": [...]}) or a single entity file ({"entity": {...}}).
-// Binary files are not supported by this stand-in: reading one as binary fails with ParseError
-// (OpenFailed when the file cannot be opened).
+// The stand-in's binary form is this JSON: an export asked as binary is written as JSON, and a file
+// read as binary is read as JSON (ParseError when it is not one, OpenFailed when it cannot be opened).
 LoadResult loadNetworkState(std::string const& path, bool binary);
 LoadResult loadEntityFile(std::string const& path, bool binary);
 std::unique_ptr<ControlledEntity> entityFromJson(nlohmann::json const& j);

@@ -78,9 +78,10 @@ public sealed class ServiceFixture : IDisposable
     public async Task<List<EntityOnlineEventDto>> Load(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, string file, int count)
     {
         await Adapters.ControllerAdapter.LoadVirtualEntities(File.ReadAllBytes(file));
+        // The service may report an entity twice (its snapshot of a new subscription and the live event).
         var online = new List<EntityOnlineEventDto>();
         while (online.Count < count)
-            online.Add(discovery.WaitFor(e => e.EntityOnlineEvent != null).EntityOnlineEvent!);
+            online.Add(discovery.WaitFor(e => e.EntityOnlineEvent is { } o && online.All(x => x.Id != o.Id)).EntityOnlineEvent!);
         return online;
     }
 

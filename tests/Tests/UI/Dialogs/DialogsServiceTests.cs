@@ -193,6 +193,8 @@ public class DialogsServiceTests(ServiceFixture service)
 
             var devices = services.GetRequiredService<IDevicesService>();
             HeadlessApp.WaitUntil(() => devices.GetDevices().Any(d => d.Name.StartsWith("Side fill")));
+            // Close is enabled again once the app has finished processing the addition.
+            HeadlessApp.WaitUntil(() => dialog.FindControl<Button>("xe_CloseButton")!.IsEffectivelyEnabled);
             dialog.Click("xe_CloseButton");
             HeadlessApp.WaitUntil(() => shown.IsCompleted);
         }
