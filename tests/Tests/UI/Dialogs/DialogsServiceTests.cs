@@ -183,8 +183,10 @@ public class DialogsServiceTests(ServiceFixture service)
             var dialog = HeadlessApp.WaitForWindow<EntityModelPickerDialog>();
             var viewModel = (EntityModelPickerDialogViewModel)dialog.DataContext!;
             Assert.Contains(viewModel.Entries, e => e.Type == "Stage Box 16");
-            var row = dialog.GetVisualDescendants().OfType<TextBlock>().First(t => t.Text == "Stage Box 16");
-            var center = row.TranslatePoint(new Avalonia.Point(2, 2), dialog)!.Value;
+            // The list's rows are laid out by later UI jobs.
+            TextBlock? row = null;
+            HeadlessApp.WaitUntil(() => (row = dialog.GetVisualDescendants().OfType<TextBlock>().FirstOrDefault(t => t.Text == "Stage Box 16")) != null);
+            var center = row!.TranslatePoint(new Avalonia.Point(2, 2), dialog)!.Value;
             dialog.MouseDown(center, Avalonia.Input.MouseButton.Left);
             dialog.MouseUp(center, Avalonia.Input.MouseButton.Left);
             Assert.Equal("Stage Box 16", viewModel.Selected?.Type);

@@ -22,7 +22,10 @@ public class StatusBarTests(ServiceFixture service)
     [AvaloniaFact]
     public void U16_OnboardingAsksForTheInterfaceOnce_AndApplySendsIt()
     {
-        using var session = TabsSession.Open(service);
+        // An interface selection dialog an earlier test's app opened is not this app's.
+        foreach (var stale in ((Avalonia.Application.Current!.ApplicationLifetime as Avalonia.Controls.ApplicationLifetimes.IClassicDesktopStyleApplicationLifetime)?.Windows ?? []).OfType<InterfaceSelectionDialog>().ToList())
+            stale.Close();
+        using var session = TabsSession.OpenWithoutInterface(service);
         var services = session.Services;
         var status = services.GetRequiredService<INetworkInterfaceStatusViewModel>();
         var view = new NetworkInterfaceStatus { DataContext = status };

@@ -1,3 +1,4 @@
+using Communication.Dto.Controller;
 using Communication.Interfaces.Controller;
 using Microsoft.Extensions.DependencyInjection;
 using Model;
@@ -14,12 +15,18 @@ namespace Tests.UI.Tabs;
 public sealed class TabsSession : IDisposable
 {
     private readonly ServiceFixture _service;
-    private readonly List<ulong> _entities = [];
+    private readonly List<EntityOnlineEventDto> _entities = [];
+    private EventRecorder<EntityDiscoveryEventReceivedEventArgs>? _discovery;
 
-    private TabsSession(ServiceFixture service)
+    private TabsSession(ServiceFixture service, bool online = true)
     {
         _service = service;
-        WithoutUiContext(() => { service.GoOnline(); return 0; });
+        if (online)
+            WithoutUiContext(() => { service.GoOnline(); return 0; });
+        else
+            // Earlier tests leave the shared service with a selected interface, which the app would
+            // take as known (and the onboarding would not ask): clear both selections.
+            WithoutUiContext(() => { service.Adapters.NetworkStateAdapter.SetNetworkInterfaces(new() { [0] = "", [1] = "" }).Wait(); return 0; });
         Services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");
         ((IStartableService)Services.GetRequiredService<IServicesManager>()).StartListening();
     }
@@ -30,12 +37,17 @@ public sealed class TabsSession : IDisposable
 
     public static TabsSession Open(ServiceFixture service) => new(service);
 
+    /// <summary>
+    /// The app composed against the test service with no interface selected in the service.
+    /// </summary>
+    public static TabsSession OpenWithoutInterface(ServiceFixture service) => new(service, online: false);
+
     public static TabsSession OpenWithSample(ServiceFixture service)
     {
         var session = new TabsSession(service);
-        using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
-        var entities = WithoutUiContext(() => service.Load(discovery, ServiceFixture.DataFile("sample-network-state.json"), 4).Result);
-        session._entities.AddRange(entities.Select(e => e.Id));
+        session._discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
+        var entities = WithoutUiContext(() => service.Load(session._discovery, ServiceFixture.DataFile("sample-network-state.json"), 4).Result);
+        session._entities.AddRange(entities);
         return session;
     }
 
@@ -59,8 +71,11 @@ public sealed class TabsSession : IDisposable
 
     public void Dispose()
     {
+        // Waits until the service reports the sample's devices offline, so the next test does not
+        // see them (or their offline events) while it loads its own.
         if (_entities.Count > 0)
-            WithoutUiContext(() => { _service.Adapters.ControllerAdapter.UnloadVirtualEntities(_entities, false).Wait(); return 0; });
+            WithoutUiContext(() => { _service.Unload(_discovery!, _entities).Wait(); return 0; });
+        _discovery?.Dispose();
         ((IStartableService)Services.GetRequiredService<IServicesManager>()).StopListening();
         Services.Dispose();
     }
