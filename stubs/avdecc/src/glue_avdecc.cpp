@@ -290,6 +290,16 @@ EXPORT uint64_t LocalizedStringMap_size(void* a0)
 	return static_cast<uint64_t>(static_cast<std::map<uint16_t, AvdeccFixedString>*>(a0)->size());
 }
 
+EXPORT unsigned int OptUInt64_has_value(void* a0)
+{
+	return static_cast<OptUInt64*>(a0)->has_value();
+}
+
+EXPORT uint64_t OptUInt64_value(void* a0)
+{
+	if (!static_cast<OptUInt64*>(a0)->has_value()) { raise(Module::Avdecc, "bad optional access"); return {}; } return static_cast<uint64_t>(**static_cast<OptUInt64*>(a0));
+}
+
 EXPORT unsigned int PortFlags_test(void* a0, int32_t a1)
 {
 	return static_cast<BitFlags*>(a0)->test(static_cast<uint32_t>(a1));

@@ -33,15 +33,32 @@ public sealed class ServiceFixture : IDisposable
     public static string DataFile(string name) => Path.Combine(AppContext.BaseDirectory, "data", name);
 
     /// <summary>
-    /// A port free for the main server; the next few (offline servers) are free too in practice.
+    /// A port free for the main server, with the next few free for its offline servers; taken below the
+    /// ephemeral range, where the local ends of the tests' own connections would otherwise take them.
     /// </summary>
     public static int FreePort()
     {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return port;
+        while (true)
+        {
+            var port = Random.Shared.Next(20000, 32000);
+            if (Enumerable.Range(port, 16).All(IsFree))
+                return port;
+        }
+    }
+
+    private static bool IsFree(int port)
+    {
+        try
+        {
+            var listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            listener.Stop();
+            return true;
+        }
+        catch (SocketException)
+        {
+            return false;
+        }
     }
 
     /// <summary>

@@ -8,6 +8,7 @@ using Communication.Interfaces.StreamConnections;
 using Communication.Interfaces.StreamDynamicInfo;
 using Communication.Interfaces.StreamFormat;
 using Communication.Interfaces.StreamName;
+using Communication.Interfaces.StreamSignaling;
 using Xunit;
 
 namespace Tests.Service;
@@ -72,15 +73,20 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S10_StreamNamesFormatsAndPresentationTime_AreObserved()
+    public async Task S10_StreamNamesFormatsPresentationTimeAndSignaling_AreObserved()
     {
         await using var sample = await LoadedSample.Load(service);
         var talker = sample["Stage Box 1"];
         using var names = new EventRecorder<StreamNameReceivedEventArgs>(Adapters.StreamOutputNameAdapter);
         using var formats = new EventRecorder<StreamFormatUpdateReceivedEventArgs>(Adapters.StreamOutputFormatAdapter);
         using var dynamicInfo = new EventRecorder<OutputStreamDynamicInfoUpdateReceivedEventArgs>(Adapters.StreamOutputDynamicInfoAdapter);
+        using var signaling = new EventRecorder<StreamSignalingUpdateReceivedEventArgs>(Adapters.OutputStreamSignalingAdapter);
 
         Assert.Equal(0x0205021802000000ul, formats.WaitFor(e => e.EntityId == talker && e.StreamIndex == 0).Format);
+        // The sample's signal presence mask 0x5: indicators 0 and 2 present, of 64.
+        var signals = signaling.WaitFor(e => e.EntityId == talker && e.StreamIndex == 0).SignalValues;
+        Assert.Equal([0, 2], signals.Where(s => s.Value).Select(s => (int)s.Key).Order());
+        Assert.Equal(64, signals.Count);
 
         await Adapters.StreamOutputNameAdapter.SetStreamName(talker, 0, "Drums");
         names.WaitFor(e => e.EntityId == talker && e.StreamIndex == 0 && e.Name == "Drums");

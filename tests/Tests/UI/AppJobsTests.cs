@@ -39,8 +39,8 @@ public class AppJobsTests(ServiceFixture service)
     {
         await Task.Run(service.GoOnline);
         var services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");
-        ((IStartableService)services.GetRequiredService<IServicesManager>()).StartListening();
         TelbeVo.App.Current.MainWindow!.DataContext = services.GetRequiredService<IMainWindowViewModel>();
+        ((IStartableService)services.GetRequiredService<IServicesManager>()).StartListening();
         return services;
     }
 

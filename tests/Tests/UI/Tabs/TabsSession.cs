@@ -1,8 +1,13 @@
+using System.Collections.Concurrent;
+using System.Reflection;
 using Communication.Dto.Controller;
+using ControllerGrpc.grpc;
+using ElleLio.GRPC;
 using Communication.Interfaces.Controller;
 using Microsoft.Extensions.DependencyInjection;
 using Model;
 using Tests.Service;
+using ViewModels.DialogsAndWindows.Interfaces;
 
 namespace Tests.UI.Tabs;
 
@@ -28,6 +33,8 @@ public sealed class TabsSession : IDisposable
             // take as known (and the onboarding would not ask): clear both selections.
             WithoutUiContext(() => { service.Adapters.NetworkStateAdapter.SetNetworkInterfaces(new() { [0] = "", [1] = "" }).Wait(); return 0; });
         Services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");
+        // As App.Start: the main window's view models exist before the model services start.
+        Services.GetRequiredService<IMainWindowViewModel>();
         ((IStartableService)Services.GetRequiredService<IServicesManager>()).StartListening();
     }
 
@@ -45,10 +52,25 @@ public sealed class TabsSession : IDisposable
     public static TabsSession OpenWithSample(ServiceFixture service)
     {
         var session = new TabsSession(service);
+        session.WaitForMessageCenterSubscription();
         session._discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
         var entities = WithoutUiContext(() => service.Load(session._discovery, ServiceFixture.DataFile("sample-network-state.json"), 4).Result);
         session._entities.AddRange(entities);
         return session;
+    }
+
+    /// <summary>
+    /// Waits until the app's message center stream (on the app's new connection) is registered with
+    /// the service, which sends a late subscriber no earlier discovery messages.
+    /// </summary>
+    private void WaitForMessageCenterSubscription()
+    {
+        const BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+        var services = (IEnumerable<object>)typeof(GrpcServer).GetField("_grpcServices", field)!.GetValue(_service.Host.Grpc)!;
+        var messageCenter = services.Single(s => s.GetType().Name == "MessageCenterService");
+        var publisher = (Publisher<MessageCenterNotification>)messageCenter.GetType().GetField("_publisher", field)!.GetValue(messageCenter)!;
+        var observers = (ConcurrentDictionary<ObserverContext<MessageCenterNotification>, byte>)publisher.GetType().GetField("_observers", field)!.GetValue(publisher)!;
+        HeadlessApp.WaitUntil(() => observers.Keys.Any(o => !o.Context.CancellationToken.IsCancellationRequested));
     }
 
     /// <summary>
