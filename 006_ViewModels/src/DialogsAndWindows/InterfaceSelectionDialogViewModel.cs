@@ -79,7 +79,8 @@ public partial class InterfaceSelectionDialogViewModel : ObservableObject
 	{
 		AvailableInterfaces.Clear();
 		AvailableInterfaces.Add(new ObservableNetworkInterface(Model.NetworkInterfaces.NetworkInterface.NotSelected));
-		foreach (var networkInterface in _networkInterfaceService.AvailableInterfaces ?? [])
+		// The service lists NotSelected too once it has started.
+		foreach (var networkInterface in (_networkInterfaceService.AvailableInterfaces ?? []).Where(i => i != Model.NetworkInterfaces.NetworkInterface.NotSelected))
 		{
 			AvailableInterfaces.Add(new ObservableNetworkInterface(networkInterface));
 		}

@@ -37,6 +37,7 @@ public class StatusBarTests(ServiceFixture service)
         var dialog = HeadlessApp.WaitForWindow<InterfaceSelectionDialog>();
         var primary = dialog.FindControl<ComboBox>("xe_PrimaryInterface")!;
         HeadlessApp.WaitUntil(() => primary.Items.OfType<ObservableNetworkInterface>().Any(i => !i.IsEmptyInterface));
+        Assert.Single(primary.Items.OfType<ObservableNetworkInterface>(), i => i.IsEmptyInterface);
         primary.SelectedItem = primary.Items.OfType<ObservableNetworkInterface>().Last(i => !i.IsEmptyInterface);
         dialog.Click("xe_ApplyButton");
 
