@@ -442,11 +442,7 @@ EXPORT void* getAnsFileInfoFromJsonNetworkState(void* automation, char const* fi
 	{
 		auto& info = result->fileInfos[e->entity.entityID];
 		auto* cfg = e->currentConfiguration();
-		auto text = [cfg](LocalizedStringReference ref) {
-			if (!cfg || !ref.isValid() || !cfg->dynamicModel.localizedStrings.count(ref.getGlobalOffset()))
-				return std::string{};
-			return cfg->dynamicModel.localizedStrings[ref.getGlobalOffset()].str;
-		};
+		auto text = [cfg](LocalizedStringReference ref) { return cfg ? resolve(*cfg, ref) : std::string{}; };
 		info.entityName = e->entityNode.dynamicModel.entityName.str;
 		info.vendorName = text(e->entityNode.staticModel.vendorNameString);
 		info.modelName = text(e->entityNode.staticModel.modelNameString);

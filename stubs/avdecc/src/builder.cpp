@@ -3,22 +3,13 @@
 // entity's identity, names and dynamic state, as the library lets its builder do.
 #include "controller.hpp"
 #include "store.hpp"
-#include <fstream>
-#include <sstream>
 
 using namespace stub;
-using nlohmann::json;
 
 namespace
 {
 struct BuilderDirector : Director
 {
-};
-
-struct Result
-{
-	int error;
-	std::string message;
 };
 
 EntityTree treeOf(ControlledEntity const& e)
@@ -161,27 +152,10 @@ EXPORT void* talvoto_controller_Controller_createVirtualEntityFromEntityModelFil
 {
 	auto* c = static_cast<Controller*>(self);
 	auto* b = static_cast<BuilderDirector*>(builder);
-	std::ifstream f(filePath ? filePath : "");
-	if (!f)
-		return new Result{ static_cast<int>(DeserializationError::OpenFailed), std::string("Cannot open file: ") + (filePath ? filePath : "") };
-	std::unique_ptr<ControlledEntity> proto;
-	try
-	{
-		std::stringstream ss;
-		ss << f.rdbuf();
-		auto doc = json::parse(ss.str());
-		if (!doc.is_object() || !doc.contains("entityModel") || !doc["entityModel"].is_object())
-			return new Result{ static_cast<int>(DeserializationError::ParseError), "an entity-model file is an object with an 'entityModel' member" };
-		auto model = doc["entityModel"];
-		model["entityId"] = "0x0";
-		proto = entityFromJson(model);
-	}
-	catch (std::exception const& ex)
-	{
-		return new Result{ static_cast<int>(DeserializationError::ParseError), ex.what() };
-	}
-	if (!proto)
-		return new Result{ static_cast<int>(DeserializationError::ParseError), "invalid entity model" };
+	auto r = loadEntityModelFile(filePath ? filePath : "");
+	if (r.error != DeserializationError::NoError)
+		return new Result{ static_cast<int>(r.error), r.message };
+	auto const& proto = r.entities.front();
 
 	// The builder sets the entity's identity and interfaces on the model's tree, then each descriptor.
 	auto tree = treeOf(*proto);

@@ -350,15 +350,7 @@ void commandDisconnectStream(Controller* c, StreamIdentification talker, StreamI
 void commandSetMappings(Controller* c, uint64_t id, bool input, uint16_t streamPortIndex, AudioMappingVector const& mappings, Done done)
 {
 	auto* cfg = c->find(id)->currentConfiguration();
-	StreamPortNode* port = nullptr;
-	if (cfg)
-		for (auto& [ai, au] : cfg->audioUnits)
-		{
-			if (input && au.streamPortInputs.count(streamPortIndex))
-				port = &au.streamPortInputs[streamPortIndex];
-			if (!input && au.streamPortOutputs.count(streamPortIndex))
-				port = &au.streamPortOutputs[streamPortIndex];
-		}
+	auto* port = cfg ? cfg->streamPort(streamPortIndex, input) : nullptr;
 	if (!port || !port->staticModel.hasDynamicAudioMap)
 	{
 		done(StatusNotSupported);

@@ -238,11 +238,6 @@ AvdeccFixedString* localized(ConfigurationNode* cfg, void* ref)
 	auto it = cfg->dynamicModel.localizedStrings.find(r->getGlobalOffset());
 	return it == cfg->dynamicModel.localizedStrings.end() ? &empty : &it->second;
 }
-struct Result
-{
-	int error;
-	std::string message;
-};
 } // namespace
 
 // ---- observers ----
@@ -461,31 +456,30 @@ EXPORT uint16_t talvoto_controller_ControlledEntityGuard_getCurrentConfiguration
 	}
 	return e->currentConfigurationIndex();
 }
+// The guard's read-outs are those of its entity (defined below), nullptr when it holds none.
+EXPORT void* talvoto_controller_ControlledEntity_getStreamInputNode(void* self, uint16_t configurationIndex, uint16_t index);
+EXPORT void* talvoto_controller_ControlledEntity_getStreamOutputNode(void* self, uint16_t configurationIndex, uint16_t index);
+EXPORT void* talvoto_controller_ControlledEntity_getSinkConnectionInformation(void* self, uint16_t streamIndex);
+EXPORT void* talvoto_controller_ControlledEntity_getStreamOutputConnections(void* self, uint16_t streamIndex);
 EXPORT void* talvoto_controller_ControlledEntityGuard_getStreamInputNode(void* self, uint16_t configurationIndex, uint16_t streamIndex)
 {
 	auto* e = static_cast<ControlledEntityGuard*>(self)->entity;
-	auto* cfg = e ? cfgOf(e, configurationIndex) : nullptr;
-	return cfg ? nodeOf(cfg->streamInputs, streamIndex, "stream input") : nullptr;
+	return e ? talvoto_controller_ControlledEntity_getStreamInputNode(e, configurationIndex, streamIndex) : nullptr;
 }
 EXPORT void* talvoto_controller_ControlledEntityGuard_getStreamOutputNode(void* self, uint16_t configurationIndex, uint16_t streamIndex)
 {
 	auto* e = static_cast<ControlledEntityGuard*>(self)->entity;
-	auto* cfg = e ? cfgOf(e, configurationIndex) : nullptr;
-	return cfg ? nodeOf(cfg->streamOutputs, streamIndex, "stream output") : nullptr;
+	return e ? talvoto_controller_ControlledEntity_getStreamOutputNode(e, configurationIndex, streamIndex) : nullptr;
 }
 EXPORT void* talvoto_controller_ControlledEntityGuard_getSinkConnectionInformation(void* self, uint16_t streamIndex)
 {
 	auto* e = static_cast<ControlledEntityGuard*>(self)->entity;
-	auto* cfg = e ? e->currentConfiguration() : nullptr;
-	auto* node = cfg ? static_cast<StreamInputNode*>(nodeOf(cfg->streamInputs, streamIndex, "stream input")) : nullptr;
-	return node ? &node->dynamicModel.connectionInfo : nullptr;
+	return e ? talvoto_controller_ControlledEntity_getSinkConnectionInformation(e, streamIndex) : nullptr;
 }
 EXPORT void* talvoto_controller_ControlledEntityGuard_getStreamOutputConnections(void* self, uint16_t streamIndex)
 {
 	auto* e = static_cast<ControlledEntityGuard*>(self)->entity;
-	auto* cfg = e ? e->currentConfiguration() : nullptr;
-	auto* node = cfg ? static_cast<StreamOutputNode*>(nodeOf(cfg->streamOutputs, streamIndex, "stream output")) : nullptr;
-	return node ? &node->dynamicModel.connections : nullptr;
+	return e ? talvoto_controller_ControlledEntity_getStreamOutputConnections(e, streamIndex) : nullptr;
 }
 
 // ---- controlled entity ----
@@ -563,13 +557,8 @@ static void* streamPortNode(void* self, uint16_t configurationIndex, uint16_t in
 	auto* cfg = cfgOf(self, configurationIndex);
 	if (!cfg)
 		return nullptr;
-	for (auto& [ai, au] : cfg->audioUnits)
-	{
-		if (input && au.streamPortInputs.count(index))
-			return &au.streamPortInputs[index];
-		if (!input && au.streamPortOutputs.count(index))
-			return &au.streamPortOutputs[index];
-	}
+	if (auto* port = cfg->streamPort(index, input))
+		return port;
 	raiseCtl(std::string("Invalid stream port ") + (input ? "input" : "output") + " index " + std::to_string(index));
 	return nullptr;
 }

@@ -439,6 +439,9 @@ struct ConfigurationNode : EntityModelNode
 	std::map<uint16_t, ClockDomainNode> clockDomains;
 	std::map<uint16_t, MemoryObjectNode> memoryObjects;
 	std::map<uint16_t, AudioClusterNode*> audioClusters; // all clusters of the configuration, owned by their stream ports
+
+	// The stream port input or output of that index, of whichever audio unit has it (nullptr when none has).
+	StreamPortNode* streamPort(uint16_t index, bool input);
 };
 struct EntityNode : EntityModelNode
 {

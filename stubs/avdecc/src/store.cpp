@@ -190,14 +190,6 @@ struct StringTable
 	}
 };
 
-std::string resolve(ConfigurationNode const& cfg, LocalizedStringReference ref)
-{
-	if (!ref.isValid())
-		return {};
-	auto it = cfg.dynamicModel.localizedStrings.find(ref.getGlobalOffset());
-	return it == cfg.dynamicModel.localizedStrings.end() ? std::string{} : it->second.str;
-}
-
 uint16_t indexOf(json const& j, size_t position)
 {
 	return num<uint16_t>(j, "index", static_cast<uint16_t>(position));
@@ -229,7 +221,7 @@ void readStreamPort(json const& j, StreamPortNode& port, StringTable& strings)
 	size_t i = 0;
 	for (auto const& c : arr(j, "clusters"))
 	{
-		auto& cluster = port.audioClusters[num<uint16_t>(c, "index", static_cast<uint16_t>(i++))];
+		auto& cluster = port.audioClusters[indexOf(c, i++)];
 		cluster.dynamicModel.objectName = AvdeccFixedString{ str(c, "name") };
 		cluster.staticModel.localizedDescription = strings.add(str(c, "description"));
 		cluster.staticModel.channelCount = num<uint16_t>(c, "channelCount", 1);
@@ -246,7 +238,7 @@ void readStreamPort(json const& j, StreamPortNode& port, StringTable& strings)
 	};
 	i = 0;
 	for (auto const& m : arr(j, "maps"))
-		port.audioMaps[num<uint16_t>(m, "index", static_cast<uint16_t>(i++))].staticModel.mappings = readMappings(arr(m, "mappings"));
+		port.audioMaps[indexOf(m, i++)].staticModel.mappings = readMappings(arr(m, "mappings"));
 	port.staticModel.numberOfMaps = static_cast<uint16_t>(port.audioMaps.size());
 	port.dynamicModel.dynamicAudioMap = readMappings(arr(j, "dynamicMappings"));
 }
@@ -546,7 +538,7 @@ ordered_json writeConfiguration(ConfigurationNode const& cfg)
 	return j;
 }
 
-LoadResult readFile(std::string const& path, bool binary, json& out)
+LoadResult readFile(std::string const& path, json& out)
 {
 	LoadResult r;
 	std::ifstream f(path, std::ios::binary);
@@ -569,7 +561,42 @@ LoadResult readFile(std::string const& path, bool binary, json& out)
 	}
 	return r;
 }
+
+// Reads the file as JSON, then read(doc, r) fills r.entities; a failure of either becomes r's error.
+template<typename Read>
+LoadResult load(std::string const& path, Read read)
+{
+	json doc;
+	auto r = readFile(path, doc);
+	if (r.error != DeserializationError::NoError)
+		return r;
+	try
+	{
+		read(doc, r);
+	}
+	catch (ParseFailure const& f)
+	{
+		r.error = f.error;
+		r.message = f.message;
+		r.entities.clear();
+	}
+	catch (std::exception const& ex)
+	{
+		r.error = DeserializationError::ParseError;
+		r.message = ex.what();
+		r.entities.clear();
+	}
+	return r;
+}
 } // namespace
+
+std::string resolve(ConfigurationNode const& cfg, LocalizedStringReference ref)
+{
+	if (!ref.isValid())
+		return {};
+	auto it = cfg.dynamicModel.localizedStrings.find(ref.getGlobalOffset());
+	return it == cfg.dynamicModel.localizedStrings.end() ? std::string{} : it->second.str;
+}
 
 std::string toHex(uint64_t v)
 {
@@ -587,6 +614,18 @@ ConfigurationNode* ControlledEntity::configuration(uint16_t index)
 {
 	auto it = entityNode.configurations.find(index);
 	return it == entityNode.configurations.end() ? nullptr : &it->second;
+}
+
+StreamPortNode* ConfigurationNode::streamPort(uint16_t index, bool input)
+{
+	for (auto& [ai, au] : audioUnits)
+	{
+		if (input && au.streamPortInputs.count(index))
+			return &au.streamPortInputs[index];
+		if (!input && au.streamPortOutputs.count(index))
+			return &au.streamPortOutputs[index];
+	}
+	return nullptr;
 }
 
 void ControlledEntity::finalize()
@@ -774,55 +813,32 @@ ordered_json entityToJson(ControlledEntity const& e)
 
 LoadResult loadNetworkState(std::string const& path, bool binary)
 {
-	json doc;
-	auto r = readFile(path, binary, doc);
-	if (r.error != DeserializationError::NoError)
-		return r;
-	try
-	{
+	return load(path, [](json& doc, LoadResult& r) {
 		if (!doc.is_object() || !doc.contains("entities") || !doc["entities"].is_array())
 			fail("a network-state file is an object with an 'entities' array");
 		for (auto const& e : doc["entities"])
 			r.entities.push_back(entityFromJson(e));
-	}
-	catch (ParseFailure const& f)
-	{
-		r.error = f.error;
-		r.message = f.message;
-		r.entities.clear();
-	}
-	catch (std::exception const& ex)
-	{
-		r.error = DeserializationError::ParseError;
-		r.message = ex.what();
-		r.entities.clear();
-	}
-	return r;
+	});
 }
 
 LoadResult loadEntityFile(std::string const& path, bool binary)
 {
-	json doc;
-	auto r = readFile(path, binary, doc);
-	if (r.error != DeserializationError::NoError)
-		return r;
-	try
-	{
+	return load(path, [](json& doc, LoadResult& r) {
 		if (!doc.is_object() || !doc.contains("entity"))
 			fail("an entity file is an object with an 'entity' member");
 		r.entities.push_back(entityFromJson(doc["entity"]));
-	}
-	catch (ParseFailure const& f)
-	{
-		r.error = f.error;
-		r.message = f.message;
-	}
-	catch (std::exception const& ex)
-	{
-		r.error = DeserializationError::ParseError;
-		r.message = ex.what();
-	}
-	return r;
+	});
+}
+
+LoadResult loadEntityModelFile(std::string const& path)
+{
+	return load(path, [](json& doc, LoadResult& r) {
+		if (!doc.is_object() || !doc.contains("entityModel") || !doc["entityModel"].is_object())
+			fail("an entity-model file is an object with an 'entityModel' member");
+		auto model = doc["entityModel"];
+		model["entityId"] = "0x0";
+		r.entities.push_back(entityFromJson(model));
+	});
 }
 
 SerializationError saveNetworkState(std::string const& path, std::vector<ControlledEntity const*> const& entities, std::string const& dumpSource, std::string& message)

@@ -23,6 +23,12 @@ enum class SerializationError : int
 	PartialSuccess = 1,
 	FileWriteError = 2,
 };
+// DeserializationResult / SerializationResult of the bindings: an error value of the enums above and its message.
+struct Result
+{
+	int error;
+	std::string message;
+};
 
 struct LoadResult
 {
@@ -36,10 +42,14 @@ struct LoadResult
 // read as binary is read as JSON (ParseError when it is not one, OpenFailed when it cannot be opened).
 LoadResult loadNetworkState(std::string const& path, bool binary);
 LoadResult loadEntityFile(std::string const& path, bool binary);
+// Reads an entity-model file ({"entityModel": {...}}) into one entity of id 0.
+LoadResult loadEntityModelFile(std::string const& path);
 std::unique_ptr<ControlledEntity> entityFromJson(nlohmann::json const& j);
 nlohmann::ordered_json entityToJson(ControlledEntity const& e);
 SerializationError saveNetworkState(std::string const& path, std::vector<ControlledEntity const*> const& entities, std::string const& dumpSource, std::string& message);
 
 std::string toHex(uint64_t v);
 uint64_t parseId(nlohmann::json const& j);
+// The text of a localized string of the configuration (empty when there is none).
+std::string resolve(ConfigurationNode const& cfg, LocalizedStringReference ref);
 } // namespace stub
