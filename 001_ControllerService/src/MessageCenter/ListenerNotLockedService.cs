@@ -26,7 +26,12 @@ namespace ControllerService.MessageCenter
             _connectionsDataStore.AvdeccConnected += OnConnectionChanged;
             _connectionsDataStore.AvdeccConnectionUpdated += OnConnectionChanged;
             _connectionsDataStore.AvdeccDisconnected += OnConnectionChanged;
-            _countersDataStore.InputStreamCountersChanged += (s, e) => Evaluate(e.EntityId, e.StreamIndex);
+            // Only the lock counters decide; the frame counters change on almost every report.
+            _countersDataStore.InputStreamCountersChanged += (s, e) =>
+            {
+                if (e.ChangedCounters.Contains(StreamInputCountersType.MediaLocked) || e.ChangedCounters.Contains(StreamInputCountersType.MediaUnlocked))
+                    Evaluate(e.EntityId, e.StreamIndex);
+            };
             entitiesDataStore.EntityOffline += OnEntityOffline;
         }
 

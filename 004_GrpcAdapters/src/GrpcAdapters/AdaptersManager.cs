@@ -30,7 +30,7 @@ namespace GrpcAdapters
         private const int MaxReceiveMessageSize = 64 * 1024 * 1024;
 
         private readonly GrpcChannel _onlineChannel;
-        private readonly List<IChannelChangableAdapter> _reconnectableAdapters;
+        private readonly List<IChannelChangableAdapter> _reconnectableAdapters = new();
         private GrpcChannel? _offlineChannel;
 
         public AdaptersManager(string onlineAddress)
@@ -38,59 +38,29 @@ namespace GrpcAdapters
             OnlineAddress = onlineAddress;
             _onlineChannel = CreateChannel(onlineAddress);
 
-            var controllerAdapter = new GrpcControllerAdapter(_onlineChannel);
-            var remoteControllersAdapter = new GrpcRemoteControllersAdapter(_onlineChannel);
-            var pendingOperationsAdapter = new GrpcPendingOperationsAdapter(_onlineChannel);
-            var messageCenterAdapter = new GrpcMessageCenterAdapter(_onlineChannel);
-            var inputAudioClusterAdapter = new GrpcInputAudioClusterAdapter(_onlineChannel);
-            var outputAudioClusterAdapter = new GrpcOutputAudioClusterAdapter(_onlineChannel);
-            var inputStreamCountersAdapter = new GrpcInputStreamCountersAdapter(_onlineChannel);
-            var entityCountersAdapter = new GrpcEntityCountersAdapter(_onlineChannel);
-            var inputMappingsAdapter = new GrpcDynamicInputMappingsAdapter(_onlineChannel);
-            var outputMappingsAdapter = new GrpcDynamicOutputMappingsAdapter(_onlineChannel);
-            var featureFlagsAdapter = new GrpcFeatureFlagsAdapter(_onlineChannel);
-            var streamConnectionsAdapter = new GrpcStreamConnectionsAdapter(_onlineChannel);
-            var streamInputNameAdapter = new GrpcStreamInputNameAdapter(_onlineChannel);
-            var streamOutputNameAdapter = new GrpcStreamOutputNameAdapter(_onlineChannel);
-            var streamInputFormatAdapter = new GrpcStreamInputFormatAdapter(_onlineChannel);
-            var streamOutputFormatAdapter = new GrpcStreamOutputFormatAdapter(_onlineChannel);
-            var streamInputDynamicInfoAdapter = new GrpcStreamInputDynamicInfoAdapter(_onlineChannel);
-            var streamOutputDynamicInfoAdapter = new GrpcStreamOutputDynamicInfoAdapter(_onlineChannel);
-            var outputStreamSignalingAdapter = new GrpcStreamOutputSignalingInfoAdapter(_onlineChannel);
-            var systemsIdAdapter = new GrpcSystemsIdAdapter(_onlineChannel);
-
-            ControllerAdapter = controllerAdapter;
-            RemoteControllersAdapter = remoteControllersAdapter;
-            PendingOperationsAdapter = pendingOperationsAdapter;
-            MessageCenterAdapter = messageCenterAdapter;
-            InputAudioClusterAdapter = inputAudioClusterAdapter;
-            OutputAudioClusterAdapter = outputAudioClusterAdapter;
-            InputStreamCountersAdapter = inputStreamCountersAdapter;
-            EntityCountersAdapter = entityCountersAdapter;
-            InputMappingsAdapter = inputMappingsAdapter;
-            OutputMappingsAdapter = outputMappingsAdapter;
-            FeatureFlagsAdapter = featureFlagsAdapter;
-            StreamConnectionsAdapter = streamConnectionsAdapter;
-            StreamInputNameAdapter = streamInputNameAdapter;
-            StreamOutputNameAdapter = streamOutputNameAdapter;
-            StreamInputFormatAdapter = streamInputFormatAdapter;
-            StreamOutputFormatAdapter = streamOutputFormatAdapter;
-            StreamInputDynamicInfoAdapter = streamInputDynamicInfoAdapter;
-            StreamOutputDynamicInfoAdapter = streamOutputDynamicInfoAdapter;
-            OutputStreamSignalingAdapter = outputStreamSignalingAdapter;
-            SystemsIdAdapter = systemsIdAdapter;
+            ControllerAdapter = Reconnectable(new GrpcControllerAdapter(_onlineChannel));
+            RemoteControllersAdapter = Reconnectable(new GrpcRemoteControllersAdapter(_onlineChannel));
+            PendingOperationsAdapter = Reconnectable(new GrpcPendingOperationsAdapter(_onlineChannel));
+            MessageCenterAdapter = Reconnectable(new GrpcMessageCenterAdapter(_onlineChannel));
+            InputAudioClusterAdapter = Reconnectable(new GrpcInputAudioClusterAdapter(_onlineChannel));
+            OutputAudioClusterAdapter = Reconnectable(new GrpcOutputAudioClusterAdapter(_onlineChannel));
+            InputStreamCountersAdapter = Reconnectable(new GrpcInputStreamCountersAdapter(_onlineChannel));
+            EntityCountersAdapter = Reconnectable(new GrpcEntityCountersAdapter(_onlineChannel));
+            InputMappingsAdapter = Reconnectable(new GrpcDynamicInputMappingsAdapter(_onlineChannel));
+            OutputMappingsAdapter = Reconnectable(new GrpcDynamicOutputMappingsAdapter(_onlineChannel));
+            FeatureFlagsAdapter = Reconnectable(new GrpcFeatureFlagsAdapter(_onlineChannel));
+            StreamConnectionsAdapter = Reconnectable(new GrpcStreamConnectionsAdapter(_onlineChannel));
+            StreamInputNameAdapter = Reconnectable(new GrpcStreamInputNameAdapter(_onlineChannel));
+            StreamOutputNameAdapter = Reconnectable(new GrpcStreamOutputNameAdapter(_onlineChannel));
+            StreamInputFormatAdapter = Reconnectable(new GrpcStreamInputFormatAdapter(_onlineChannel));
+            StreamOutputFormatAdapter = Reconnectable(new GrpcStreamOutputFormatAdapter(_onlineChannel));
+            StreamInputDynamicInfoAdapter = Reconnectable(new GrpcStreamInputDynamicInfoAdapter(_onlineChannel));
+            StreamOutputDynamicInfoAdapter = Reconnectable(new GrpcStreamOutputDynamicInfoAdapter(_onlineChannel));
+            OutputStreamSignalingAdapter = Reconnectable(new GrpcStreamOutputSignalingInfoAdapter(_onlineChannel));
+            SystemsIdAdapter = Reconnectable(new GrpcSystemsIdAdapter(_onlineChannel));
 
             NetworkInterfaceAdapter = new GrpcNetworkInterfaceAdapter(_onlineChannel);
             NetworkStateAdapter = new GrpcControllerNetworkStateAdapter(_onlineChannel);
-
-            _reconnectableAdapters =
-            [
-                controllerAdapter, remoteControllersAdapter, pendingOperationsAdapter, messageCenterAdapter,
-                inputAudioClusterAdapter, outputAudioClusterAdapter, inputStreamCountersAdapter, entityCountersAdapter,
-                inputMappingsAdapter, outputMappingsAdapter, featureFlagsAdapter, streamConnectionsAdapter,
-                streamInputNameAdapter, streamOutputNameAdapter, streamInputFormatAdapter, streamOutputFormatAdapter,
-                streamInputDynamicInfoAdapter, streamOutputDynamicInfoAdapter, outputStreamSignalingAdapter, systemsIdAdapter,
-            ];
         }
 
         public string OnlineAddress { get; }
@@ -143,8 +113,13 @@ namespace GrpcAdapters
             // The previous offline channel is no longer used by any adapter.
             var previousOfflineChannel = _offlineChannel;
             _offlineChannel = channel == _onlineChannel ? null : channel;
-            if (previousOfflineChannel != null && previousOfflineChannel != channel)
-                previousOfflineChannel.Dispose();
+            previousOfflineChannel?.Dispose();
+        }
+
+        private T Reconnectable<T>(T adapter) where T : IChannelChangableAdapter
+        {
+            _reconnectableAdapters.Add(adapter);
+            return adapter;
         }
 
         private static GrpcChannel CreateChannel(string address)

@@ -88,8 +88,8 @@ namespace ControllerGrpc.grpc
         private ObserveFeatureFlagsEvent CreateFlagEvent(IReadOnlyDictionary<FeatureFlag, bool> flags)
         {
             var res = new ObserveFeatureFlagsEvent();
-            // Only the flags that have a FeatureFlagKind travel; the service's other flags stay inside it.
-            res.FlagStates.AddRange(flags.Where(kvp => kvp.Key is FeatureFlag.SystemId or FeatureFlag.Signaling or FeatureFlag.FastEnumeration or FeatureFlag.GalrilorCache).Select(kvp => new FeatureFlagStateEntry
+            // Only the flags that a FeatureFlagKind maps to travel; the service's other flags stay inside it.
+            res.FlagStates.AddRange(flags.Where(kvp => Enum.GetValues<FeatureFlagKind>().Any(kind => MapFlag(kind) == kvp.Key)).Select(kvp => new FeatureFlagStateEntry
             {
                 Flag = MapFlag(kvp.Key),
                 State = kvp.Value
