@@ -53,7 +53,7 @@ public partial class DevicesTabObservableDevice : ObservableDevice, IDisposable
 
 	private void SamplingRateService_GeneralSamplingRateChanged(object? sender, GeneralSamplingRateChangedEventArgs e)
 	{
-		SamplingRateStatus = CheckSamplingRateStateForTargetFreqency(_samplingRateService.GeneralSamplingRate);
+		OnUpdate();
 	}
 
 	public void Dispose()

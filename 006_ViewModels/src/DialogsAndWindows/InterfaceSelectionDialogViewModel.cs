@@ -18,7 +18,6 @@ public partial class InterfaceSelectionDialogViewModel : ObservableObject
 	private readonly INetworkInterfaceService _networkInterfaceService;
 	private readonly INetworkStateService _networkStateService;
 	private readonly IGenericDialogService<InterfaceSelectionDialogViewModel> _dialogService;
-	private readonly IDispatcherService _dispatcherService;
 
 	[ObservableProperty]
 	[NotifyCanExecuteChangedFor(nameof(ApplyCommand))]
@@ -37,7 +36,6 @@ public partial class InterfaceSelectionDialogViewModel : ObservableObject
 		_networkInterfaceService = networkInterfaceService;
 		_networkStateService = networkStateService;
 		_dialogService = dialogService;
-		_dispatcherService = dispatcherService;
 
 		AvailableInterfaces = [];
 		FillAvailableInterfaces();

@@ -17,7 +17,6 @@ namespace ViewModels.DialogsAndWindows;
 public partial class OrganiseDevicesDialogViewModel : ObservableObject, IOrganiseDevicesDialogViewModel
 {
 	private readonly IDeviceSystemService _deviceSystemService;
-	private readonly IDevicesService _devicesService;
 	private readonly IGenericDialogService<IOrganiseDevicesDialogViewModel> _dialogService;
 
 	[ObservableProperty]
@@ -35,7 +34,6 @@ public partial class OrganiseDevicesDialogViewModel : ObservableObject, IOrganis
 		IDispatcherService dispatcherService)
 	{
 		_deviceSystemService = deviceSystemService;
-		_devicesService = devicesService;
 		_dialogService = dialogService;
 
 		Systems = new ObservableCollection<DeviceSystem>(deviceSystemService.AvailableSystems);

@@ -194,23 +194,7 @@ namespace ViewModels.Network
             else
             {
                 var errorType = _diagramService.SelectedErrorType.Value;
-                // An interconnected-network error is a single flag, not per device. It shows as a
-                // count of 1 on both networks when set and 0 when not.
-                if (errorType == ErrorType.InterconnectedNetwork)
-                {
-                    var hasInterconnectedNetworkError = _diagramService.HasInterconnectedNetworkError ? 1 : 0;
-                    TotalPrimaryErrorsCount = hasInterconnectedNetworkError;
-                    TotalSecondaryErrorsCount = hasInterconnectedNetworkError;
-                }
-                else
-                {
-                    // Each count includes entities that have the error in that network's context
-                    // or in the global context.
-                    var primaryErrorCount = _errorCountersService.GetNumberOfEntitiesWithError(errorType, ErrorContext.PrimaryInterface, ErrorContext.Device);
-                    var errorCount = _errorCountersService.GetNumberOfEntitiesWithError(errorType, ErrorContext.SecondaryInterface, ErrorContext.Device);
-                    TotalPrimaryErrorsCount = primaryErrorCount;
-                    TotalSecondaryErrorsCount = errorCount;
-                }
+                (TotalPrimaryErrorsCount, TotalSecondaryErrorsCount) = NetworkErrorsViewModel.CountErrors(_errorCountersService, _diagramService, errorType);
             }
         }
 

@@ -15,9 +15,7 @@ public partial class NetworkErrorsViewModel : ObservableObject, INetworkErrorsVi
 {
 	private readonly IErrorCountersService _errorCountersService;
 	private readonly INetworkDiagramService _networkDiagramService;
-	private readonly IDispatcherService _dispatcherService;
 	private readonly IAppSettingsService _settingsService;
-	private readonly ILocalizationService _localizationService;
 
 	[ObservableProperty]
 	[NotifyPropertyChangedFor(nameof(CurrentErrorDescription))]
@@ -40,9 +38,7 @@ public partial class NetworkErrorsViewModel : ObservableObject, INetworkErrorsVi
 	{
 		_errorCountersService = errorCountersService;
 		_networkDiagramService = networkDiagramService;
-		_dispatcherService = dispatcherService;
 		_settingsService = settingsService;
-		_localizationService = localizationService;
 
 		Errors = new ObservableCollection<NetworkErrorItem>(Enum.GetValues<ErrorType>().Select(t => new NetworkErrorItem(
 			t,
@@ -121,20 +117,27 @@ public partial class NetworkErrorsViewModel : ObservableObject, INetworkErrorsVi
 	private void InvalidateCounts()
 	{
 		foreach (var item in Errors)
-		{
-			if (item.ErrorType == ErrorType.InterconnectedNetwork)
-			{
-				var interconnected = _networkDiagramService.HasInterconnectedNetworkError ? 1 : 0;
-				item.PrimaryErrorsCount = interconnected;
-				item.SecondaryErrorsCount = interconnected;
-			}
-			else
-			{
-				item.PrimaryErrorsCount = _errorCountersService.GetNumberOfEntitiesWithError(item.ErrorType, ErrorContext.PrimaryInterface, ErrorContext.Device);
-				item.SecondaryErrorsCount = _errorCountersService.GetNumberOfEntitiesWithError(item.ErrorType, ErrorContext.SecondaryInterface, ErrorContext.Device);
-			}
-		}
+			(item.PrimaryErrorsCount, item.SecondaryErrorsCount) = CountErrors(_errorCountersService, _networkDiagramService, item.ErrorType);
 
 		TotalErrorsCount = Errors.Sum(e => e.TotalErrorsCount);
+	}
+
+	/// <summary>
+	/// The number of entities with the error on the primary and on the secondary network.
+	/// </summary>
+	internal static (int Primary, int Secondary) CountErrors(IErrorCountersService errorCountersService, INetworkDiagramService diagramService, ErrorType errorType)
+	{
+		// An interconnected-network error is a single flag, not per device. It shows as a
+		// count of 1 on both networks when set and 0 when not.
+		if (errorType == ErrorType.InterconnectedNetwork)
+		{
+			var hasInterconnectedNetworkError = diagramService.HasInterconnectedNetworkError ? 1 : 0;
+			return (hasInterconnectedNetworkError, hasInterconnectedNetworkError);
+		}
+
+		// Each count includes entities that have the error in that network's context
+		// or in the global context.
+		return (errorCountersService.GetNumberOfEntitiesWithError(errorType, ErrorContext.PrimaryInterface, ErrorContext.Device),
+			errorCountersService.GetNumberOfEntitiesWithError(errorType, ErrorContext.SecondaryInterface, ErrorContext.Device));
 	}
 }

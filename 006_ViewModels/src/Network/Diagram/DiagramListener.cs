@@ -9,9 +9,4 @@ public class DiagramListener : DiagramEntity
 		: base(device, avbInterfaceIndex, deviceSystemService)
 	{
 	}
-
-	protected DiagramListener(DiagramListener other)
-		: base(other)
-	{
-	}
 }

@@ -9,9 +9,4 @@ public class DiagramTalker : DiagramEntity
 		: base(device, avbInterfaceIndex, deviceSystemService)
 	{
 	}
-
-	protected DiagramTalker(DiagramTalker other)
-		: base(other)
-	{
-	}
 }
