@@ -8,6 +8,7 @@ using Avalonia.Markup.Xaml;
 using Avalonia.Media;
 using Model.SystemId;
 using TelbeVo.Controls.Common;
+using TelbeVo.Converters;
 
 namespace TelbeVo.Controls.MainWindow;
 
@@ -27,15 +28,12 @@ public partial class AppMenuBar : UserControl
     /// <summary>
     /// True when the bound enum value equals the parameter; setting true writes the parameter back.
     /// </summary>
-    private static IValueConverter CreateEnumToBoolConverter() => new FuncValueConverter<object?, object?, bool>(
-        (value, parameter) => Equals(value, parameter),
-        (isChecked, parameter) => isChecked ? parameter : BindingOperations.DoNothing);
+    private static IValueConverter CreateEnumToBoolConverter() => new IsEqualEnumConverter();
 
     /// <summary>
     /// A system's name; no system (all devices) shows the parameter.
     /// </summary>
-    private static IValueConverter CreateSystemNameConverter() =>
-        new FuncValueConverter<DeviceSystem?, object?, string?>((system, parameter) => system?.Name ?? parameter as string);
+    private static IValueConverter CreateSystemNameConverter() => new SystemNameConverter();
 
     private static IBrush CreateMenuFlyoutPresenterBackground() => Brushes.White;
 

@@ -30,7 +30,7 @@ public partial class StreamOutput : UserControl
 
             var cornerBinding = new MultiBinding
             {
-                Converter = (IMultiValueConverter)Avalonia.Application.Current!.FindResource("StreamCornerConverter"),
+                Converter = (IMultiValueConverter)StaticResource("StreamCornerConverter"),
                 ConverterParameter = "Right"
             };
             // The empty binding passes the item itself so the converter can place it against the
@@ -78,7 +78,7 @@ public partial class StreamOutput : UserControl
             // from the stored value.
             indexText.Bind(TextBlock.TextProperty, new Binding("Number")
             {
-                Converter = (IValueConverter)Avalonia.Application.Current!.FindResource("MathAddConverter"),
+                Converter = (IValueConverter)StaticResource("MathAddConverter"),
                 StringFormat = "{0}"
             });
             indexText.Classes.Add("ExpandedNumber");
@@ -130,7 +130,7 @@ public partial class StreamOutput : UserControl
             // but without isSignalPresent, so only Unknown hides it.
             signaling.BindClass("isSignalPresent", new Binding("SignalPresence")
             {
-                Converter = (IValueConverter)Avalonia.Application.Current!.FindResource("IsEqualEnumConverter"),
+                Converter = (IValueConverter)StaticResource("IsEqualEnumConverter"),
                 ConverterParameter = global::ViewModels.Routing.SignalingValue.SignalPresent
             }, null);
 
@@ -142,7 +142,7 @@ public partial class StreamOutput : UserControl
             };
             visibilityBinding.Bindings.Add(new Binding("SignalPresence")
             {
-                Converter = (IValueConverter)Avalonia.Application.Current!.FindResource("IsNotEqualEnumConverter"),
+                Converter = (IValueConverter)StaticResource("IsNotEqualEnumConverter"),
                 ConverterParameter = global::ViewModels.Routing.SignalingValue.NotSupported
             });
             visibilityBinding.Bindings.Add(new Binding("AssociatedChannel")
