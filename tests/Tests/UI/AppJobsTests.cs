@@ -44,29 +44,6 @@ public class AppJobsTests(ServiceFixture service)
         return services;
     }
 
-    private static async Task Stop(ServiceProvider services)
-    {
-        var devices = services.GetRequiredService<IDevicesService>();
-        var loaded = devices.GetDevices().Select(d => d.EntityId).ToList();
-        if (loaded.Count > 0)
-        {
-            await devices.UnloadVirtualEntities(loaded);
-            HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 0);
-        }
-        ((IStartableService)services.GetRequiredService<IServicesManager>()).StopListening();
-        services.Dispose();
-    }
-
-    private static async Task<IDevicesService> LoadSample(IServiceProvider services)
-    {
-        var devices = services.GetRequiredService<IDevicesService>();
-        await devices.LoadVirtualEntities(Sample);
-        HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 4);
-        return devices;
-    }
-
-    private static AppMenuBarViewModel Menu(IServiceProvider services) => (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
-
     private static IEnumerable<string?> Texts(Visual root) => root.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text);
 
     [AvaloniaFact]
@@ -89,7 +66,7 @@ public class AppJobsTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -103,7 +80,7 @@ public class AppJobsTests(ServiceFixture service)
             HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
             var switching = appState.ToggleOnlineModeAsync();
             HeadlessApp.WaitUntil(() => switching.IsCompleted && appState.IsOfflineMode, 20000);
-            await LoadSample(services);
+            await HeadlessApp.LoadSample(services);
 
             var window = TelbeVo.App.Current.MainWindow!;
             var mainVm = (MainWindowViewModel)window.DataContext!;
@@ -118,7 +95,7 @@ public class AppJobsTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -131,7 +108,7 @@ public class AppJobsTests(ServiceFixture service)
             var appState = services.GetRequiredService<IMainAppStateService>();
             var devices = services.GetRequiredService<IDevicesService>();
             var networkTab = services.GetRequiredService<INetworkMainTabViewModel>();
-            var menu = Menu(services);
+            var menu = HeadlessApp.Menu(services);
             HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
 
             var offline = menu.ToggleOnlineModeCommand.ExecuteAsync(null);
@@ -159,7 +136,7 @@ public class AppJobsTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -171,8 +148,8 @@ public class AppJobsTests(ServiceFixture service)
         PickedFile.Install(TelbeVo.App.Current.MainWindow!, file);
         try
         {
-            await LoadSample(services);
-            var export = Menu(services).ExportCommand.ExecuteAsync(null);
+            await HeadlessApp.LoadSample(services);
+            var export = HeadlessApp.Menu(services).ExportCommand.ExecuteAsync(null);
             HeadlessApp.WaitUntil(() => export.IsCompleted, 20000);
 
             Assert.True(File.Exists(file));
@@ -182,7 +159,7 @@ public class AppJobsTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -193,8 +170,8 @@ public class AppJobsTests(ServiceFixture service)
         PickedFile.Install(TelbeVo.App.Current.MainWindow!, Sample);
         try
         {
-            await LoadSample(services);
-            var import = Menu(services).ImportCommand.ExecuteAsync(null);
+            await HeadlessApp.LoadSample(services);
+            var import = HeadlessApp.Menu(services).ImportCommand.ExecuteAsync(null);
 
             var dialog = HeadlessApp.WaitForWindow<ImportDialog>();
             var vm = (ImportDialogViewModel)dialog.DataContext!;
@@ -211,7 +188,7 @@ public class AppJobsTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -220,7 +197,7 @@ public class AppJobsTests(ServiceFixture service)
     {
         using var services = HeadlessApp.Compose();
         services.GetRequiredService<IColorModeService>().Init();
-        var menu = Menu(services);
+        var menu = HeadlessApp.Menu(services);
         var window = TelbeVo.App.Current.MainWindow!;
 
         menu.ColorMode = ColorMode.Dark;
@@ -238,7 +215,7 @@ public class AppJobsTests(ServiceFixture service)
         var services = await StartApp();
         try
         {
-            Menu(services).DebugCommand.Execute(null);
+            HeadlessApp.Menu(services).DebugCommand.Execute(null);
             var window = HeadlessApp.WaitForWindow<DebugWindow>();
             window.FindControl<TextBox>("xe_TextBox_NetworkStateFile")!.Text = Sample;
             Button Button(string content) => window.GetVisualDescendants().OfType<Button>().Single(b => b.Content as string == content);
@@ -256,7 +233,7 @@ public class AppJobsTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -275,14 +252,14 @@ public class AppJobsTests(ServiceFixture service)
             var settings = services.GetRequiredService<IAppSettingsService>();
             settings.ShowPreviewFeatures = !settings.ShowPreviewFeatures;
 
-            Menu(services).ExitApplicationCommand.Execute(null);
+            HeadlessApp.Menu(services).ExitApplicationCommand.Execute(null);
             HeadlessApp.WaitUntil(() => shutdownRequested);
             Assert.False(window.IsVisible);
             HeadlessApp.WaitUntil(() => new AppSettingsFileService().LoadSettings().ShowPreviewFeatures == settings.ShowPreviewFeatures);
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 }

@@ -6,7 +6,10 @@ using Avalonia.Headless;
 using Avalonia.Input;
 using Avalonia.Threading;
 using Microsoft.Extensions.DependencyInjection;
+using Model;
+using Model.Controller;
 using TelbeVo;
+using ViewModels.MainWindow;
 using Xunit;
 
 [assembly: AvaloniaTestApplication(typeof(Tests.UI.HeadlessApp))]
@@ -101,4 +104,33 @@ public static class HeadlessApp
         window.MouseUp(center, MouseButton.Left);
         Dispatcher.UIThread.RunJobs();
     }
+
+    /// <summary>
+    /// Unloads the devices the app still shows, then stops the app's model services.
+    /// </summary>
+    public static async Task Stop(ServiceProvider services)
+    {
+        var devices = services.GetRequiredService<IDevicesService>();
+        var loaded = devices.GetDevices().Select(d => d.EntityId).ToList();
+        if (loaded.Count > 0)
+        {
+            await devices.UnloadVirtualEntities(loaded);
+            WaitUntil(() => devices.GetDevices().Count == 0);
+        }
+        ((IStartableService)services.GetRequiredService<IServicesManager>()).StopListening();
+        services.Dispose();
+    }
+
+    /// <summary>
+    /// Loads the sample network state through the app and waits until it shows its four devices.
+    /// </summary>
+    public static async Task<IDevicesService> LoadSample(IServiceProvider services)
+    {
+        var devices = services.GetRequiredService<IDevicesService>();
+        await devices.LoadVirtualEntities(Tests.Service.ServiceFixture.DataFile("sample-network-state.json"));
+        WaitUntil(() => devices.GetDevices().Count == 4);
+        return devices;
+    }
+
+    public static AppMenuBarViewModel Menu(IServiceProvider services) => (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
 }

@@ -37,27 +37,6 @@ public class DialogsServiceTests(ServiceFixture service)
         return services;
     }
 
-    private static async Task Stop(ServiceProvider services)
-    {
-        var devices = services.GetRequiredService<IDevicesService>();
-        var loaded = devices.GetDevices().Select(d => d.EntityId).ToList();
-        if (loaded.Count > 0)
-        {
-            await devices.UnloadVirtualEntities(loaded);
-            HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 0);
-        }
-        ((IStartableService)services.GetRequiredService<IServicesManager>()).StopListening();
-        services.Dispose();
-    }
-
-    private static async Task<IReadOnlyList<IDevice>> LoadSample(IServiceProvider services)
-    {
-        var devices = services.GetRequiredService<IDevicesService>();
-        await devices.LoadVirtualEntities(ServiceFixture.DataFile("sample-network-state.json"));
-        HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 4);
-        return devices.GetDevices();
-    }
-
     [AvaloniaFact]
     public async Task U9_LoadOfflineNetworkState_ListsTheFilesDevices_AndApplyLoadsThem()
     {
@@ -79,7 +58,7 @@ public class DialogsServiceTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -89,7 +68,7 @@ public class DialogsServiceTests(ServiceFixture service)
         var services = await StartApp();
         try
         {
-            await LoadSample(services);
+            await HeadlessApp.LoadSample(services);
             var connections = services.GetRequiredService<IStreamConnectionsService>();
             var menu = (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
             HeadlessApp.WaitUntil(() => menu.RemoveAllAudioStreamConnectionsCommand.CanExecute(null));
@@ -105,7 +84,7 @@ public class DialogsServiceTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -115,7 +94,7 @@ public class DialogsServiceTests(ServiceFixture service)
         var services = await StartApp();
         try
         {
-            await LoadSample(services);
+            await HeadlessApp.LoadSample(services);
             var systems = services.GetRequiredService<IDeviceSystemService>();
             var menu = (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
             var shown = menu.OrganiseDevicesCommand.ExecuteAsync(null);
@@ -140,7 +119,7 @@ public class DialogsServiceTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -150,7 +129,7 @@ public class DialogsServiceTests(ServiceFixture service)
         var services = await StartApp();
         try
         {
-            var devices = (await LoadSample(services)).Where(d => d.Name.StartsWith("Stage Box")).Select(d => new ObservableDevice(d)).ToList();
+            var devices = (await HeadlessApp.LoadSample(services)).GetDevices().Where(d => d.Name.StartsWith("Stage Box")).Select(d => new ObservableDevice(d)).ToList();
             var upgrade = services.GetRequiredService<IFirmwareUpgradeDialogService>();
             var shown = upgrade.ShowDialog(devices, "/tmp/firmware.bin", new byte[4096]);
 
@@ -167,7 +146,7 @@ public class DialogsServiceTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -202,7 +181,7 @@ public class DialogsServiceTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 
@@ -212,7 +191,7 @@ public class DialogsServiceTests(ServiceFixture service)
         var services = await StartApp();
         try
         {
-            await LoadSample(services);
+            await HeadlessApp.LoadSample(services);
             var appState = services.GetRequiredService<IMainAppStateService>();
             HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
 
@@ -237,7 +216,7 @@ public class DialogsServiceTests(ServiceFixture service)
         }
         finally
         {
-            await Stop(services);
+            await HeadlessApp.Stop(services);
         }
     }
 }

@@ -29,8 +29,6 @@ namespace Tests.UI.Dialogs;
 /// </summary>
 public class DialogsTests
 {
-    private static AppMenuBarViewModel Menu(IServiceProvider services) => (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
-
     [AvaloniaFact]
     public void U6_OnlineModeExitPrompt_ListsItsChoices_AndKeepReportsCopy_AndDisconnectionNoticeShows()
     {
@@ -99,7 +97,7 @@ public class DialogsTests
     public void U18_About_ShowsTheAppAndItsLicences_WhichShipWithTheApp()
     {
         using var services = HeadlessApp.Compose();
-        var shown = Menu(services).AboutCommand.ExecuteAsync(null);
+        var shown = HeadlessApp.Menu(services).AboutCommand.ExecuteAsync(null);
 
         var dialog = HeadlessApp.WaitForWindow<AboutDialog>();
         Assert.True(dialog.FindControl<Control>("xe_AboutPage")!.IsVisible);
@@ -122,7 +120,7 @@ public class DialogsTests
     public async Task U19_Feedback_TakesTheForm_AndSendingNeedsTheFeedbackEndpoint()
     {
         using var services = HeadlessApp.Compose();
-        var shown = Menu(services).SendFeedbackCommand.ExecuteAsync(null);
+        var shown = HeadlessApp.Menu(services).SendFeedbackCommand.ExecuteAsync(null);
 
         var dialog = HeadlessApp.WaitForWindow<UserFeedbackDialog>();
         var viewModel = (UserFeedbackDialogViewModel)dialog.DataContext!;
@@ -145,7 +143,7 @@ public class DialogsTests
         var survey = services.GetRequiredService<ISurveyService>();
         services.GetRequiredService<ITeachingTipsService>().Dismiss(TeachingTip.SaveLoadGeneral);
         survey.PushBackSurvey(0);
-        var menuBar = new AppMenuBar { DataContext = Menu(services) };
+        var menuBar = new AppMenuBar { DataContext = HeadlessApp.Menu(services) };
         var window = new Window { Content = menuBar, Width = 1200, Height = 200 };
         window.Show();
 
@@ -164,7 +162,7 @@ public class DialogsTests
         var guide = services.GetRequiredService<IUserGuideService>();
         using var log = new LogRecorder();
 
-        Menu(services).HelpCommand.Execute(null);
+        HeadlessApp.Menu(services).HelpCommand.Execute(null);
         foreach (var section in Enum.GetValues<UserGuideSection>())
             guide.OpenUserGuide(section);
 
@@ -178,7 +176,7 @@ public class DialogsTests
         using var services = HeadlessApp.Compose();
         var tips = services.GetRequiredService<ITeachingTipsService>();
         ((TeachingTipsService)tips).DebugResetTeachingTips();
-        var menuBar = new AppMenuBar { DataContext = Menu(services) };
+        var menuBar = new AppMenuBar { DataContext = HeadlessApp.Menu(services) };
         var window = new Window { Content = menuBar, Width = 1200, Height = 200 };
         window.Show();
 

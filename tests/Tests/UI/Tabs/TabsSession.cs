@@ -54,7 +54,7 @@ public sealed class TabsSession : IDisposable
         var session = new TabsSession(service);
         session.WaitForMessageCenterSubscription();
         session._discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
-        var entities = WithoutUiContext(() => service.Load(session._discovery, ServiceFixture.DataFile("sample-network-state.json"), 4).Result);
+        var entities = WithoutUiContext(() => service.LoadSample(session._discovery).Result);
         session._entities.AddRange(entities);
         return session;
     }
