@@ -155,14 +155,9 @@ public class EntityCommandsTests(ServiceFixture service)
         offline.SetNewAddressForAdapters($"http://127.0.0.1:{endpoint.Port}");
         using (var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(offline.ControllerAdapter))
         {
-            await offline.ControllerAdapter.LoadVirtualEntities(File.ReadAllBytes(ServiceFixture.DataFile("sample-network-state.json")));
-            var entities = new List<EntityOnlineEventDto>();
-            while (entities.Count < 4)
-                entities.Add(discovery.WaitFor(e => e.EntityOnlineEvent is { } o && entities.All(x => x.Id != o.Id)).EntityOnlineEvent!);
+            var entities = await service.Load(discovery, ServiceFixture.DataFile("sample-network-state.json"), 4, offline.ControllerAdapter);
             Assert.Equal(ServiceFixture.SampleEntityNames.Order(), entities.Select(e => e.Name).Order());
-            await offline.ControllerAdapter.UnloadVirtualEntities(entities.Select(e => e.Id));
-            foreach (var entity in entities)
-                discovery.WaitFor(e => e.EntityOfflineEvent?.Id == entity.Id);
+            await service.Unload(discovery, entities, offline.ControllerAdapter);
         }
 
         using var busy = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, endpoint.Port + 1);

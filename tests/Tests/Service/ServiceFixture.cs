@@ -90,11 +90,12 @@ public sealed class ServiceFixture : IDisposable
         => Load(discovery, DataFile("sample-network-state.json"), SampleEntityNames.Length);
 
     /// <summary>
-    /// Loads a network-state file as the UI does and waits until its entities are discovered.
+    /// Loads a network-state file as the UI does (through the main server's controller unless another is
+    /// given) and waits until its entities are discovered.
     /// </summary>
-    public async Task<List<EntityOnlineEventDto>> Load(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, string file, int count)
+    public async Task<List<EntityOnlineEventDto>> Load(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, string file, int count, IControllerAdapter? controller = null)
     {
-        await Adapters.ControllerAdapter.LoadVirtualEntities(File.ReadAllBytes(file));
+        await (controller ?? Adapters.ControllerAdapter).LoadVirtualEntities(File.ReadAllBytes(file));
         // The service may report an entity twice (its snapshot of a new subscription and the live event).
         var online = new List<EntityOnlineEventDto>();
         while (online.Count < count)
@@ -102,9 +103,9 @@ public sealed class ServiceFixture : IDisposable
         return online;
     }
 
-    public async Task Unload(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, IEnumerable<EntityOnlineEventDto> entities)
+    public async Task Unload(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, IEnumerable<EntityOnlineEventDto> entities, IControllerAdapter? controller = null)
     {
-        await Adapters.ControllerAdapter.UnloadVirtualEntities(entities.Select(e => e.Id), false);
+        await (controller ?? Adapters.ControllerAdapter).UnloadVirtualEntities(entities.Select(e => e.Id), false);
         foreach (var entity in entities)
             discovery.WaitFor(e => e.EntityOfflineEvent?.Id == entity.Id);
     }
