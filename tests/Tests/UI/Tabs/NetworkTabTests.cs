@@ -14,8 +14,8 @@ namespace Tests.UI.Tabs;
 
 /// <summary>
 /// U5 Network tab on the sample network state: the diagram laid out by the layout service with a
-/// box per device, find device (found: selected; not found: the notice), and the vendor table
-/// resource the diagram service reads.
+/// box per device and a line from each to the switch on its gPTP path, find device (found: selected;
+/// not found: the notice), and the vendor table resource the diagram service reads.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class NetworkTabTests(ServiceFixture service)
@@ -35,6 +35,7 @@ public class NetworkTabTests(ServiceFixture service)
 
         HeadlessApp.WaitUntil(() => diagram.LayoutDefinition?.ItemsLayout.Count(i => i.Item is DiagramEntity) == 4);
         HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<ToggleButton>().Count(b => b.DataContext is DiagramEntity) == 4);
+        Assert.Equal(4, diagram.LayoutDefinition!.EdgesLayout.Count(e => e is { OriginDevice: DiagramEntity, TargetDevice: DiagramSwitch }));
 
         tab.FindControl<TextBox>("xe_FindName")!.Text = "no such device";
         window.Click(tab.FindControl<Button>("xe_FindDevice")!);
