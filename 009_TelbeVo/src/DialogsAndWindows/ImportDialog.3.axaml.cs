@@ -153,25 +153,25 @@ public partial class ImportDialog : DragableWindow
         var differentDeviceTypeLabel = new TextBlock();
         differentDeviceTypeLabel.Classes.Add("ErrorText");
         differentDeviceTypeLabel.Classes.Add("DifferentDeviceTypeLabel");
-        differentDeviceTypeLabel.Bind(Visual.IsVisibleProperty, new Binding("IsDifferentDeviceType"));
+        differentDeviceTypeLabel.Bind(Visual.IsVisibleProperty, new Binding("IsDeviceTypeMismatch"));
         errorPanel.Children.Add(differentDeviceTypeLabel);
 
         var differentNetworkModelLabel = new TextBlock();
         differentNetworkModelLabel.Classes.Add("ErrorText");
         differentNetworkModelLabel.Classes.Add("DifferentNetworkModelLabel");
-        differentNetworkModelLabel.Bind(Visual.IsVisibleProperty, new Binding("IsDifferentNetworkModel"));
+        differentNetworkModelLabel.Bind(Visual.IsVisibleProperty, new Binding("IsRedundantModelMismatch"));
         errorPanel.Children.Add(differentNetworkModelLabel);
 
         var errorLabel = new TextBlock();
         errorLabel.Classes.Add("ErrorText");
         errorLabel.BindClass("ErrorLabel", new Binding("IsError"), null!);
-        errorLabel.BindClass("UnboundTalkersLabel", new Binding("HasUnboundTalkers"), null!);
+        errorLabel.BindClass("UnboundTalkersLabel", new Binding("HasUnboundTalkersIds"), null!);
         // This label is shown when either flag is set; its class decides which message style
         // applies.
         errorLabel.Bind(Visual.IsVisibleProperty, new MultiBinding
         {
             Converter = BoolConverters.Or,
-            Bindings = { new Binding("HasUnboundTalkers"), new Binding("IsError") }
+            Bindings = { new Binding("HasUnboundTalkersIds"), new Binding("IsError") }
         });
         errorPanel.Children.Add(errorLabel);
         grid.Children.Add(errorPanel);

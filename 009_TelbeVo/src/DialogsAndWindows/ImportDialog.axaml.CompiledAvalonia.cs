@@ -246,25 +246,25 @@ public partial class ImportDialog : DragableWindow {
                 Classes = {
                     "ErrorText",
                     "DifferentDeviceTypeLabel"},
-                [!Visual.IsVisibleProperty] = new Binding("DifferentDeviceType")
+                [!Visual.IsVisibleProperty] = new Binding("IsDeviceTypeMismatch")
             });
             errorPanel.Children.Add(new TextBlock() {
                 Classes = {
                     "ErrorText",
                     "DifferentNetworkModelLabel"},
-                [!Visual.IsVisibleProperty] = new Binding("DifferentNetworkModel")
+                [!Visual.IsVisibleProperty] = new Binding("IsRedundantModelMismatch")
             });
             var errorText = new TextBlock();
             errorPanel.Children.Add(errorText);
             errorText.Classes.Add("ErrorText");
             errorText.BindClass("ErrorLabel", new Binding("IsError"), null);
-            errorText.BindClass("UnboundTalkersLabel", new Binding("UnboundTalkersLabel"), null);
-            // This line shows when either UnboundTalkersLabel or IsError is true; the class
+            errorText.BindClass("UnboundTalkersLabel", new Binding("HasUnboundTalkersIds"), null);
+            // This line shows when either HasUnboundTalkersIds or IsError is true; the class
             // bindings pick which label text the styles apply.
             errorText[!Visual.IsVisibleProperty] = new MultiBinding() {
                 Converter = BoolConverters.Or,
                 Bindings = {
-                    new Binding("UnboundTalkersLabel"),
+                    new Binding("HasUnboundTalkersIds"),
                     new Binding("IsError")
                 }
             };

@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.ApplicationLifetimes;
@@ -168,6 +169,7 @@ public class AppJobsTests(ServiceFixture service)
     {
         var services = await StartApp();
         PickedFile.Install(TelbeVo.App.Current.MainWindow!, Sample);
+        var other = Path.Combine(Path.GetTempPath(), $"import-{Guid.NewGuid():N}.json");
         try
         {
             await HeadlessApp.LoadSample(services);
@@ -182,15 +184,30 @@ public class AppJobsTests(ServiceFixture service)
             Assert.True(vm.CanApply);
             // Each name shows twice: the saved device and its online target.
             HeadlessApp.WaitUntil(() => ServiceFixture.SampleEntityNames.All(n => Texts(dialog).Count(t => t == n) >= 2));
+            // The saved devices are the online ones: no row warns.
+            Assert.Equal(0, Warnings(dialog));
 
+            dialog.Close();
+            HeadlessApp.WaitUntil(() => import.IsCompleted);
+
+            // Stage Box 1 saved as another model: its saved row and its target row warn of it.
+            File.WriteAllText(other, new Regex("Stage Box 16").Replace(new Regex("0x00AA550000000001").Replace(File.ReadAllText(Sample), "0x00AA550000000009", 1), "Stage Box 32", 1));
+            PickedFile.Install(TelbeVo.App.Current.MainWindow!, other);
+            import = HeadlessApp.Menu(services).ImportCommand.ExecuteAsync(null);
+            dialog = HeadlessApp.WaitForWindow<ImportDialog>();
+            HeadlessApp.WaitUntil(() => Warnings(dialog) == 2);
             dialog.Close();
             HeadlessApp.WaitUntil(() => import.IsCompleted);
         }
         finally
         {
+            File.Delete(other);
             await HeadlessApp.Stop(services);
         }
     }
+
+    private static int Warnings(Visual root) => root.GetVisualDescendants().OfType<TextBlock>()
+        .Count(t => t.IsEffectivelyVisible && (t.Classes.Contains("DifferentDeviceTypeLabel") || t.Classes.Contains("DifferentNetworkModelLabel")));
 
     [AvaloniaFact]
     public void U23_ColourMode_SwitchesTheAppTheme_AndIsKeptInTheSettings()
