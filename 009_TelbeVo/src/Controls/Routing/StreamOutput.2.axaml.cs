@@ -312,7 +312,7 @@ public partial class StreamOutput : UserControl
                 new Style(x => x.Nesting().Name("xe_PresentationTimeButton"))
                 {
                     // The latency button's tooltip changes to the error hint while it carries the
-                    // Error class, which is bound to IsPresentationTimeError.
+                    // Error class, which is bound to IsPresentationTimeErrorSet.
                     Setters = { new Setter(ToolTip.TipProperty, AppResources.Routing_Matrix_LatencyButtonHint) },
                     Children =
                     {
@@ -474,19 +474,19 @@ public partial class StreamOutput : UserControl
                             StringFormat = AppResources.Routing_Matrix_ListenerDescription_Single,
                             Bindings =
                             {
-                                new Binding("Listeners[0].Listener.Name"),
-                                new Binding("Listeners[0].Stream.Name"),
+                                new Binding("ListenerStreamPairs[0].Listener.Name"),
+                                new Binding("ListenerStreamPairs[0].ListenerStream.CommonName"),
                             },
                         }),
                     },
                 },
                 new Style(x => x.Nesting().Descendant().OfType<Button>().Name("Button_ShowSoloListenerButton"))
                 {
-                    Setters = { new Setter(Visual.IsVisibleProperty, new Binding("!Listeners[0].IsFromDifferentSystem")) },
+                    Setters = { new Setter(Visual.IsVisibleProperty, new Binding("!ListenerStreamPairs[0].IsFromDifferentSystem")) },
                 },
                 new Style(x => x.Nesting().Descendant().OfType<CircleItem>())
                 {
-                    Setters = { new Setter(Visual.IsVisibleProperty, new Binding("Listeners[0].IsFromDifferentSystem")) },
+                    Setters = { new Setter(Visual.IsVisibleProperty, new Binding("ListenerStreamPairs[0].IsFromDifferentSystem")) },
                 },
             },
         });
@@ -542,7 +542,7 @@ public partial class StreamOutput : UserControl
         nameScope.Register("Button_ShowSoloListenerButton", showListenerButton);
         showListenerButton.Bind(Button.CommandProperty, new Binding(ShowListenerCommandProperty.Name) { Source = this });
         // Passes the whole Listeners collection as the parameter, not only the first entry.
-        showListenerButton.Bind(Button.CommandParameterProperty, new Binding("Listeners"));
+        showListenerButton.Bind(Button.CommandParameterProperty, new Binding("ListenerStreamPairs"));
 
         var singleListener = new StackPanel
         {
@@ -580,7 +580,7 @@ public partial class StreamOutput : UserControl
             SelectionMode = DataTableSelectionMode.None,
             SortingIndex = 0,
         };
-        listenersTable.Bind(DataTable.ItemsSourceProperty, new Binding("Listeners"));
+        listenersTable.Bind(DataTable.ItemsSourceProperty, new Binding("ListenerStreamPairs"));
         // Filters show only while the toggle in the flyout title bar is checked.
         listenersTable.Bind(DataTable.ShowFiltersProperty, new Binding(ToggleIconButton.IsCheckedProperty.Name) { Source = filterButton });
         // One star-width column keyed, sorted and filtered by Name. SortingIndex 0 sorts by this
@@ -643,7 +643,7 @@ public partial class StreamOutput : UserControl
             VerticalAlignment = VerticalAlignment.Center,
             Margin = new Thickness(4, 0, 4, 0),
         };
-        presentationTime.Bind(TextBlock.TextProperty, new Binding("PresentationTimeText"));
+        presentationTime.Bind(TextBlock.TextProperty, new Binding("PresentationTime.FormattedString"));
         ToolTip.SetTip(presentationTime, AppResources.Routing_Matrix_LatencyValueHint);
 
         var presentationTimeOptions = new ItemsControl
@@ -657,7 +657,7 @@ public partial class StreamOutput : UserControl
         // Latency choices cannot be changed while the window has a pending operation. The button
         // below is disabled under the same condition.
         presentationTimeOptions.Bind(InputElement.IsEnabledProperty, NotPendingOperation());
-        presentationTimeOptions.Bind(ItemsControl.ItemsSourceProperty, new Binding("PresentationTimes"));
+        presentationTimeOptions.Bind(ItemsControl.ItemsSourceProperty, new Binding("PresentationTimeOptions"));
 
         var presentationTimeBorder = new Border
         {
@@ -684,7 +684,7 @@ public partial class StreamOutput : UserControl
             },
         };
         nameScope.Register("xe_PresentationTimeButton", presentationTimeButton);
-        presentationTimeButton.BindClass("Error", new Binding("IsPresentationTimeError"), null);
+        presentationTimeButton.BindClass("Error", new Binding("IsPresentationTimeErrorSet"), null);
         presentationTimeButton.Bind(InputElement.IsEnabledProperty, NotPendingOperation());
 
         return new StackPanel
@@ -727,12 +727,12 @@ public partial class StreamOutput : UserControl
                 Content = new Func<IServiceProvider, object>(BuildChannelItem),
             },
         };
-        channels.Bind(ItemsControl.ItemsSourceProperty, new Binding("Channels"));
+        channels.Bind(ItemsControl.ItemsSourceProperty, new Binding("StreamChannels"));
         return channels;
     }
 
     private static Binding ListenerCountBinding(IValueConverter converter, string description) =>
-        new Binding("Listeners.Count")
+        new Binding("ListenerStreamPairs.Count")
         {
             Converter = converter,
             ConverterParameter = description,

@@ -14,7 +14,7 @@ public partial class StreamOutput : UserControl
     {
         /// <summary>
         /// Builds the row template for one stream output; the data context is the stream item and
-        /// it must expose IsDistincted, Number, AssociatedChannel and SignalPresence.
+        /// it must expose IsDistincted, Index, ChannelItem and SignalingValue.
         /// </summary>
         public static object Build_10(global::System.IServiceProvider serviceProvider)
         {
@@ -74,9 +74,9 @@ public partial class StreamOutput : UserControl
             indexBox.Child = indexText;
             indexText.Name = "TextBlock_Index";
             nameScope.Register("TextBlock_Index", indexText);
-            // Number goes through MathAddConverter before display, so the shown index can differ
+            // Index goes through MathAddConverter before display, so the shown index can differ
             // from the stored value.
-            indexText.Bind(TextBlock.TextProperty, new Binding("Number")
+            indexText.Bind(TextBlock.TextProperty, new Binding("Index")
             {
                 Converter = (IValueConverter)StaticResource("MathAddConverter"),
                 StringFormat = "{0}"
@@ -95,9 +95,9 @@ public partial class StreamOutput : UserControl
             notMappedText.Classes.Add("ExpandedName");
             notMappedText.Classes.Add("WithToolTip");
             // The note and the channel name share column 1; the note is visible only while
-            // AssociatedChannel is null, and the name binding then yields nothing, so only one of
+            // ChannelItem is null, and the name binding then yields nothing, so only one of
             // them is seen.
-            notMappedText.Bind(Visual.IsVisibleProperty, new Binding("AssociatedChannel")
+            notMappedText.Bind(Visual.IsVisibleProperty, new Binding("ChannelItem")
             {
                 Converter = ObjectConverters.IsNull
             });
@@ -110,7 +110,7 @@ public partial class StreamOutput : UserControl
             grid.Children.Add(channelNameText);
             channelNameText.Name = "TextBlock_ChannelName";
             nameScope.Register("TextBlock_ChannelName", channelNameText);
-            channelNameText.Bind(TextBlock.TextProperty, new Binding("AssociatedChannel.Name"));
+            channelNameText.Bind(TextBlock.TextProperty, new Binding("ChannelItem.Name"));
             Grid.SetColumn(channelNameText, 1);
             channelNameText.Classes.Add("ExpandedName");
             channelNameText.Classes.Add("WithToolTip");
@@ -128,7 +128,7 @@ public partial class StreamOutput : UserControl
             signaling.Classes.Add("Signaling");
             // Presence only switches the style class; an absent signal keeps the indicator visible
             // but without isSignalPresent, so only Unknown hides it.
-            signaling.BindClass("isSignalPresent", new Binding("SignalPresence")
+            signaling.BindClass("isSignalPresent", new Binding("SignalingValue")
             {
                 Converter = (IValueConverter)StaticResource("IsEqualEnumConverter"),
                 ConverterParameter = global::ViewModels.Routing.SignalingValue.SignalPresent
@@ -140,12 +140,12 @@ public partial class StreamOutput : UserControl
             {
                 Converter = BoolConverters.And
             };
-            visibilityBinding.Bindings.Add(new Binding("SignalPresence")
+            visibilityBinding.Bindings.Add(new Binding("SignalingValue")
             {
                 Converter = (IValueConverter)StaticResource("IsNotEqualEnumConverter"),
                 ConverterParameter = global::ViewModels.Routing.SignalingValue.NotSupported
             });
-            visibilityBinding.Bindings.Add(new Binding("AssociatedChannel")
+            visibilityBinding.Bindings.Add(new Binding("ChannelItem")
             {
                 Converter = ObjectConverters.IsNotNull
             });

@@ -31,7 +31,7 @@ public partial class StreamOutput
         name.Bind(TextBlock.TextProperty, new MultiBinding
         {
             StringFormat = "{0} ({1})",
-            Bindings = { new Binding("Listener.Name"), new Binding("ListenerStream.Name") }
+            Bindings = { new Binding("Listener.Name"), new Binding("ListenerStream.CommonName") }
         });
         return new TemplateResult<Control>(name, new NameScope());
     }
@@ -43,7 +43,7 @@ public partial class StreamOutput
     private object BuildPresentationTimeItem(IServiceProvider? _)
     {
         var option = new RadioButton { GroupName = "PresentationTime", Margin = new Thickness(12, 4) };
-        option.Bind(ContentControl.ContentProperty, new Binding("PresentationTime"));
+        option.Bind(ContentControl.ContentProperty, new Binding("PresentationTime.FormattedString"));
         option.Bind(Avalonia.Controls.Primitives.ToggleButton.IsCheckedProperty, new Binding("IsChecked") { Mode = BindingMode.OneWay });
         option.Bind(IsEnabledProperty, new Binding("IsEnabled"));
         option.Click += PresentationTimeRadioButtonClicked;
