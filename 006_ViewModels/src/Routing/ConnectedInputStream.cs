@@ -15,6 +15,8 @@ namespace ViewModels.Routing;
 public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 {
 	private readonly IDeviceSystemService _deviceSystemService;
+	private readonly IDynamicMappingsService _mappingsService;
+	private readonly IAudioClustersService _audioClustersService;
 
 	[ObservableProperty]
 	private bool _isExpanded;
@@ -23,6 +25,7 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 	private bool _isDistincted;
 
 	[ObservableProperty]
+	[NotifyPropertyChangedFor(nameof(IsReadOnly))]
 	private bool _isFromDifferentSystem;
 
 	public ConnectedInputStream(
@@ -36,6 +39,8 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 		Listeners = listeners;
 		ConnectionDatas = connectionDatas;
 		_deviceSystemService = deviceSystemService;
+		_mappingsService = mappingsService;
+		_audioClustersService = audioClustersService;
 
 		var first = connectionDatas[0];
 		Index = first.ListenerStream!.Index;
@@ -46,7 +51,10 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 			: [];
 
 		UpdateIsFromDifferentSystem();
+		UpdateChannelNames();
 		deviceSystemService.SelectedSystemChanged += DeviceSystemService_SelectedSystemChanged;
+		mappingsService.OutputMappingsUpdated += TalkerChannels_Updated;
+		audioClustersService.OutputAudioClusterNameUpdated += TalkerChannels_Updated;
 	}
 
 	public IDevice[] Listeners { get; }
@@ -66,6 +74,16 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 	public ObservableOutputStream TalkerStream => ConnectionDatas[0].TalkerStream;
 
 	public string Name => $"{Talker.Name} - {TalkerStream.CommonName}";
+
+	/// <summary>
+	/// The talker, whose channel names the rows show and lead to.
+	/// </summary>
+	public IDevice Entity => Talker.CoreDevice;
+
+	/// <summary>
+	/// A talker from another system is not reached from here, so its channel names only show.
+	/// </summary>
+	public bool IsReadOnly => IsFromDifferentSystem;
 
 	public string ListenerStreamName => ConnectionDatas[0].ListenerStream!.CommonName ?? string.Empty;
 
@@ -89,6 +107,8 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 	public void Dispose()
 	{
 		_deviceSystemService.SelectedSystemChanged -= DeviceSystemService_SelectedSystemChanged;
+		_mappingsService.OutputMappingsUpdated -= TalkerChannels_Updated;
+		_audioClustersService.OutputAudioClusterNameUpdated -= TalkerChannels_Updated;
 	}
 
 	private void SetDistinction(bool header, int channelIndex)
@@ -102,6 +122,24 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 
 	private void UpdateIsFromDifferentSystem()
 		=> IsFromDifferentSystem = ConnectionDatas.Any(c => !_deviceSystemService.IsSelectedSystemContainsSystem(c.Talker.SystemInfo));
+
+	/// <summary>
+	/// Each channel is named after the talker's output cluster mapped to it (its default name while
+	/// it has none); an unmapped channel keeps no name and shows as not mapped.
+	/// </summary>
+	private void UpdateChannelNames()
+	{
+		var mappings = _mappingsService.GetDynamicOutputMappings(Talker.EntityId).Where(m => m.StreamIndex == TalkerStream.Index).ToList();
+		foreach (var channel in StreamChannels)
+		{
+			channel.Name = mappings.Where(m => m.StreamChannel == channel.Index).Select(m =>
+				_audioClustersService.GetOutputAudioClusterName(Talker.EntityId, (ushort)m.ClusterIndex) is { Length: > 0 } name
+					? name
+					: Talker.CoreDevice.OutputClusters.GetValueOrDefault(m.ClusterIndex)?.DefaultName).FirstOrDefault() ?? string.Empty;
+		}
+	}
+
+	private void TalkerChannels_Updated(object? sender, EventArgs e) => UpdateChannelNames();
 
 	private void DeviceSystemService_SelectedSystemChanged(object? sender, SelectedDeviceSystemChangedEventArgs e)
 		=> UpdateIsFromDifferentSystem();

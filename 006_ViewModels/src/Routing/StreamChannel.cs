@@ -17,7 +17,10 @@ public partial class StreamChannel(string name, int index) : ObservableObject
 	[ObservableProperty]
 	private ChannelItem? _channelItem;
 
-	public string Name { get; } = name;
+	[ObservableProperty]
+	private string _name = name;
+
+	public ChannelType ChannelType { get; set; }
 
 	public int Index { get; } = index;
 }

@@ -525,7 +525,7 @@ public partial class StreamInput : UserControl
             Bindings =
             {
                 new Binding("Talker.Name"),
-                new Binding("TalkerStream.Name")
+                new Binding("TalkerStream.CommonName")
             }
         });
 
@@ -589,7 +589,7 @@ public partial class StreamInput : UserControl
             ItemsPanel = new FuncTemplate<Panel>(CreateChannelsPanel),
             ItemTemplate = new FuncDataTemplate<global::ViewModels.Routing.StreamChannel>((_, _) => BuildStreamChannel(_uriContext))
         };
-        channelList.Bind(ItemsControl.ItemsSourceProperty, new Binding("Channels"));
+        channelList.Bind(ItemsControl.ItemsSourceProperty, new Binding("StreamChannels"));
         return channelList;
     }
 

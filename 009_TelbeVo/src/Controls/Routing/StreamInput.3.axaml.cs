@@ -72,7 +72,7 @@ public partial class StreamInput : UserControl
         signalingIndicator.Classes.Add("Signaling");
         // The dot takes its colour class only when the state is Present. It is shown only when the
         // state is not Unknown and preview features are on.
-        signalingIndicator.BindClass("isSignalPresent", new Binding("Signaling")
+        signalingIndicator.BindClass("isSignalPresent", new Binding("SignalingValue")
         {
             Converter = isEqualEnumConverter,
             ConverterParameter = SignalingValue.SignalPresent
@@ -82,7 +82,7 @@ public partial class StreamInput : UserControl
             Converter = BoolConverters.And,
             Bindings =
             {
-                new Binding("Signaling") { Converter = isNotEqualEnumConverter, ConverterParameter = SignalingValue.NotSupported },
+                new Binding("SignalingValue") { Converter = isNotEqualEnumConverter, ConverterParameter = SignalingValue.NotSupported },
                 new Binding("ShowPreviewFeatures") { RelativeSource = StreamInputAncestor() }
             }
         });
