@@ -1,7 +1,11 @@
 using Avalonia.Controls;
 using Avalonia.Headless.XUnit;
+using Avalonia.Interactivity;
 using Avalonia.VisualTree;
+using Model.StreamInfo;
+using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Routing;
+using TelbeVo.DialogsAndWindows;
 using TelbeVo.Controls.Routing.Matrix;
 using ViewModels.CommonObservables;
 using ViewModels.Routing;
@@ -12,8 +16,9 @@ namespace Tests.UI.Tabs;
 
 /// <summary>
 /// U4 Routing tab on the sample network state: a listener's connected streams as StreamInput cards
-/// beside its channel matrix (a click expands a block, then maps or unmaps a channel), and a talker's
-/// streams as StreamOutput cards.
+/// beside its channel matrix (a click expands a block, with labelled channel rows, then maps or unmaps
+/// a channel), and a talker's streams as StreamOutput cards that name their listener and set a
+/// presentation time.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class RoutingTabTests(ServiceFixture service)
@@ -43,10 +48,24 @@ public class RoutingTabTests(ServiceFixture service)
         var wasMapped = IsMapped();
         matrix.Click(square.Bounds.Center);
         HeadlessApp.WaitUntil(() => IsMapped() != wasMapped);
+        // The expanded listener stream labels each channel row with the talker channel it receives.
+        var input = tab.GetVisualDescendants().OfType<StreamInput>().First(s => s.DataContext == matrix.Pairs[0].DrawingStreamItem.CoreStreamItem);
+        HeadlessApp.WaitUntil(() => input.GetVisualDescendants().OfType<TextBlock>().Count(t => t.Classes.Contains("ExpandedName") && t.IsEffectivelyVisible && t.Text == "Main Ch") == 8);
 
         window.Click(tab.FindControl<RadioButton>("xe_ShowTalkers")!);
         tab.FindControl<ListBox>("xe_Talkers")!.SelectedItem = devices.Talkers.Single(d => d.Name == "Stage Box 1");
         HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<StreamOutput>().Count() == 2);
+        // The talker card names its one listener, and a presentation time chosen from its flyout
+        // reaches the service and comes back on the card.
+        var card = tab.GetVisualDescendants().OfType<StreamOutput>().First();
+        Assert.Equal("Amp Rack A (Main)", card.FindControl<TextBlock>("TextBlock_Subheader_ListenerName")!.Text);
+        var timeButton = card.FindControl<FlyoutButton>("xe_PresentationTimeButton")!;
+        window.Click(timeButton);
+        var oneMs = new PresentationTime(1_000_000).FormattedString;
+        var option = ((Control)timeButton.FlyoutContent!).GetVisualDescendants().OfType<RadioButton>().Single(r => (string?)r.Content == oneMs);
+        option.RaiseEvent(new RoutedEventArgs(Button.ClickEvent));
+        HeadlessApp.WaitForWindow<TorvimexDialog>().Click("xe_ButtonPrimary");
+        HeadlessApp.WaitUntil(() => card.GetVisualDescendants().OfType<TextBlock>().Any(t => t.Classes.Contains("PresentationTime") && t.Text == oneMs));
         Assert.False(tab.FindControl<DockPanel>("xe_ListenersMatrix")!.IsVisible);
         window.Close();
     }
