@@ -7,7 +7,6 @@ namespace ControllerServiceModel
     {
         NoError,
         Unknown,
-        ControllerOffline,
         AccessDenied,
         FileRead,
         IncompatibleDumpVersion,
@@ -24,6 +23,7 @@ namespace ControllerServiceModel
         OperationNotSupported,
         AtdecServerNotOnline,
         __InternalError,
+        ControllerOffline = AtdecServerNotOnline,
         None = NoError,
         __NoError = NoError,
     }

@@ -66,14 +66,20 @@ public class VirtualEntitiesTests(ServiceFixture service)
     }
 
     /// <summary>
-    /// The service tells a file it cannot parse by ParseError in its response (the adapter's Task
-    /// carries no result, so this reads the response through the generated client).
+    /// The service tells a load before an interface is chosen by ControllerNotOnline, a file it cannot
+    /// parse by ParseError in its response (the adapter's Task carries no result, so this reads the
+    /// response through the generated client).
     /// </summary>
     [Fact]
-    public async Task S5_UnparsableFileAnswersParseError_AndLoadsNothing()
+    public async Task S5_LoadWhileOfflineAnswersControllerNotOnline_UnparsableFileParseError_AndLoadsNothing()
     {
-        service.GoOnline();
         var client = new ElleLio.GRPC.Controller.ControllerClient(GrpcChannel.ForAddress(service.Adapters.OnlineAddress));
+        await service.Adapters.NetworkStateAdapter.SetNetworkInterfaces(new() { [0] = "" });
+        var sample = ByteString.CopyFrom(File.ReadAllBytes(ServiceFixture.DataFile("sample-network-state.json")));
+        var offline = await client.LoadVirtualEntitiesAsync(new LoadVirtualEntitiesRequest { Content = sample });
+        Assert.Equal(EntityLoadErrorType.ControllerNotOnline, offline.ErrorType);
+
+        service.GoOnline();
 
         var response = await client.LoadVirtualEntitiesAsync(new LoadVirtualEntitiesRequest { Content = ByteString.CopyFromUtf8("{ not json") });
 
