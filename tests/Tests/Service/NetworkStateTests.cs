@@ -18,7 +18,7 @@ public class NetworkStateTests(ServiceFixture service)
     /// The service executable as a user starts it (Program), stopped by Ctrl+C (SIGINT).
     /// </summary>
     [Fact]
-    public void S1_Start_ReadsSettings_ServesGrpc_WritesSettings_AndStopsOnCtrlC()
+    public void S1_Start_ReadsSettings_ServesGrpc_WritesSettings_AndStopsOnCtrlC_AndASecondOnItsPortExits()
     {
         var interfaceId = service.FirstEnabledInterface();
         var settingsFile = Path.Combine(Directory.CreateTempSubdirectory("svc").FullName, "settings.json");
@@ -39,6 +39,13 @@ public class NetworkStateTests(ServiceFixture service)
             Assert.Equal(interfaceId, (string?)written["PrimaryInterfaceId"]);
             Assert.Equal(40000, (int?)written["PrimaryProgId"]);
             Assert.True(written.ContainsKey("SecondaryProgId"));
+
+            // A second service on the same port reports the port and exits.
+            using var second = Process.Start(new ProcessStartInfo("dotnet", $"\"{program}\" --port {port} --settings \"{settingsFile}.2\"") { RedirectStandardError = true })!;
+            var exited = second.WaitForExit(30000);
+            if (!exited) second.Kill();
+            Assert.True(exited);
+            Assert.Contains($"127.0.0.1:{port}", second.StandardError.ReadToEnd());
         }
         finally
         {

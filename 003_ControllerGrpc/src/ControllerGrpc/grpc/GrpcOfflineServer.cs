@@ -38,7 +38,7 @@ namespace ControllerGrpc.grpc
             _logger.Info($"Starting offline gRPC server on {host}:{port}");
 
             //10 MB max message size
-            _grpcServer = new Server(new List<ChannelOption>() { new ChannelOption("grpc.max_receive_message_length", 10485760) });
+            _grpcServer = new Server(new List<ChannelOption>() { new ChannelOption("grpc.max_receive_message_length", 10485760), new ChannelOption("grpc.so_reuseport", 0) });
 
             // Insecure credentials, so this port carries plaintext traffic.
             _grpcServer.Ports.Add(new ServerPort(host, port, ServerCredentials.Insecure));

@@ -35,7 +35,7 @@ namespace ControllerGrpc.grpc
             _offlineServersManager = new OfflineServersManager(ctx.ControllerManager, host, port + 1);
 
             //64 MB max message size
-            _grpcServer = new Server(new List<ChannelOption>() { new ChannelOption("grpc.max_receive_message_length", 67108864) });
+            _grpcServer = new Server(new List<ChannelOption>() { new ChannelOption("grpc.max_receive_message_length", 67108864), new ChannelOption("grpc.so_reuseport", 0) });
 
             _grpcServer.Ports.Add(new ServerPort(host, port, ServerCredentials.Insecure));
 
