@@ -467,12 +467,12 @@ EXPORT void talvoto_controller_Controller_setConfiguration(void* self, void* ent
 			auto* e = c->find(id);
 			if (status == StatusSuccess && e && e->currentConfigurationIndex() != configurationIndex)
 			{
-				// The entity is enumerated again with its new configuration.
+				// The entity goes offline and is enumerated again with its new configuration.
 				c->notify(OnEntityOffline, e);
 				e->entityNode.dynamicModel.currentConfiguration = configurationIndex;
 				e->finalize();
 				c->refreshTalkerConnections(true);
-				c->notify(OnEntityOnline, e);
+				c->notifyOnlineWhenEnumerated(id);
 			}
 			invokeHandler(h, static_cast<void*>(e), status);
 		}, static_cast<void*>(new UniqueIdentifier(id)), configurationIndex);

@@ -3,7 +3,9 @@
 #include "controller.hpp"
 #include "store.hpp"
 #include <algorithm>
+#include <chrono>
 #include <functional>
+#include <thread>
 
 namespace stub
 {
@@ -148,6 +150,21 @@ void Controller::setEntityOnlineListener(void* key, std::function<void(uint64_t)
 		_onlineListeners[key] = std::move(listener);
 	else
 		_onlineListeners.erase(key);
+}
+
+void Controller::notifyOnlineWhenEnumerated(uint64_t entityID)
+{
+	// The enumeration runs on the controller's own thread and takes it a while, so the entity comes back
+	// online well after the command returned; not when the controller or the entity is gone by then.
+	std::thread([this, entityID] {
+		std::this_thread::sleep_for(std::chrono::milliseconds(500));
+		std::lock_guard lg(s_controllersMutex);
+		if (!s_controllers.count(this))
+			return;
+		std::lock_guard lm(_mutex);
+		if (auto* e = find(entityID))
+			notify(OnEntityOnline, e);
+	}).detach();
 }
 
 void Controller::removeVirtualEntity(uint64_t entityID)

@@ -125,6 +125,9 @@ public:
 	// Told of every entity that comes online (the automation controller re-applies what waits for it).
 	void setEntityOnlineListener(void* key, std::function<void(uint64_t)> listener);
 
+	// After a configuration change: tells the entity online once it is enumerated again, a while later.
+	void notifyOnlineWhenEnumerated(uint64_t entityID);
+
 private:
 	std::vector<ControllerObserver*> observersSnapshot();
 

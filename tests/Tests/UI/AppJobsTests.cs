@@ -5,6 +5,7 @@ using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Headless.XUnit;
 using Avalonia.Platform.Storage;
 using Avalonia.Styling;
+using Avalonia.Threading;
 using Avalonia.VisualTree;
 using Microsoft.Extensions.DependencyInjection;
 using Model;
@@ -71,7 +72,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U3_DevicesTab_ListsTheDevicesLoadedInOfflineMode()
+    public async Task U3_DevicesTab_ListsTheDevicesLoadedInOfflineMode_OnceAlsoAfterAConfigurationChange()
     {
         var services = await StartApp();
         try
@@ -92,6 +93,14 @@ public class AppJobsTests(ServiceFixture service)
             HeadlessApp.WaitUntil(() => window.GetVisualDescendants().OfType<DevicesMainTab>().Any(v => v.IsEffectivelyVisible));
             var view = window.GetVisualDescendants().OfType<DevicesMainTab>().Single();
             HeadlessApp.WaitUntil(() => ServiceFixture.SampleEntityNames.All(n => view.GetVisualDescendants().OfType<TextBox>().Any(t => t.Text == n)));
+
+            // A configuration change (Live to Studio) leaves one row per device.
+            var ampRack = devicesTab.Devices.Single(d => d.Name == "Amp Rack B");
+            await ampRack.SetConfiguration(ampRack.Configurations.Single(c => c.Index == 1));
+            HeadlessApp.WaitUntil(() => devicesTab.Devices.Any(d => d.Name == "Amp Rack B" && d.SelectedConfiguration?.Index == 1));
+            await Task.Delay(500);
+            Dispatcher.UIThread.RunJobs();
+            Assert.Equal(ServiceFixture.SampleEntityNames.Order(), devicesTab.Devices.Select(d => d.Name).Order());
         }
         finally
         {
