@@ -290,6 +290,36 @@ EXPORT uint64_t LocalizedStringMap_size(void* a0)
 	return static_cast<uint64_t>(static_cast<std::map<uint16_t, AvdeccFixedString>*>(a0)->size());
 }
 
+EXPORT unsigned int OptMsrpFailureCode_has_value(void* a0)
+{
+	return static_cast<OptInt*>(a0)->has_value();
+}
+
+EXPORT int32_t OptMsrpFailureCode_value(void* a0)
+{
+	if (!static_cast<OptInt*>(a0)->has_value()) { raise(Module::Avdecc, "bad optional access"); return {}; } return static_cast<int32_t>(**static_cast<OptInt*>(a0));
+}
+
+EXPORT unsigned int OptProbingStatus_has_value(void* a0)
+{
+	return static_cast<OptInt*>(a0)->has_value();
+}
+
+EXPORT int32_t OptProbingStatus_value(void* a0)
+{
+	if (!static_cast<OptInt*>(a0)->has_value()) { raise(Module::Avdecc, "bad optional access"); return {}; } return static_cast<int32_t>(**static_cast<OptInt*>(a0));
+}
+
+EXPORT unsigned int OptUInt32_has_value(void* a0)
+{
+	return static_cast<OptUInt32*>(a0)->has_value();
+}
+
+EXPORT uint32_t OptUInt32_value(void* a0)
+{
+	if (!static_cast<OptUInt32*>(a0)->has_value()) { raise(Module::Avdecc, "bad optional access"); return {}; } return static_cast<uint32_t>(**static_cast<OptUInt32*>(a0));
+}
+
 EXPORT unsigned int OptUInt64_has_value(void* a0)
 {
 	return static_cast<OptUInt64*>(a0)->has_value();
@@ -330,14 +360,54 @@ EXPORT uint32_t StreamInputCounters_getitem(void* a0, int32_t a1)
 	auto it = static_cast<CounterMap*>(a0)->find(static_cast<int>(a1)); if (it == static_cast<CounterMap*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return static_cast<uint32_t>(it->second);
 }
 
+EXPORT void StreamInputCounters_setitem(void* a0, int32_t a1, uint32_t a2)
+{
+	(*static_cast<CounterMap*>(a0))[static_cast<int>(a1)] = static_cast<uint32_t>(a2);
+}
+
 EXPORT uint64_t StreamInputCounters_size(void* a0)
 {
 	return static_cast<uint64_t>(static_cast<CounterMap*>(a0)->size());
 }
 
+EXPORT void* StreamInputNodeModelMap_create_iterator_begin(void* a0)
+{
+	return new std::map<uint16_t, StreamInputNodeModels>::iterator(static_cast<std::map<uint16_t, StreamInputNodeModels>*>(a0)->begin());
+}
+
+EXPORT void StreamInputNodeModelMap_destroy_iterator(void* a0, void* a1)
+{
+	delete static_cast<std::map<uint16_t, StreamInputNodeModels>::iterator*>(a1);
+}
+
+EXPORT uint16_t StreamInputNodeModelMap_get_next_key(void* a0, void* a1)
+{
+	auto& it = *static_cast<std::map<uint16_t, StreamInputNodeModels>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
+}
+
+EXPORT void* StreamInputNodeModelMap_getitem(void* a0, uint16_t a1)
+{
+	auto it = static_cast<std::map<uint16_t, StreamInputNodeModels>*>(a0)->find(static_cast<uint16_t>(a1)); if (it == static_cast<std::map<uint16_t, StreamInputNodeModels>*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return &it->second;
+}
+
 EXPORT uint64_t StreamInputNodeModelMap_size(void* a0)
 {
 	return static_cast<uint64_t>(static_cast<std::map<uint16_t, StreamInputNodeModels>*>(a0)->size());
+}
+
+EXPORT unsigned int StreamOutputCounters17221_ContainsKey(void* a0, int32_t a1)
+{
+	return static_cast<CounterMap*>(a0)->count(static_cast<int>(a1)) != 0;
+}
+
+EXPORT uint32_t StreamOutputCounters17221_getitem(void* a0, int32_t a1)
+{
+	auto it = static_cast<CounterMap*>(a0)->find(static_cast<int>(a1)); if (it == static_cast<CounterMap*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return static_cast<uint32_t>(it->second);
+}
+
+EXPORT void StreamOutputCounters17221_setitem(void* a0, int32_t a1, uint32_t a2)
+{
+	(*static_cast<CounterMap*>(a0))[static_cast<int>(a1)] = static_cast<uint32_t>(a2);
 }
 
 EXPORT unsigned int StreamOutputCountersCalvetro12_ContainsKey(void* a0, int32_t a1)
@@ -398,6 +468,11 @@ EXPORT int32_t StreamOutputCountersCalvetroSignalPresence_get_next_key(void* a0,
 EXPORT uint32_t StreamOutputCountersCalvetroSignalPresence_getitem(void* a0, int32_t a1)
 {
 	auto it = static_cast<CounterMap*>(a0)->find(static_cast<int>(a1)); if (it == static_cast<CounterMap*>(a0)->end()) { raise(Module::Avdecc, "key not found"); return {}; } return static_cast<uint32_t>(it->second);
+}
+
+EXPORT void StreamOutputCountersCalvetroSignalPresence_setitem(void* a0, int32_t a1, uint32_t a2)
+{
+	(*static_cast<CounterMap*>(a0))[static_cast<int>(a1)] = static_cast<uint32_t>(a2);
 }
 
 EXPORT uint64_t StreamOutputCountersCalvetroSignalPresence_size(void* a0)
@@ -480,6 +555,11 @@ EXPORT void delete_OptUInt32(void* a0)
 	delete static_cast<OptUInt32*>(a0);
 }
 
+EXPORT void delete_StreamInputCounters(void* a0)
+{
+	delete static_cast<CounterMap*>(a0);
+}
+
 EXPORT void delete_StreamOutputCounters17221(void* a0)
 {
 	delete static_cast<CounterMap*>(a0);
@@ -530,6 +610,11 @@ EXPORT void delete_talvoto_entity_model_StreamDynamicInfo(void* a0)
 	delete static_cast<StreamDynamicInfo*>(a0);
 }
 
+EXPORT void delete_talvoto_entity_model_StreamInputConnectionInfo(void* a0)
+{
+	delete static_cast<StreamInputConnectionInfo*>(a0);
+}
+
 EXPORT void* new_AvbInterfaceCounters__SWIG_0()
 {
 	return new CounterMap();
@@ -553,6 +638,11 @@ EXPORT void* new_EntityCapabilities()
 EXPORT void* new_OptUInt32__SWIG_1(uint32_t a0)
 {
 	return new OptUInt32(a0);
+}
+
+EXPORT void* new_StreamInputCounters__SWIG_0()
+{
+	return new CounterMap();
 }
 
 EXPORT void* new_TalkerCapabilities()
@@ -590,6 +680,11 @@ EXPORT void* new_talvoto_entity_model_StreamDynamicInfo__SWIG_0()
 	return new StreamDynamicInfo();
 }
 
+EXPORT void* new_talvoto_entity_model_StreamInputConnectionInfo__SWIG_0()
+{
+	return new StreamInputConnectionInfo();
+}
+
 EXPORT void* talvoto_entity_Entity_CommonInformation_entityCapabilities_get(void* a0)
 {
 	return fieldPtr(static_cast<Entity*>(a0)->entityCapabilities);
@@ -603,6 +698,11 @@ EXPORT void talvoto_entity_Entity_CommonInformation_entityCapabilities_set(void*
 EXPORT void talvoto_entity_Entity_CommonInformation_entityID_set(void* a0, void* a1)
 {
 	fieldSet(static_cast<Entity*>(a0)->entityID, a1);
+}
+
+EXPORT void* talvoto_entity_Entity_CommonInformation_listenerCapabilities_get(void* a0)
+{
+	return fieldPtr(static_cast<Entity*>(a0)->listenerCapabilities);
 }
 
 EXPORT void talvoto_entity_Entity_CommonInformation_listenerCapabilities_set(void* a0, void* a1)
@@ -673,6 +773,11 @@ EXPORT void talvoto_entity_model_AudioClusterNodeDynamicModel_objectName_set(voi
 EXPORT void* talvoto_entity_model_AudioClusterNodeStaticModel_localizedDescription_get(void* a0)
 {
 	return fieldPtr(static_cast<AudioClusterNodeStaticModel*>(a0)->localizedDescription);
+}
+
+EXPORT void* talvoto_entity_model_AudioMapNodeStaticModel_mappings_get(void* a0)
+{
+	return fieldPtr(static_cast<AudioMapNodeStaticModel*>(a0)->mappings);
 }
 
 EXPORT void* talvoto_entity_model_AudioUnitNodeDynamicModel_currentSamplingRate_get(void* a0)
@@ -1085,9 +1190,24 @@ EXPORT void* talvoto_entity_model_StreamInputNodeDynamicModel_connectionInfo_get
 	return fieldPtr(static_cast<StreamInputNodeDynamicModel*>(a0)->connectionInfo);
 }
 
+EXPORT void talvoto_entity_model_StreamInputNodeDynamicModel_connectionInfo_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamInputNodeDynamicModel*>(a0)->connectionInfo, a1);
+}
+
 EXPORT void* talvoto_entity_model_StreamInputNodeDynamicModel_counters_get(void* a0)
 {
 	return fieldPtr(static_cast<StreamInputNodeDynamicModel*>(a0)->counters);
+}
+
+EXPORT void talvoto_entity_model_StreamInputNodeDynamicModel_counters_set(void* a0, void* a1)
+{
+	fieldSet(static_cast<StreamInputNodeDynamicModel*>(a0)->counters, a1);
+}
+
+EXPORT void* talvoto_entity_model_StreamInputNodeModels_staticModel_get(void* a0)
+{
+	return fieldPtr(static_cast<StreamInputNodeModels*>(a0)->staticModel);
 }
 
 EXPORT void* talvoto_entity_model_StreamNodeDynamicModel_objectName_get(void* a0)

@@ -1185,6 +1185,11 @@ EXPORT void* talvoto_controller_model_AudioMapNode_SWIGUpcast(void* a0)
 	return a0;
 }
 
+EXPORT void* talvoto_controller_model_AudioMapNode_staticModel_get(void* a0)
+{
+	return fieldPtr(static_cast<AudioMapNode*>(a0)->staticModel);
+}
+
 EXPORT void* talvoto_controller_model_AudioUnitNode_SWIGUpcast(void* a0)
 {
 	return a0;

@@ -10,6 +10,11 @@ EXPORT void AudioMappingVector_Add(void* a0, void* a1)
 	static_cast<std::vector<AudioMapping>*>(a0)->push_back(*static_cast<AudioMapping*>(a1));
 }
 
+EXPORT void AudioMappingVector_AddRange(void* a0, void* a1)
+{
+	auto const& o = *static_cast<std::vector<AudioMapping>*>(a1); static_cast<std::vector<AudioMapping>*>(a0)->insert(static_cast<std::vector<AudioMapping>*>(a0)->end(), o.begin(), o.end());
+}
+
 EXPORT void* AudioMappingVector_getitem(void* a0, int32_t a1)
 {
 	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::vector<AudioMapping>*>(a0)->size()) { raise(Module::EntityModel, "index out of range"); return {}; } return &(*static_cast<std::vector<AudioMapping>*>(a0))[a1];
@@ -30,9 +35,19 @@ EXPORT void* AvdeccFixedStrings_getitem(void* a0, int32_t a1)
 	if (a1 < 0 || static_cast<size_t>(a1) >= static_cast<std::array<AvdeccFixedString, 7>*>(a0)->size()) { raise(Module::EntityModel, "index out of range"); return {}; } return &(*static_cast<std::array<AvdeccFixedString, 7>*>(a0))[a1];
 }
 
+EXPORT void* CalvetroInfoFeaturesFlags_set(void* a0, uint32_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
+}
+
 EXPORT unsigned int CalvetroInfoFeaturesFlags_test(void* a0, uint32_t a1)
 {
 	return static_cast<BitFlags*>(a0)->test(static_cast<uint32_t>(a1));
+}
+
+EXPORT void* ListenerCapabilities_set(void* a0, int32_t a1)
+{
+	static_cast<BitFlags*>(a0)->set(static_cast<uint32_t>(a1)); return a0;
 }
 
 EXPORT unsigned int ListenerCapabilities_test(void* a0, int32_t a1)
@@ -93,6 +108,11 @@ EXPORT void* RedundantStreamIndexSet_create_iterator_begin(void* a0)
 EXPORT void RedundantStreamIndexSet_destroy_iterator(void* a0, void* a1)
 {
 	delete static_cast<std::set<uint16_t>::iterator*>(a1);
+}
+
+EXPORT unsigned int RedundantStreamIndexSet_empty(void* a0)
+{
+	return static_cast<std::set<uint16_t>*>(a0)->empty();
 }
 
 EXPORT uint16_t RedundantStreamIndexSet_get_next(void* a0, void* a1)
@@ -255,6 +275,11 @@ EXPORT void delete_talvoto_raldelio_AudioMapping(void* a0)
 	delete static_cast<AudioMapping*>(a0);
 }
 
+EXPORT void* new_AudioMappingVector()
+{
+	return new std::vector<AudioMapping>();
+}
+
 EXPORT void* new_ListenerCapabilities()
 {
 	return new BitFlags();
@@ -353,6 +378,11 @@ EXPORT uint16_t talvoto_entity_model_StreamIdentification_streamIndex_get(void* 
 EXPORT void talvoto_entity_model_StreamIdentification_streamIndex_set(void* a0, uint16_t a1)
 {
 	static_cast<StreamIdentification*>(a0)->streamIndex = static_cast<std::decay_t<decltype(static_cast<StreamIdentification*>(a0)->streamIndex)>>(a1);
+}
+
+EXPORT void* talvoto_protocol_AcmpStatus_SWIGUpcast(void* a0)
+{
+	return a0;
 }
 
 EXPORT void* talvoto_raldelio_AsPath_sequence_get(void* a0)

@@ -85,6 +85,17 @@ EXPORT uint32_t talvoto_entity_model_SamplingRate_getValue(void* self)
 	return static_cast<SamplingRate*>(self)->value;
 }
 
+EXPORT uint8_t AcmpStatusTypedDefine_getValue(void* self)
+{
+	return static_cast<uint8_t>(static_cast<AcmpStatus*>(self)->value);
+}
+EXPORT char* talvoto_protocol_AcmpStatus_toString(void* self)
+{
+	static char const* const names[] = { "Success", "Listener Unknown ID", "Talker Unknown ID", "Talker Dest MAC Fail", "Talker No Stream Index", "Talker No Bandwidth", "Talker Exclusive", "Listener Talker Timeout", "Listener Exclusive", "State Unavailable", "Not Connected", "No Such Connection", "Could Not Send Message", "Talker Misbehaving", "Listener Misbehaving", "Reserved", "Controller Not Authorized", "Incompatible Request" };
+	auto v = static_cast<AcmpStatus*>(self)->value;
+	return dupString(v >= 0 && v < 18 ? names[v] : v == 31 ? "Not Supported" : "Unknown ACMP status " + std::to_string(v));
+}
+
 EXPORT unsigned int talvoto_entity_model_LocalizedStringReference_isValid(void* self)
 {
 	return static_cast<LocalizedStringReference*>(self)->isValid();
