@@ -87,7 +87,7 @@ bool Controller::isObserverRegistered(ControllerObserver* o)
 std::vector<ControllerObserver*> Controller::observersSnapshot()
 {
 	std::lock_guard lg(_mutex);
-	return _observers;
+	return { _observers.rbegin(), _observers.rend() };
 }
 
 ControlledEntity* Controller::find(uint64_t entityID)

@@ -109,7 +109,8 @@ public:
 	bool addVirtualEntities(std::vector<std::unique_ptr<ControlledEntity>>& list, std::string& message);
 	void removeVirtualEntity(uint64_t entityID);
 
-	// Calls a slot on every registered observer: fn(controller, entity, args...).
+	// Calls a slot on every registered observer, the last registered first: fn(controller, entity, args...). So an
+	// entity's stream info is known before its connections are replayed, and these before the entity is listed.
 	template<typename... Args>
 	void notify(ObserverSlot slot, ControlledEntity* entity, Args... args)
 	{

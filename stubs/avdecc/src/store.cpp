@@ -354,6 +354,9 @@ void readConfiguration(json const& j, ConfigurationNode& cfg)
 	{
 		auto& node = cfg.streamInputs[indexOf(s, i++)];
 		readStream(s, node, node.dynamicModel, strings);
+		// A listener's input always has its stream info (the defaults when the file gives none).
+		if (!node.dynamicModel.streamDynamicInfo)
+			node.dynamicModel.streamDynamicInfo = StreamDynamicInfo{};
 		if (s.contains("connection"))
 		{
 			auto const& c = s["connection"];
