@@ -9,6 +9,7 @@ using Communication.Interfaces.StreamDynamicInfo;
 using Communication.Interfaces.StreamFormat;
 using Communication.Interfaces.StreamName;
 using Communication.Interfaces.StreamSignaling;
+using Tests.UI.Dialogs;
 using Xunit;
 
 namespace Tests.Service;
@@ -35,6 +36,7 @@ public class StreamsTests(ServiceFixture service)
         Assert.Equal(["Box 1", "Box 2"], new[] { first.Name, second.Name }.Order());
         Assert.True(first.IsVirtual);
         Assert.NotEmpty(first.OutputAudioStreams);
+        Assert.NotEmpty(first.InputAudioStreams);
         await service.Unload(discovery, [first, second]);
     }
 
@@ -59,6 +61,7 @@ public class StreamsTests(ServiceFixture service)
     [Fact]
     public async Task S9_BindAndUnbind_AreObservedAsConnections_AndUnknownEntityIsNotDiscovered()
     {
+        using var log = new LogRecorder();
         await using var sample = await LoadedSample.Load(service);
         using var connections = new EventRecorder<StreamConnectionReceivedEventArgs>(Adapters.StreamConnectionsAdapter);
         ulong talker = sample["Stage Box 2"], listener = sample["Amp Rack A"];
@@ -70,6 +73,8 @@ public class StreamsTests(ServiceFixture service)
         connections.WaitFor(e => e.Connection.listenerEntityId == listener && e.Connection.listenerStreamIndex == 1 && e.Type == StreamConnectionEventType.Destroyed);
 
         var error = await Assert.ThrowsAsync<EntityNotDiscoveredException>(() => Adapters.ControllerAdapter.BindStreams([new StreamConnectionIdDto(0x0123456789ABCDEFul, 0, talker, 0)]));
+        // The loaded and the bound connections' status is calculated from their listener's stream info.
+        Assert.DoesNotContain(log.Messages, m => m.Contains("Could not calculate connection status"));
     }
 
     [Fact]
@@ -77,6 +82,9 @@ public class StreamsTests(ServiceFixture service)
     {
         await using var sample = await LoadedSample.Load(service);
         var talker = sample["Stage Box 1"];
+        using var inputInfo = new EventRecorder<InputStreamDynamicInfoUpdateReceivedEventArgs>(Adapters.StreamInputDynamicInfoAdapter);
+        // The sample's input dynamic info of Amp Rack A's stream 0.
+        inputInfo.WaitFor(e => e.EntityId == sample["Amp Rack A"] && e.StreamIndex == 0 && e.MsrpAccumulatedLatency == 1200000);
         using var names = new EventRecorder<StreamNameReceivedEventArgs>(Adapters.StreamOutputNameAdapter);
         using var formats = new EventRecorder<StreamFormatUpdateReceivedEventArgs>(Adapters.StreamOutputFormatAdapter);
         using var dynamicInfo = new EventRecorder<OutputStreamDynamicInfoUpdateReceivedEventArgs>(Adapters.StreamOutputDynamicInfoAdapter);
