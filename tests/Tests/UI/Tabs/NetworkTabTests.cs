@@ -14,7 +14,7 @@ namespace Tests.UI.Tabs;
 
 /// <summary>
 /// U5 Network tab on the sample network state: the diagram laid out by the layout service with a
-/// box per device and a line from each to the switch on its gPTP path, find device (found: selected;
+/// box per device, its cable length and a line from each to the switch on its gPTP path, find device (found: selected;
 /// not found: the notice), and the vendor table resource the diagram service reads.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
@@ -36,6 +36,9 @@ public class NetworkTabTests(ServiceFixture service)
         HeadlessApp.WaitUntil(() => diagram.LayoutDefinition?.ItemsLayout.Count(i => i.Item is DiagramEntity) == 4);
         HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<ToggleButton>().Count(b => b.DataContext is DiagramEntity) == 4);
         Assert.Equal(4, diagram.LayoutDefinition!.EdgesLayout.Count(e => e is { OriginDevice: DiagramEntity, TargetDevice: DiagramSwitch }));
+        // Each device's cable box shows its propagation delay as a length: 420 ns and 380 ns.
+        var lengths = tab.GetVisualDescendants().OfType<TextBlock>().Where(t => t.DataContext is DiagramCableBox).Select(t => t.Text);
+        Assert.Equal(["76 m", "76 m", "84 m", "84 m"], lengths.Order());
 
         tab.FindControl<TextBox>("xe_FindName")!.Text = "no such device";
         window.Click(tab.FindControl<Button>("xe_FindDevice")!);
