@@ -174,11 +174,12 @@ public partial class TargetDevice : ImportDevice {
   }
 
   /// <summary>
-  /// IsError depends on IsOnline, so it is raised only when the online state actually changes.
+  /// IsError and CanIdentify depend on IsOnline, so they are raised only when the online state actually changes.
   /// </summary>
   private void SetOnlineState(bool isOnline) {
     if (SetProperty(ref _isOnline, isOnline, nameof(IsOnline))) {
       OnPropertyChanged(nameof(IsError));
+      OnPropertyChanged(nameof(CanIdentify));
     }
   }
 

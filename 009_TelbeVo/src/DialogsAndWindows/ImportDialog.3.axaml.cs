@@ -96,7 +96,7 @@ public partial class ImportDialog : DragableWindow
         vendorTypePanel.Children.Add(vendorText);
 
         var typeText = new TextBlock { Name = "xe_OriginItemType" };
-        typeText.Bind(TextBlock.TextProperty, new Binding("DeviceType"));
+        typeText.Bind(TextBlock.TextProperty, new Binding("Type"));
         typeText.Classes.Add("ItemDeviceVendorType");
         nameScope.Register("xe_OriginItemType", typeText);
         vendorTypePanel.Children.Add(typeText);
@@ -109,7 +109,7 @@ public partial class ImportDialog : DragableWindow
         };
         Grid.SetColumn(redundancyText, 2);
         redundancyText.Classes.Add("Redundancy");
-        redundancyText.Bind(TextBlock.TextProperty, new Binding("Redundancy") { Converter = yesNoConverter });
+        redundancyText.Bind(TextBlock.TextProperty, new Binding("IsRedundant") { Converter = yesNoConverter });
         grid.Children.Add(redundancyText);
 
         var macText = new TextBlock

@@ -64,9 +64,9 @@ public partial class ImportDialog : DragableWindow {
             rowContent.Name = "xe_RowContent";
             nameScope.Register("xe_RowContent", rowContent);
             rowContent.Classes.Add("ItemBox");
-            // The "isInvisible" class is the negation of IsVisibleUI, so the row stays in layout
+            // The "isInvisible" class is the negation of IsOnline, so the row stays in layout
             // and only its styling changes.
-            rowContent.BindClass("isInvisible", new Binding("!IsVisibleUI"), null);
+            rowContent.BindClass("isInvisible", new Binding("!IsOnline"), null);
             rowContent.BindClass("isError", new Binding("IsError"), null);
             rowContent[!TorvimexBox.BackgroundProperty] = new DynamicResourceExtension("Gray0Brush").ProvideValue(serviceProvider);
             rowContent.IsLeftVoidVisible = true;
@@ -129,13 +129,13 @@ public partial class ImportDialog : DragableWindow {
                 MinWidth = 36d});
 
             // Spanning both rows keeps the identify button vertically centred even when error
-            // lines add height; it is disabled while IsValid is false.
+            // lines add height; it is disabled while CanIdentify is false.
             grid.Children.Add(new Button() {
                 [Grid.RowSpanProperty] = 2,
                 Classes = {
                     "IdentifyButton"},
-                [!InputElement.IsEnabledProperty] = new Binding("IsValid"),
-                [!Button.CommandProperty] = new Binding("DataContext.Identify") { ElementName = "thisControl", NameScope = dialogScope },
+                [!InputElement.IsEnabledProperty] = new Binding("CanIdentify"),
+                [!Button.CommandProperty] = new Binding("DataContext.IdentifyCommand") { ElementName = "thisControl", NameScope = dialogScope },
                 [!Button.CommandParameterProperty] = new Binding(),
                 Margin = new Thickness(9d, 0d, 0d, 0d),
                 Content = new Panel() {
@@ -163,7 +163,7 @@ public partial class ImportDialog : DragableWindow {
             Grid.SetColumn(nameText, 1);
             nameText[!TextBlock.TextProperty] = new Binding("Name");
             nameText.Classes.Add("ItemDeviceName");
-            nameText.BindClass("VirtualDevice", new Binding("IsVirtualDevice"), null);
+            nameText.BindClass("VirtualDevice", new Binding("IsVirtual"), null);
             nameText.VerticalAlignment = VerticalAlignment.Center;
             nameText.Margin = new Thickness(8d, 0d, 0d, 0d);
 
@@ -175,7 +175,7 @@ public partial class ImportDialog : DragableWindow {
             // Vendor and type are stacked in one column so together they share the width of the
             // single vendor/type header.
             var vendorText = new TextBlock() {
-                [!TextBlock.TextProperty] = new Binding("VendorName"),
+                [!TextBlock.TextProperty] = new Binding("Vendor"),
                 Classes = {
                     "ItemDeviceVendorType"},
                 Name = "xe_TargetItemVendor"};
@@ -184,20 +184,20 @@ public partial class ImportDialog : DragableWindow {
             // Registered by hand because elements built outside the sequential property path are
             // not added to the name scope automatically.
             var typeText = new TextBlock() {
-                [!TextBlock.TextProperty] = new Binding("VirtualDeviceType"),
+                [!TextBlock.TextProperty] = new Binding("Type"),
                 Classes = {
                     "ItemDeviceVendorType"},
                 Name = "xe_TargetItemType"};
             stackPanel.Children.Add(typeText);
             nameScope.Register("xe_TargetItemType", typeText);
 
-            // IsRedundanceKit is a bool shown through YesNoConverter rather than as raw true/false
+            // IsRedundant is a bool shown through YesNoConverter rather than as raw true/false
             // text.
             grid.Children.Add(new TextBlock() {
                 [Grid.ColumnProperty] = 3,
                 Classes = {
                     "Redundancy"},
-                [!TextBlock.TextProperty] = new Binding("IsRedundanceKit")
+                [!TextBlock.TextProperty] = new Binding("IsRedundant")
                 {
                     Converter = (IValueConverter)new StaticResourceExtension("YesNoConverter").ProvideValue(serviceProvider)
                 },
