@@ -559,9 +559,11 @@ public partial class ImportDialogViewModel : ObservableObject, IImportDialogView
     {
         MaxMatchesCount = OriginItems.Count;
         CurrentMatchesCount = Matchings.Count;
+        IssuesCount = OriginItems.Count(i => i.IsError);
 
         // With zero origin items this is 0 == 0 and reads as all matched.
         HasAllMatches = CurrentMatchesCount == MaxMatchesCount;
+        HasNoErrors = IssuesCount == 0;
 
         // Consider the identifiers of targets that are either online or have been matched so far.
         var matchableIds = TargetItems.Where(t => t.IsOnline)
@@ -572,10 +574,6 @@ public partial class ImportDialogViewModel : ObservableObject, IImportDialogView
         {
             origin.OnUpdateCounters(matchableIds);
         }
-
-        // Counted after the unbound-talker check above, so a row that warns or errs counts once.
-        IssuesCount = OriginItems.Count(i => i.IsError || i.IsWarning);
-        HasNoErrors = IssuesCount == 0;
     }
 
     private async Task<object?> DisplayAutomatchConfirmationDialog()

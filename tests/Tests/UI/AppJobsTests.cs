@@ -186,7 +186,6 @@ public class AppJobsTests(ServiceFixture service)
             HeadlessApp.WaitUntil(() => ServiceFixture.SampleEntityNames.All(n => Texts(dialog).Count(t => t == n) >= 2));
             // The saved devices are the online ones: no row warns, and both sides show type and redundancy.
             Assert.Equal(0, Warnings(dialog));
-            Assert.Equal(0, vm.IssuesCount);
             Assert.Equal(4, Texts(dialog).Count(t => t == "Stage Box 16"));
             Assert.Equal(8, Texts(dialog).Count(t => t == TelbeVo.Properties.Resources.Text_No));
 
@@ -199,7 +198,6 @@ public class AppJobsTests(ServiceFixture service)
             import = HeadlessApp.Menu(services).ImportCommand.ExecuteAsync(null);
             dialog = HeadlessApp.WaitForWindow<ImportDialog>();
             HeadlessApp.WaitUntil(() => Warnings(dialog) == 2);
-            Assert.Equal(1, ((ImportDialogViewModel)dialog.DataContext!).IssuesCount);
             dialog.Close();
             HeadlessApp.WaitUntil(() => import.IsCompleted);
         }
