@@ -4,5 +4,5 @@ namespace ViewModels.Settings;
 
 public class SamplingRateSettings
 {
-	public Freq GlobalSamplingRate { get; set; } = Freq.Empty;
+	public Freq GlobalSamplingRate { get; set; } = Freq.From48kHz;
 }

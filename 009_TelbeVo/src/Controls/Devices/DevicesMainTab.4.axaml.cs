@@ -75,7 +75,7 @@ public partial class DevicesMainTab : UserControl
         panel.Children.Add(vendor);
 
         var deviceType = new TextBlock { Name = "TextBlock_DeviceType" };
-        deviceType.Bind(TextBlock.TextProperty, new Binding("DeviceType"));
+        deviceType.Bind(TextBlock.TextProperty, new Binding("Type"));
         deviceType.Classes.Add("InformationCell");
         panel.Children.Add(deviceType);
 

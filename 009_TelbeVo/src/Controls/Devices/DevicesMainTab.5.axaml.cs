@@ -39,16 +39,16 @@ public partial class DevicesMainTab : UserControl
             // Registering the name in the template scope lets code find this text block by name
             // inside a generated row.
             scope.Register("TextBlock_DeviceFirmware", firmwareText);
-            firmwareText.Bind(TextBlock.TextProperty, new Binding("FirmwareVersion"));
+            firmwareText.Bind(TextBlock.TextProperty, new Binding("Firmware"));
             firmwareText.Classes.Add("InformationCell");
             grid.Children.Add(firmwareText);
 
             var warningIcon = new CircleItem();
             Grid.SetColumn(warningIcon, 1);
             warningIcon.Classes.Add("warningIcon");
-            // The warning only shows while the row's HasDifferentFirmware is true; the tooltip
+            // The warning only shows while the row's HasFirmwareWarning is true; the tooltip
             // text is fixed for every row.
-            warningIcon.Bind(Visual.IsVisibleProperty, new Binding("HasDifferentFirmware"));
+            warningIcon.Bind(Visual.IsVisibleProperty, new Binding("HasFirmwareWarning"));
             // The brush comes from a resource observable, so the icon follows theme changes
             // instead of keeping the brush found at build time.
             warningIcon.Bind(TemplatedControl.BackgroundProperty, warningIcon.GetResourceObservable("Orange4Brush"));

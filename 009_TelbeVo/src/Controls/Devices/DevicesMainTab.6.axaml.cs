@@ -71,7 +71,7 @@ public partial class DevicesMainTab : UserControl
             Converter = FindConverter("IsNotEqualEnumConverter"),
             ConverterParameter = AudioUnitSamplingRateState.SrcApplied
         });
-        samplingRateText.Bind(TextBlock.TextProperty, new Binding("CurrentSamplingRate.AsKHzString")
+        samplingRateText.Bind(TextBlock.TextProperty, new Binding("SamplingRate.AsKHzString")
         {
             StringFormat = TelbeVo.Properties.Resources.DevicesTab_SamplingRate_Format
         });
