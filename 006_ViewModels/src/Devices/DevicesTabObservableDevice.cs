@@ -46,9 +46,15 @@ public partial class DevicesTabObservableDevice : ObservableDevice, IDisposable
 			: supporting > 0 ? StreamsSamplingRateState.SupportedButNotForAllStreams : StreamsSamplingRateState.NotSupported);
 	}
 
+	/// <summary>
+	/// Whether the device can lead its clock domain at the global sampling rate.
+	/// </summary>
+	public bool CanBeALeaderForSelectedFrequency => CanBeALeaderForSamplingRate(_samplingRateService.GeneralSamplingRate);
+
 	protected override void OnUpdate()
 	{
 		SamplingRateStatus = CheckSamplingRateStateForTargetFreqency(_samplingRateService.GeneralSamplingRate);
+		OnPropertyChanged(nameof(CanBeALeaderForSelectedFrequency));
 	}
 
 	private void SamplingRateService_GeneralSamplingRateChanged(object? sender, GeneralSamplingRateChangedEventArgs e)

@@ -25,16 +25,16 @@ public partial class DevicesMainTab : UserControl
         };
 
         button.Bind(LeaderButton.CanBeALeaderForSelectedFrequencyProperty, new Binding("CanBeALeaderForSelectedFrequency"));
-        button.Bind(LeaderButton.LeaderStateProperty, new Binding("SourceEntityEntry.LeaderState"));
-        button.Bind(LeaderButton.IsLockedToMediaStreamProperty, new Binding("SourceEntityEntry.IsLockedToMediaStream"));
+        button.Bind(LeaderButton.LeaderStateProperty, new Binding("ClockDomainState.LeaderState"));
+        button.Bind(LeaderButton.IsLockedToMediaStreamProperty, new Binding("ClockDomainState.IsLockedToMediaStream"));
         // The button's own DataContext is the row item, so commands bound to the tab's view model
         // must use the tab as Source and path through DataContext.
         button.Bind(LeaderButton.CommandProperty, new Binding("DataContext.SelectClockDomainLeaderCommand") { Source = this });
         // An empty Binding passes the whole row item as the parameter, so the selected leader is
         // the entry this button was built for.
         button.Bind(LeaderButton.CommandParameterProperty, new Binding());
-        button.Bind(LeaderButton.FlyoutCommandProperty, new Binding("DataContext.OpenClockSourceFlyoutCommand") { Source = this });
-        button.Bind(LeaderButton.SelectableClockSourcesProperty, new Binding("ClockSource.SelectableClockSources")
+        button.Bind(LeaderButton.FlyoutCommandProperty, new Binding("DataContext.SelectClockSourceCommand") { Source = this });
+        button.Bind(LeaderButton.SelectableClockSourcesProperty, new Binding("DefaultClockDomain.ClockSources")
         {
             Converter = (IValueConverter?)this.FindResource("SelectableClockSourcesConverter")
         });
@@ -47,10 +47,10 @@ public partial class DevicesMainTab : UserControl
         {
             Converter = (IMultiValueConverter?)this.FindResource("ClockDomainNameConverter")
         };
-        groupBinding.Bindings.Add(new Binding("SourceEntityEntry.ClockDomainName"));
-        // The group name combines the entry's domain name with the tab-level selected domain, so
-        // it changes when either changes.
-        groupBinding.Bindings.Add(new Binding("DataContext.SelectedClockDomainName") { Source = this });
+        groupBinding.Bindings.Add(new Binding("ClockDomainState.Name"));
+        // The group label is the entry's domain name looked up in the tab's map of domain labels,
+        // so it changes when either changes.
+        groupBinding.Bindings.Add(new Binding("DataContext.ClockDomainsMap") { Source = this });
         button.Bind(LeaderButton.GroupProperty, groupBinding);
 
         return button;

@@ -69,12 +69,14 @@ public class SamplingRateStateToStringConverter : IValueConverter
 }
 
 /// <summary>
-/// Name of a device's clock domain (the first value); empty when the device has none.
+/// Label of a device's clock domain: its name (the first value) in the map of domain labels (the
+/// second); empty when the device has none.
 /// </summary>
 public class ClockDomainNameConverter : IMultiValueConverter
 {
     public object? Convert(IList<object?> values, Type targetType, object? parameter, CultureInfo culture) =>
-        values.Count > 0 && values[0] is string name ? name : string.Empty;
+        values.Count > 1 && values[0] is string name && values[1] is IDictionary<string, string> labels
+            && labels.TryGetValue(name, out var label) ? label : string.Empty;
 }
 
 /// <summary>
