@@ -338,25 +338,24 @@ public partial class DevicesMainTab : UserControl
         contextMenu.Bind(DeviceContextMenu.FirmwareUpgradeCommandProperty, ControlBinding("DataContext.FirmwareUpgradeCommand"));
         contextMenu.Bind(DeviceContextMenu.ResetConfigurationCommandProperty, ControlBinding("DataContext.ResetConfigurationCommand"));
         contextMenu.Bind(DeviceContextMenu.UnloadEntityCommandProperty, ControlBinding("DataContext.UnloadEntityCommand"));
-        // "!!" converts the item's FirmwareUpdateInfo to a boolean: true when it is set, false
-        // when it is null.
-        contextMenu.Bind(DeviceContextMenu.IsFirmwareUpgradeSupportedProperty, new Binding("!!FirmwareUpdateInfo"));
-        // This display flag is the negation of IsFirmwareUpdateDevicesMismatch, while the enable
-        // binding below uses it unnegated, so the two flags react in opposite ways to the same
-        // value.
-        contextMenu.Bind(DeviceContextMenu.IsFirmwareUpdateDevicesMismatchProperty, ControlBinding("!DataContext.IsFirmwareUpdateDevicesMismatch"));
+        // "!!" converts the item's FirmwareUpgradeMaxLength to a boolean: true when the device
+        // takes a firmware upgrade, false when it is 0.
+        contextMenu.Bind(DeviceContextMenu.IsFirmwareUpgradeSupportedProperty, new Binding("!!FirmwareUpgradeMaxLength"));
+        // The selection mismatches when it holds devices of several types, which cannot be
+        // upgraded together.
+        contextMenu.Bind(DeviceContextMenu.IsFirmwareUpdateDevicesMismatchProperty, ControlBinding("!DataContext.CanFirmwareUpdateSelected"));
         // The empty binding passes the row item itself as the command parameter.
         contextMenu[!DeviceContextMenu.CommandParameterProperty] = new Binding();
-        // Upgrade is enabled only when the item has update info, the app is not busy, and the view
-        // model's mismatch flag is true.
+        // Upgrade is enabled only when the item takes an upgrade, the app is not busy, and the
+        // selected devices can be upgraded together.
         contextMenu.Bind(DeviceContextMenu.IsFirmwareUpgradeEnabledProperty, new MultiBinding
         {
             Converter = BoolConverters.And,
             Bindings =
             {
-                new Binding("!!FirmwareUpdateInfo"),
+                new Binding("!!FirmwareUpgradeMaxLength"),
                 ControlBinding("!DataContext.AppState.IsProcessing"),
-                ControlBinding("DataContext.IsFirmwareUpdateDevicesMismatch")
+                ControlBinding("DataContext.CanFirmwareUpdateSelected")
             }
         });
 
