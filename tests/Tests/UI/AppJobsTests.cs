@@ -46,6 +46,9 @@ public class AppJobsTests(ServiceFixture service)
 
     private static IEnumerable<string?> Texts(Visual root) => root.GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text);
 
+    internal static IEnumerable<string?> Named(Visual root, string name) =>
+        root.GetVisualDescendants().OfType<TextBlock>().Where(t => t.Name == name).Select(t => t.Text);
+
     [AvaloniaFact]
     public async Task U1_MainWindowOpensWithItsFourTabs_TheOverviewShownFirst()
     {
@@ -92,6 +95,21 @@ public class AppJobsTests(ServiceFixture service)
             HeadlessApp.WaitUntil(() => window.GetVisualDescendants().OfType<DevicesMainTab>().Any(v => v.IsEffectivelyVisible));
             var view = window.GetVisualDescendants().OfType<DevicesMainTab>().Single();
             HeadlessApp.WaitUntil(() => ServiceFixture.SampleEntityNames.All(n => view.GetVisualDescendants().OfType<TextBox>().Any(t => t.Text == n)));
+
+            // The rows show each device's type and sampling rate, the header the global rate.
+            Assert.Equal(devicesTab.Devices.Select(d => d.Type).Order(), Named(view, "TextBlock_DeviceType").Order());
+            Assert.All(Named(view, "TextBlock_Device_Current_Sampling_Rate"), t => Assert.Equal("48 kHz", t));
+            Assert.Contains("48 kHz", Texts(view.FindControl<ComboBox>("ComboBox_Global_Sampling_Rate")!));
+
+            // A device's media-clock cell shows its leader state, and a clock source chosen from its
+            // menu reaches the service.
+            var stageBox = devicesTab.Devices.Single(d => d.Name == "Stage Box 1");
+            var leader = view.GetVisualDescendants().OfType<LeaderButton>().Single(b => b.DataContext == stageBox);
+            Assert.Equal(stageBox.ClockDomainState.LeaderState, leader.LeaderState);
+            Assert.NotEqual(ClockDomainLeaderState.Unknown, leader.LeaderState);
+            var wordClock = ((IEnumerable<MenuItem>)((MenuFlyout)leader.ContextFlyout!).ItemsSource!).Single(i => (string?)i.Header == "Word Clock In");
+            wordClock.Command!.Execute(wordClock.CommandParameter);
+            HeadlessApp.WaitUntil(() => stageBox.DefaultClockDomain!.ClockSources.Single(s => s.IsSelected).Name == "Word Clock In");
         }
         finally
         {

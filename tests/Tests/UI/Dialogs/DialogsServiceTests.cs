@@ -2,15 +2,19 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
+using Avalonia.Input;
+using Avalonia.Threading;
 using Avalonia.VisualTree;
 using Microsoft.Extensions.DependencyInjection;
 using Model;
 using Model.Controller;
 using Model.StreamConnections;
 using Model.SystemId;
+using TelbeVo.Controls.Common.DataTable;
 using TelbeVo.DialogsAndWindows;
 using Tests.Service;
 using ViewModels.CommonObservables;
+using ViewModels.Devices;
 using ViewModels.DialogsAndWindows;
 using ViewModels.DialogsAndWindows.Content;
 using ViewModels.DialogsAndWindows.Interfaces;
@@ -129,9 +133,40 @@ public class DialogsServiceTests(ServiceFixture service)
         var services = await StartApp();
         try
         {
-            var devices = (await HeadlessApp.LoadSample(services)).GetDevices().Where(d => d.Name.StartsWith("Stage Box")).Select(d => new ObservableDevice(d)).ToList();
-            var upgrade = services.GetRequiredService<IFirmwareUpgradeDialogService>();
-            var shown = upgrade.ShowDialog(devices, "/tmp/firmware.bin", new byte[4096]);
+            // From the Devices tab: the two stage boxes selected (a click, a Ctrl+click), the firmware
+            // upgrade of a selected row's context menu (a right click keeps the selection), a file.
+            var window = TelbeVo.App.Current.MainWindow!;
+            var mainVm = (MainWindowViewModel)services.GetRequiredService<IMainWindowViewModel>();
+            window.DataContext = mainVm;
+            var firmware = Path.Combine(Directory.CreateTempSubdirectory("ui-firmware").FullName, "firmware.bin");
+            File.WriteAllBytes(firmware, new byte[4096]);
+            PickedFile.Install(window, firmware);
+            await HeadlessApp.LoadSample(services);
+            var devicesTab = (DevicesMainTabViewModel)mainVm.Tabs.Single(t => t is IDevicesMainTabViewModel);
+            mainVm.SelectedTab = devicesTab;
+            HeadlessApp.WaitUntil(() => AppJobsTests.Named(window, "TextBlock_DeviceFirmware").Count() == 4);
+            Assert.Equal(devicesTab.Devices.Select(d => d.Firmware).Order(), AppJobsTests.Named(window, "TextBlock_DeviceFirmware").Order());
+
+            var rows = window.GetVisualDescendants().OfType<DataTableCellsPresenter>()
+                .Where(r => (r.DataContext as ObservableDevice)?.Name.StartsWith("Stage Box") == true).OrderBy(r => ((ObservableDevice)r.DataContext!).Name).ToList();
+            void Press(Control row, MouseButton button, RawInputModifiers modifiers = RawInputModifiers.None)
+            {
+                var point = row.TranslatePoint(new Point(row.Bounds.Width * 0.4, row.Bounds.Height / 2), window)!.Value;
+                window.MouseDown(point, button, modifiers);
+                window.MouseUp(point, button, modifiers);
+                Dispatcher.UIThread.RunJobs();
+            }
+            // A user's first click closes the first-start teaching tip (a light-dismiss popup).
+            Press(rows[0], MouseButton.Left);
+            Press(rows[0], MouseButton.Left);
+            Press(rows[1], MouseButton.Left, RawInputModifiers.Control);
+            Press(rows[0], MouseButton.Right);
+            var menu = (ContextMenu)rows[0].ContextMenu!;
+            HeadlessApp.WaitUntil(() => menu.IsOpen);
+            Assert.Equal(2, devicesTab.SelectedItems.Count);
+            var upgrade = menu.Items.OfType<MenuItem>().Single(i => (string?)i.Header == "Firmware upgrade");
+            Assert.True(upgrade.IsVisible && upgrade.IsEffectivelyEnabled);
+            upgrade.Command!.Execute(upgrade.CommandParameter);
 
             var dialog = HeadlessApp.WaitForWindow<FirmwareUpgradeDialog>();
             var viewModel = (FirmwareUpgradeDialogViewModel)dialog.DataContext!;
@@ -142,7 +177,7 @@ public class DialogsServiceTests(ServiceFixture service)
             Assert.All(viewModel.UpdateItems, i => Assert.False(i.IsRunning));
             Assert.Equal(viewModel.UpdateSummary, dialog.FindControl<TextBlock>("xe_UpdateSummary")!.Text);
             dialog.Click("xe_CloseButton");
-            HeadlessApp.WaitUntil(() => shown.IsCompleted);
+            HeadlessApp.WaitUntil(() => !devicesTab.FirmwareUpgradeCommand.IsRunning);
         }
         finally
         {
