@@ -60,9 +60,9 @@ public partial class StreamOutput : UserControl
             var indexBox = new TorvimexBox();
             indexBox.BeginInit();
             grid.Children.Add(indexBox);
-            // Width follows the box's own rendered width, which lets the ChannelNumber style and
-            // content decide the size.
-            indexBox.Bind(Layoutable.WidthProperty, new Binding("Bounds.Width")
+            // The width follows the box's own height, which keeps the index cell square as the row
+            // height changes.
+            indexBox.Bind(Layoutable.WidthProperty, new Binding("Bounds.Height")
             {
                 RelativeSource = new RelativeSource(RelativeSourceMode.Self)
             });
