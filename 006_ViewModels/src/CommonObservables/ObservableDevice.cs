@@ -24,8 +24,8 @@ public partial class ObservableDevice : ObservableObject
     [ObservableProperty] private IClockDomain? _defaultClockDomain;
     [ObservableProperty] private bool _isIdentifying;
     [ObservableProperty] private bool _isVirtual;
-    [ObservableProperty] private bool _isOnline;
-    [ObservableProperty] private Model.CalvetroCompliance _calvetroCompliance;
+    [ObservableProperty] [NotifyPropertyChangedFor(nameof(IsAvailable))] private bool _isOnline;
+    [ObservableProperty] [NotifyPropertyChangedFor(nameof(IsAvailable))] private Model.CalvetroCompliance _calvetroCompliance;
     [ObservableProperty] private DeviceSystemInfo _systemInfo;
 
     public ObservableDevice(IDevice device)
@@ -112,6 +112,12 @@ public partial class ObservableDevice : ObservableObject
     public List<string> IncompabilityReasons => CoreDevice.IncompabilityReasons;
     public DeviceUniqueKey DeviceUniqueKey => CoreDevice.DeviceUniqueKey;
     public bool IsKnown => CoreDevice.IsKnown;
+
+    /// <summary>
+    /// Online and Calvetro, as the devices the Routing tab lists and leads to.
+    /// </summary>
+    public bool IsAvailable => IsOnline && CalvetroCompliance != Model.CalvetroCompliance.NonCalvetro;
+
     public ulong FirmwareUpgradeMaxLength { get; }
     public ulong EntityModelId { get; }
 

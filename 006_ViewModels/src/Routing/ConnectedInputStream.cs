@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Model;
 using Model.AudioClusters;
@@ -49,12 +50,18 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 		StreamChannels = format.IsCalvetroSupported
 			? [.. Enumerable.Range(0, format.ChannelsCount).Select(i => new StreamChannel(string.Empty, i))]
 			: [];
+		CollapsedHeader = format.IsCalvetroSupported
+			? localizationService.ResolveLocalization("Routing_supported_stream_info", format.ChannelsCount, format.Rate!.Value.AsKHz)
+			: localizationService.ResolveLocalization("Routing_unsupported_stream_format");
 
 		UpdateIsFromDifferentSystem();
-		UpdateChannelNames();
+		UpdateChannels();
 		deviceSystemService.SelectedSystemChanged += DeviceSystemService_SelectedSystemChanged;
 		mappingsService.OutputMappingsUpdated += TalkerChannels_Updated;
 		audioClustersService.OutputAudioClusterNameUpdated += TalkerChannels_Updated;
+		TalkerStream.PropertyChanged += TalkerChannels_Updated;
+		foreach (var device in ConnectedDevices)
+			device.PropertyChanged += Device_PropertyChanged;
 	}
 
 	public IDevice[] Listeners { get; }
@@ -88,6 +95,16 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 	public string ListenerStreamName => ConnectionDatas[0].ListenerStream!.CommonName ?? string.Empty;
 
 	/// <summary>
+	/// The talker stream's format, shown while the row is collapsed.
+	/// </summary>
+	public string CollapsedHeader { get; }
+
+	/// <summary>
+	/// True when a talker and its listener are in different clock domains.
+	/// </summary>
+	public bool HasClockDomainError => ConnectionDatas.Any(c => c.Talker.ClockDomainState.Name != c.Listener.ClockDomainState.Name);
+
+	/// <summary>
 	/// True when the selected listeners receive different talker streams on this index.
 	/// </summary>
 	public bool HasDifferentStreams => ConnectionDatas.Select(c => (c.Talker.EntityId, c.TalkerStream.Index)).Distinct().Count() > 1;
@@ -109,7 +126,12 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 		_deviceSystemService.SelectedSystemChanged -= DeviceSystemService_SelectedSystemChanged;
 		_mappingsService.OutputMappingsUpdated -= TalkerChannels_Updated;
 		_audioClustersService.OutputAudioClusterNameUpdated -= TalkerChannels_Updated;
+		TalkerStream.PropertyChanged -= TalkerChannels_Updated;
+		foreach (var device in ConnectedDevices)
+			device.PropertyChanged -= Device_PropertyChanged;
 	}
+
+	private IEnumerable<ObservableDevice> ConnectedDevices => ConnectionDatas.SelectMany(c => new[] { c.Talker, c.Listener });
 
 	private void SetDistinction(bool header, int channelIndex)
 	{
@@ -125,21 +147,32 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 
 	/// <summary>
 	/// Each channel is named after the talker's output cluster mapped to it (its default name while
-	/// it has none); an unmapped channel keeps no name and shows as not mapped.
+	/// it has none) and shows the talker stream's signal presence on it; an unnamed channel shows as
+	/// not mapped, or as from an offline or non-Calvetro talker.
 	/// </summary>
-	private void UpdateChannelNames()
+	private void UpdateChannels()
 	{
 		var mappings = _mappingsService.GetDynamicOutputMappings(Talker.EntityId).Where(m => m.StreamIndex == TalkerStream.Index).ToList();
+		var channelType = !Talker.IsOnline ? ChannelType.Offline
+			: Talker.CalvetroCompliance == Model.CalvetroCompliance.NonCalvetro ? ChannelType.NonCalvetro : ChannelType.OnlineCalvetro;
 		foreach (var channel in StreamChannels)
 		{
 			channel.Name = mappings.Where(m => m.StreamChannel == channel.Index).Select(m =>
 				_audioClustersService.GetOutputAudioClusterName(Talker.EntityId, (ushort)m.ClusterIndex) is { Length: > 0 } name
 					? name
 					: Talker.CoreDevice.OutputClusters.GetValueOrDefault(m.ClusterIndex)?.DefaultName).FirstOrDefault() ?? string.Empty;
+			channel.SignalingValue = TalkerStream.GetSignalingValue(channel.Index);
+			channel.ChannelType = channelType;
 		}
 	}
 
-	private void TalkerChannels_Updated(object? sender, EventArgs e) => UpdateChannelNames();
+	private void TalkerChannels_Updated(object? sender, EventArgs e) => UpdateChannels();
+
+	private void Device_PropertyChanged(object? sender, PropertyChangedEventArgs e)
+	{
+		if (e.PropertyName == nameof(ObservableDevice.ClockDomainState))
+			OnPropertyChanged(nameof(HasClockDomainError));
+	}
 
 	private void DeviceSystemService_SelectedSystemChanged(object? sender, SelectedDeviceSystemChangedEventArgs e)
 		=> UpdateIsFromDifferentSystem();
