@@ -9,6 +9,7 @@ using TelbeVo.DialogsAndWindows;
 using TelbeVo.Controls.Routing.Matrix;
 using ViewModels.CommonObservables;
 using ViewModels.Routing;
+using ViewModels.Services.Interfaces;
 using Tests.Service;
 using Xunit;
 
@@ -16,9 +17,9 @@ namespace Tests.UI.Tabs;
 
 /// <summary>
 /// U4 Routing tab on the sample network state: a listener's connected streams as StreamInput cards
-/// beside its channel matrix (a click expands a block, with labelled channel rows, then maps or unmaps
-/// a channel), and a talker's streams as StreamOutput cards that name their listener and set a
-/// presentation time.
+/// beside its channel matrix (a click expands a block, with labelled channel rows that show the
+/// talker's signal presence, then maps or unmaps a channel), and a talker's streams as StreamOutput
+/// cards that name their listener, number their channels and set a presentation time.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class RoutingTabTests(ServiceFixture service)
@@ -31,6 +32,8 @@ public class RoutingTabTests(ServiceFixture service)
         var tab = new RoutingMainTab { DataContext = vm };
         var window = new Window { Content = tab, Width = 1400, Height = 900 };
         window.Show();
+        // The signal-presence dots are a preview feature.
+        session.Get<IAppSettingsService>().ShowPreviewFeatures = true;
         var devices = (RoutingDevicesSectionViewModel)vm.DevicesSectionViewModel;
         HeadlessApp.WaitUntil(() => devices.Listeners.Count == 2 && devices.Talkers.Count == 2);
 
@@ -40,17 +43,26 @@ public class RoutingTabTests(ServiceFixture service)
         HeadlessApp.WaitUntil(() => matrix.Pairs.Count > 0 && tab.GetVisualDescendants().OfType<StreamInput>().Any());
 
         var pair = matrix.Pairs[0];
+        // The collapsed listener stream names the talker stream's format; its clock-domain dot is styled.
+        var input = tab.GetVisualDescendants().OfType<StreamInput>().First(s => s.DataContext == pair.DrawingStreamItem.CoreStreamItem);
+        Assert.Equal("8 channels, 48 kHz", input.GetVisualDescendants().OfType<TextBlock>().Single(t => t.Classes.Contains("CollapsedHeader")).Text);
+        Assert.NotNull(input.GetVisualDescendants().OfType<CircleItem>().First(c => c.Classes.Contains("DomainError")).Background);
         matrix.Click(pair.Squares[0].Bounds.Center);
         HeadlessApp.WaitUntil(() => matrix.Pairs[0].IsFullyExpanded() && matrix.Pairs[0].Squares.Count > 1);
 
         var square = matrix.Pairs[0].Squares[0];
+        // A block's mapping overview, drawn in each square of a half-expanded block, fits in one square.
+        var dims = new ListenersMatrixDimensions();
+        double Overview(int count) => count * dims.MappingOverviewSquareLength + (count - 1) * dims.MappingOverviewSquareSpacing;
+        Assert.True(Overview(square.StreamChannelsCount) <= square.Bounds.Height && Overview(square.ClusterCount) <= square.Bounds.Width);
         bool IsMapped() => listeners.InputChannelMappings.HasMapping(square.StreamIndex, square.StreamChannelIndex, square.ClusterIndex, out _);
         var wasMapped = IsMapped();
         matrix.Click(square.Bounds.Center);
         HeadlessApp.WaitUntil(() => IsMapped() != wasMapped);
-        // The expanded listener stream labels each channel row with the talker channel it receives.
-        var input = tab.GetVisualDescendants().OfType<StreamInput>().First(s => s.DataContext == matrix.Pairs[0].DrawingStreamItem.CoreStreamItem);
+        // The expanded listener stream labels each channel row with the talker channel it receives,
+        // and shows the signal the talker reports on channels 1 and 3.
         HeadlessApp.WaitUntil(() => input.GetVisualDescendants().OfType<TextBlock>().Count(t => t.Classes.Contains("ExpandedName") && t.IsEffectivelyVisible && t.Text == "Main Ch") == 8);
+        HeadlessApp.WaitUntil(() => input.GetVisualDescendants().OfType<Border>().Count(b => b.Classes.Contains("isSignalPresent") && b.IsEffectivelyVisible) == 2);
 
         window.Click(tab.FindControl<RadioButton>("xe_ShowTalkers")!);
         tab.FindControl<ListBox>("xe_Talkers")!.SelectedItem = devices.Talkers.Single(d => d.Name == "Stage Box 1");
@@ -59,6 +71,8 @@ public class RoutingTabTests(ServiceFixture service)
         // reaches the service and comes back on the card.
         var card = tab.GetVisualDescendants().OfType<StreamOutput>().First();
         Assert.Equal("Amp Rack A (Main)", card.FindControl<TextBlock>("TextBlock_Subheader_ListenerName")!.Text);
+        ((RoutingOutputStream)card.DataContext!).IsExpanded = true;
+        HeadlessApp.WaitUntil(() => card.GetVisualDescendants().OfType<TextBlock>().Any(t => t.Name == "TextBlock_Index" && t.Text == "8" && t.Bounds.Width > 0));
         var timeButton = card.FindControl<FlyoutButton>("xe_PresentationTimeButton")!;
         window.Click(timeButton);
         var oneMs = new PresentationTime(1_000_000).FormattedString;
