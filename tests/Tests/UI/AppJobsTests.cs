@@ -11,7 +11,9 @@ using Avalonia.VisualTree;
 using Microsoft.Extensions.DependencyInjection;
 using Model;
 using Model.Controller;
+using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Devices;
+using TelbeVo.Controls.Import;
 using TelbeVo.Controls.Overview;
 using TelbeVo.DialogsAndWindows;
 using TelbeVo.Services;
@@ -197,6 +199,17 @@ public class AppJobsTests(ServiceFixture service)
             Assert.Equal(0, Warnings(dialog));
             Assert.Equal(4, Texts(dialog).Count(t => t == "Stage Box 16"));
             Assert.Equal(8, Texts(dialog).Count(t => t == TelbeVo.Properties.Resources.Text_No));
+            // The footer's badges are drawn as circles, clear of the network status; the matched targets show
+            // their ports; identifying a target shows its dot.
+            var status = dialog.GetVisualDescendants().OfType<NetworkInterfaceStatus>().Single();
+            var footer = dialog.GetVisualDescendants().Where(v => v.Classes.Contains("Badge") || v.Classes.Contains("BadgeHeader")).ToList();
+            Assert.Equal(2, footer.OfType<CircleItem>().Count(b => b.Background is not null));
+            Assert.All(footer, v => Assert.False(Bounds(v, dialog).Intersects(Bounds(status, dialog))));
+            var targets = dialog.GetVisualDescendants().OfType<TorvimexTargetMapItem>().ToList();
+            HeadlessApp.WaitUntil(() => targets.All(t => t.Port!.IsEffectivelyVisible));
+            dialog.Click(targets[0].GetVisualDescendants().OfType<Button>().Single(b => b.Classes.Contains("IdentifyButton")));
+            var dot = targets[0].GetVisualDescendants().OfType<CircleItem>().Single(c => c.Classes.Contains("IdentifyingDot"));
+            HeadlessApp.WaitUntil(() => dot.IsEffectivelyVisible && dot.Background is not null && dot.Bounds.Width > 0);
 
             dialog.Close();
             HeadlessApp.WaitUntil(() => import.IsCompleted);
@@ -216,6 +229,8 @@ public class AppJobsTests(ServiceFixture service)
             await HeadlessApp.Stop(services);
         }
     }
+
+    private static Rect Bounds(Visual v, Visual root) => new(v.TranslatePoint(default, root)!.Value, v.Bounds.Size);
 
     private static int Warnings(Visual root) => root.GetVisualDescendants().OfType<TextBlock>()
         .Count(t => t.IsEffectivelyVisible && (t.Classes.Contains("DifferentDeviceTypeLabel") || t.Classes.Contains("DifferentNetworkModelLabel")));

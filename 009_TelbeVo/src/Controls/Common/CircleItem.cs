@@ -9,8 +9,6 @@ namespace TelbeVo.Controls.Common;
 /// </summary>
 public class CircleItem : ContentControl
 {
-    protected override Type StyleKeyOverride => typeof(ContentControl);
-
     public CircleItem()
     {
         CornerRadius = new CornerRadius(1000);
