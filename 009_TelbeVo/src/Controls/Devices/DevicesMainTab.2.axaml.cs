@@ -272,7 +272,7 @@ public partial class DevicesMainTab : UserControl
         samplingRateComboBox[StyledElement.ThemeProperty] = FindStaticResource("ComboBoxShadowFixTheme");
         samplingRateComboBox.Classes.Add("DefaultDropDown");
         samplingRateComboBox.Classes.Add("Level1");
-        samplingRateComboBox.BindClass("isWarning", new Binding("IsGlobalSamplingRateWarning"), null);
+        samplingRateComboBox.BindClass("isWarning", new Binding("IsAnyDeviceNotCompliant"), null);
         samplingRateComboBox.Bind(IsEnabledProperty, new Binding("!AppState.IsProcessing"));
         // The "!" indexer form creates a binding on SelectedItem, so the chosen global sampling
         // rate goes back to SelectedGlobalSamplingRate.
@@ -330,7 +330,7 @@ public partial class DevicesMainTab : UserControl
         // menu's own data context is the row item.
         contextMenu.Bind(DeviceContextMenu.IsIdentifyDisplayedProperty, ControlBinding("DataContext.IsOnlineMode"));
         contextMenu.Bind(DeviceContextMenu.IsFirmwareUpgradeDisplayedProperty, ControlBinding("DataContext.IsOnlineMode"));
-        contextMenu.Bind(DeviceContextMenu.IsResetConfigurationDisplayedProperty, ControlBinding("DataContext.IsConfigurationAvailable"));
+        contextMenu.Bind(DeviceContextMenu.IsResetConfigurationDisplayedProperty, ControlBinding("DataContext.CanChangeConfiguration"));
         contextMenu.Bind(DeviceContextMenu.IsUnloadEntityDisplayedProperty, ControlBinding("!DataContext.IsOnlineMode"));
         contextMenu.Bind(DeviceContextMenu.IsIdentifyEnabledProperty, ControlBinding("!DataContext.AppState.IsProcessing"));
         contextMenu.Bind(DeviceContextMenu.IsResetConfigurationEnabledProperty, ControlBinding("!DataContext.AppState.IsProcessing"));
@@ -402,15 +402,15 @@ public partial class DevicesMainTab : UserControl
         systemColumn.SortingMemberPath = "SystemInfo.Name";
         systemColumn.FilteringMemberPath = "SystemInfo.Name";
         systemColumn[!DataTableColumn.FilterProperty] = new Binding("SystemFilter");
-        // The system column is visible only when both IsSystemColumnVisible and
-        // IsConfigurationAvailable are true.
+        // The system column is visible only when all devices' systems are shown and the
+        // configuration can be changed.
         systemColumn.Bind(DataTableColumn.IsVisibleProperty, new MultiBinding
         {
             Converter = BoolConverters.And,
             Bindings =
             {
-                new Binding("IsSystemColumnVisible"),
-                new Binding("IsConfigurationAvailable")
+                new Binding("IsAllDevicesSystemSelected"),
+                new Binding("CanChangeConfiguration")
             }
         });
         systemColumn.CellTemplate = CreateTemplate(BuildDeviceSystemCell);

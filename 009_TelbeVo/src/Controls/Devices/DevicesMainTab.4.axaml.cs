@@ -93,7 +93,7 @@ public partial class DevicesMainTab : UserControl
         };
         // System is shown through a converter resource, so the raw value may differ from the
         // displayed text.
-        system.Bind(TextBlock.TextProperty, new Binding("System")
+        system.Bind(TextBlock.TextProperty, new Binding("SystemInfo")
         {
             Converter = (IValueConverter?)this.FindResource("SystemNameConverter")
         });

@@ -38,9 +38,9 @@ public partial class DevicesMainTab : UserControl
         {
             Converter = (IValueConverter?)this.FindResource("SelectableClockSourcesConverter")
         });
-        // Every button is disabled while the selected device is updating, regardless of its own
-        // row state.
-        button.Bind(InputElement.IsEnabledProperty, new Binding("!DataContext.SelectedDevice.IsUpdating") { Source = this });
+        // Every button is disabled while the app is processing (a device is being updated),
+        // regardless of its own row state.
+        button.Bind(InputElement.IsEnabledProperty, new Binding("!DataContext.AppState.IsProcessing") { Source = this });
         button.Margin = new Thickness(12, 0, 12, 0);
 
         MultiBinding groupBinding = new MultiBinding
