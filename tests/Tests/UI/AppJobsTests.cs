@@ -113,6 +113,18 @@ public class AppJobsTests(ServiceFixture service)
             wordClock.Command!.Execute(wordClock.CommandParameter);
             HeadlessApp.WaitUntil(() => stageBox.DefaultClockDomain!.ClockSources.Single(s => s.IsSelected).Name == "Word Clock In");
 
+            // The system cells name each device's system; a selected row takes a background; the
+            // leader buttons are disabled while the app is processing.
+            Assert.Equal(devicesTab.Devices.Select(d => d.SystemInfo.Name).Order(), Named(view, "TextBlock_DeviceSystem").Order());
+            devicesTab.SelectedItems.Add(stageBox);
+            var row = view.GetVisualDescendants().OfType<TelbeVo.Controls.Common.DataTable.DataTableCellsPresenter>().Single(r => r.DataContext == stageBox);
+            HeadlessApp.WaitUntil(() => row.Background is Avalonia.Media.ISolidColorBrush { Color.A: > 0 });
+            var pending = services.GetRequiredService<IPendingOperationService>();
+            await pending.SimulatePendingOperation(true);
+            HeadlessApp.WaitUntil(() => !leader.IsEnabled);
+            await pending.SimulatePendingOperation(false);
+            HeadlessApp.WaitUntil(() => leader.IsEnabled);
+
             // A configuration change (Live to Studio) leaves one row per device.
             var ampRack = devicesTab.Devices.Single(d => d.Name == "Amp Rack B");
             await ampRack.SetConfiguration(ampRack.Configurations.Single(c => c.Index == 1));
