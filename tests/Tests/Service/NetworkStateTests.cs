@@ -26,9 +26,13 @@ public class NetworkStateTests(ServiceFixture service)
         var port = ServiceFixture.FreePort();
         var program = Path.Combine(AppContext.BaseDirectory, "ControllerGrpc.dll");
         using var process = Process.Start("dotnet", $"\"{program}\" --port {port} --settings \"{settingsFile}\"");
+        using var idle = new System.Net.Sockets.TcpClient();
         try
         {
             WaitUntilListening(port);
+            // A connection that sends nothing (as a client channel leaves that connected but made no call) stays open
+            // through the stop and must not hold it up.
+            idle.Connect("127.0.0.1", port);
             var adapters = new AdaptersManager($"http://127.0.0.1:{port}");
             using (var state = new EventRecorder<ControllerEventReceivedEventArgs>(adapters.NetworkStateAdapter))
             {
@@ -50,7 +54,7 @@ public class NetworkStateTests(ServiceFixture service)
         finally
         {
             Process.Start("kill", $"-INT {process.Id}").WaitForExit();
-            Assert.True(process.WaitForExit(20000));
+            Assert.True(process.WaitForExit(10000));
         }
         // Main returns 0 only after grpc.Stop() and manager.Stop(); a process killed by SIGINT would give 130.
         Assert.Equal(0, process.ExitCode);

@@ -65,8 +65,9 @@ namespace ControllerGrpc.grpc
 
         public Task Stop()
         {
-            // Services stop first so their publishers end their streaming calls before shutdown
-            // waits on them.
+            // Services stop first so their publishers end their streaming calls. The main server is
+            // then killed, not shut down gracefully, which would also wait up to 20 s on a client
+            // connection that never answers its GOAWAY ping (a client channel connected, unused).
             foreach (var service in _grpcServices)
                 service.Stop();
 
@@ -74,7 +75,7 @@ namespace ControllerGrpc.grpc
             {
                 // Standby servers and the main server shut down in parallel. Task.Run keeps the
                 // blocking WaitAll off the caller's thread.
-                Task.WaitAll(_offlineServersManager.StopAllAsync(), _grpcServer.ShutdownAsync());
+                Task.WaitAll(_offlineServersManager.StopAllAsync(), _grpcServer.KillAsync());
             });
         }
 
