@@ -53,6 +53,10 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 		CollapsedHeader = format.IsCalvetroSupported
 			? localizationService.ResolveLocalization("Routing_supported_stream_info", format.ChannelsCount, format.Rate!.Value.AsKHz)
 			: localizationService.ResolveLocalization("Routing_unsupported_stream_format");
+		PrimaryToolTip = connectionDatas.FirstOrDefault(c => c.State.Primary == ConnectionState.Error) is { } primaryError
+			? localizationService.ResolveStreamConnectionErrorLocalization(primaryError.State.PrimaryError) : null;
+		SecondaryToolTip = connectionDatas.FirstOrDefault(c => c.State.Secondary == ConnectionState.Error) is { } secondaryError
+			? localizationService.ResolveStreamConnectionErrorLocalization(secondaryError.State.SecondaryError) : null;
 
 		UpdateIsFromDifferentSystem();
 		UpdateChannels();
@@ -98,6 +102,22 @@ public sealed partial class ConnectedInputStream : ObservableObject, IStreamItem
 	/// The talker stream's format, shown while the row is collapsed.
 	/// </summary>
 	public string CollapsedHeader { get; }
+
+	/// <summary>
+	/// A redundant connection (both ends have a redundant stream) shows its primary and secondary
+	/// stream, each connected when it is on every selected listener, with the error as tooltip.
+	/// </summary>
+	public bool IsPrimaryVisible => RedundantIndex != null && TalkerStream.RedundantIndex != null;
+
+	public bool IsSecondaryVisible => IsPrimaryVisible;
+
+	public bool IsPrimaryConnected => ConnectionDatas.All(c => c.State.Primary == ConnectionState.Connected);
+
+	public bool IsSecondaryConnected => ConnectionDatas.All(c => c.State.Secondary == ConnectionState.Connected);
+
+	public string? PrimaryToolTip { get; }
+
+	public string? SecondaryToolTip { get; }
 
 	/// <summary>
 	/// True when a talker and its listener are in different clock domains.
