@@ -421,7 +421,7 @@ public partial class StreamOutput : UserControl
     private Panel CreateHeader(INameScope nameScope)
     {
         // Editing opens only from the context menu, because IsEditOnClickEnabled is false. The
-        // label shows Name formatted as "Output - {0}", and Path names the member being edited.
+        // label shows CommonName formatted as "Output - {0}", and Path names the member being edited.
         var headerName = new EditableFlyoutText
         {
             Name = "EditableFlyoutText_Header_Name",
@@ -433,7 +433,7 @@ public partial class StreamOutput : UserControl
         // Registered so the edit menu item's ElementName binding can find it.
         nameScope.Register("EditableFlyoutText_Header_Name", headerName);
         Grid.SetColumn(headerName, 1);
-        headerName.Bind(EditableFlyoutText.TextProperty, new Binding("Name") { StringFormat = "Output - {0}" });
+        headerName.Bind(EditableFlyoutText.TextProperty, new Binding("CommonName") { StringFormat = "Output - {0}" });
         // Source is this control, not the DataContext, so the rename command comes from a property
         // set on the control.
         headerName.Bind(EditableFlyoutText.CommandProperty, new Binding(RenameTalkerStreamCommandProperty.Name) { Source = this });
@@ -702,7 +702,7 @@ public partial class StreamOutput : UserControl
             HorizontalAlignment = HorizontalAlignment.Left,
             VerticalAlignment = VerticalAlignment.Center,
         };
-        collapsedName.Bind(TextBlock.TextProperty, new Binding("ShortName"));
+        collapsedName.Bind(TextBlock.TextProperty, new Binding("StreamFormatDescription"));
 
         var collapsedBox = new TorvimexBox
         {

@@ -33,11 +33,10 @@ public partial class StreamOutput : UserControl
                 Converter = (IMultiValueConverter)StaticResource("StreamCornerConverter"),
                 ConverterParameter = "Right"
             };
-            // The empty binding passes the item itself so the converter can place it against the
-            // total ItemsCount of the owning ItemsControl and round only the matching ends on the
-            // right side.
+            // The empty binding passes the item itself so the converter can place it among the
+            // Items of the owning ItemsControl and round only the matching ends on the right side.
             cornerBinding.Bindings.Add(new Binding());
-            cornerBinding.Bindings.Add(new Binding("ItemsCount")
+            cornerBinding.Bindings.Add(new Binding("Items")
             {
                 RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor)
                 {
