@@ -47,6 +47,8 @@ public class RoutingTabTests(ServiceFixture service)
         var input = tab.GetVisualDescendants().OfType<StreamInput>().First(s => s.DataContext == pair.DrawingStreamItem.CoreStreamItem);
         Assert.Equal("8 channels, 48 kHz", input.GetVisualDescendants().OfType<TextBlock>().Single(t => t.Classes.Contains("CollapsedHeader")).Text);
         Assert.NotNull(input.GetVisualDescendants().OfType<CircleItem>().First(c => c.Classes.Contains("DomainError")).Background);
+        // Its connection is not redundant, so it shows no primary and secondary stream dots.
+        Assert.DoesNotContain(input.GetVisualDescendants().OfType<InterfaceIcon>(), i => i.IsVisible);
         matrix.Click(pair.Squares[0].Bounds.Center);
         HeadlessApp.WaitUntil(() => matrix.Pairs[0].IsFullyExpanded() && matrix.Pairs[0].Squares.Count > 1);
 
@@ -71,8 +73,12 @@ public class RoutingTabTests(ServiceFixture service)
         // reaches the service and comes back on the card.
         var card = tab.GetVisualDescendants().OfType<StreamOutput>().First();
         Assert.Equal("Amp Rack A (Main)", card.FindControl<TextBlock>("TextBlock_Subheader_ListenerName")!.Text);
+        // Collapsed, it names its stream and shows its format.
+        Assert.Equal("Output - Main", card.FindControl<EditableFlyoutText>("EditableFlyoutText_Header_Name")!.GetVisualDescendants().OfType<TextBlock>().Single().Text);
+        Assert.Equal("8 channels, 48 kHz", card.GetVisualDescendants().OfType<TextBlock>().Single(t => t.Classes.Contains("CollapsedHeader")).Text);
         ((RoutingOutputStream)card.DataContext!).IsExpanded = true;
         HeadlessApp.WaitUntil(() => card.GetVisualDescendants().OfType<TextBlock>().Any(t => t.Name == "TextBlock_Index" && t.Text == "8" && t.Bounds.Width > 0));
+        Assert.Equal(8, card.GetVisualDescendants().OfType<Border>().First(b => b.Classes.Contains("StreamChannel")).CornerRadius.TopRight);
         var timeButton = card.FindControl<FlyoutButton>("xe_PresentationTimeButton")!;
         window.Click(timeButton);
         var oneMs = new PresentationTime(1_000_000).FormattedString;
