@@ -25,7 +25,17 @@ namespace ControllerGrpc
                 stopRequested.Set();
             };
 
-            var service = ServiceHost.Start(host, port, settingsFile);
+            ServiceHost service;
+            try
+            {
+                service = ServiceHost.Start(host, port, settingsFile);
+            }
+            catch (IOException e)
+            {
+                // A busy port: Grpc.Core's message names it.
+                Console.Error.WriteLine(e.Message);
+                return 1;
+            }
             stopRequested.Wait();
             service.Stop();
             LogManager.Shutdown();

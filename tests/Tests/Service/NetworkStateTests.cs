@@ -49,6 +49,7 @@ public class NetworkStateTests(ServiceFixture service)
             var exited = second.WaitForExit(30000);
             if (!exited) second.Kill();
             Assert.True(exited);
+            Assert.Equal(1, second.ExitCode);
             Assert.Contains($"127.0.0.1:{port}", second.StandardError.ReadToEnd());
         }
         finally
