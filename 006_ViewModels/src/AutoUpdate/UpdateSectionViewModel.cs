@@ -35,6 +35,18 @@ public partial class UpdateSectionViewModel : ObservableObject, IUpdateSectionVi
 
 	public bool CanCheckForUpdates => !_updateService.IsCheckingUpdate;
 
+	public bool IsBusy => _updateService.IsCheckingUpdate;
+
+	public bool IsReadyToInstall => _updateService.IsInstallerAvailable;
+
+	/// <summary>
+	/// The update button's text: the version that is available.
+	/// </summary>
+	public string? StatusText => _updateService.AvailableVersion?.Version.ToString();
+
+	[RelayCommand]
+	private void Loaded() => Refresh();
+
 	[RelayCommand]
 	private async Task CheckForUpdates()
 	{
@@ -71,5 +83,8 @@ public partial class UpdateSectionViewModel : ObservableObject, IUpdateSectionVi
 		OnPropertyChanged(nameof(IsUpdateAvailable));
 		OnPropertyChanged(nameof(IsUpdateButtonVisible));
 		OnPropertyChanged(nameof(CanCheckForUpdates));
+		OnPropertyChanged(nameof(IsBusy));
+		OnPropertyChanged(nameof(IsReadyToInstall));
+		OnPropertyChanged(nameof(StatusText));
 	}
 }

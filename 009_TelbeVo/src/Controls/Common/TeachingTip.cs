@@ -39,7 +39,7 @@ public static class TeachingTipBehaviors
         target.SetValue(TeachingTipProperty, tip);
         // The tip is not in the tree: it takes the target's data context for its bindings.
         tip.Bind(StyledElement.DataContextProperty, target.GetObservable(StyledElement.DataContextProperty));
-        var content = new ContentControl { ContentTemplate = new FuncDataTemplate<object>((_, _) => BuildTipView()) };
+        var content = new ContentControl { ContentTemplate = new FuncDataTemplate<object>((viewModel, _) => BuildTipView(viewModel)) };
         content.Bind(ContentControl.ContentProperty, tip.GetObservable(TeachingTip.ContentProperty));
         var flyout = new Flyout { ShowMode = FlyoutShowMode.Standard, Content = content };
 
@@ -69,18 +69,19 @@ public static class TeachingTipBehaviors
 
     /// <summary>
     /// The tip: its kind (from the view model's type name) and a button for each action its view
-    /// model offers (Dismiss, RemindLater, Accept, Decline, TryItOut).
+    /// model offers (Dismiss, RemindLater, Accept, Decline, TryItOut); the others are left out.
     /// </summary>
-    private static Control BuildTipView()
+    private static Control BuildTipView(object? viewModel)
     {
         var title = new TextBlock { FontWeight = Avalonia.Media.FontWeight.SemiBold, MaxWidth = 280, TextWrapping = Avalonia.Media.TextWrapping.Wrap };
         title.Bind(TextBlock.TextProperty, new Binding { Converter = new Avalonia.Data.Converters.FuncValueConverter<object?, string>(TitleOf) });
         var buttons = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, HorizontalAlignment = HorizontalAlignment.Right };
         foreach (var (command, text) in new[] { ("TryItOutCommand", "Try it out"), ("AcceptCommand", "OK"), ("DeclineCommand", "No, thanks"), ("RemindLaterCommand", "Remind me later"), ("DismissCommand", "Dismiss") })
         {
+            if (viewModel?.GetType().GetProperty(command) is null)
+                continue;
             var button = new Button { Content = text };
             button.Bind(Button.CommandProperty, new Binding(command));
-            button.Bind(Visual.IsVisibleProperty, new Binding(command) { Converter = Avalonia.Data.Converters.ObjectConverters.IsNotNull, FallbackValue = false });
             buttons.Children.Add(button);
         }
         return new StackPanel { Spacing = 12, Margin = new Thickness(4), Children = { title, buttons } };

@@ -178,10 +178,14 @@ public class DialogsTests
         ((TeachingTipsService)tips).DebugResetTeachingTips();
         var menuBar = new AppMenuBar { DataContext = HeadlessApp.Menu(services) };
         var window = new Window { Content = menuBar, Width = 1200, Height = 200 };
+        using var bindings = new BindingErrorRecorder();
         window.Show();
 
         var tip = menuBar.FindControl<Control>("xe_MainMenu")!.GetValue(TeachingTipBehaviors.TeachingTipProperty)!;
         Assert.True(tip.IsVisible);
+        // The tip shows the actions its view model has, and binds no other.
+        Avalonia.Threading.Dispatcher.UIThread.RunJobs();
+        Assert.DoesNotContain(bindings.Errors, e => e.Contains("TeachingTip"));
         var tipViewModel = Assert.IsAssignableFrom<ITeachingTipSaveLoadViewModel>(tip.Content);
         ((TeachingTipSaveLoadViewModel)tipViewModel).DismissCommand.Execute(null);
 
@@ -198,6 +202,14 @@ public class DialogsTests
 
         await updates.CheckForUpdatesCommand.ExecuteAsync(null);
         Assert.False(updates.IsUpdateAvailable);
+        // The menu's update entry and button find what they read on the update section.
+        using (var bindings = new BindingErrorRecorder())
+        {
+            var window = new Window { Content = new AppMenuBar { DataContext = HeadlessApp.Menu(services) } };
+            window.Show();
+            Assert.DoesNotContain(bindings.Errors, e => e.Contains(nameof(UpdateSectionViewModel)));
+            window.Close();
+        }
 
         var dialogService = services.GetRequiredService<IGenericDialogService<IAppUpdateDialogViewModel, object, AppUpdateDialogResponse?>>();
         var response = dialogService.ShowDialog();
@@ -224,6 +236,27 @@ public class DialogsTests
         dialog.Click("xe_OkButton");
         HeadlessApp.WaitUntil(() => shown.IsCompleted);
     }
+}
+
+/// <summary>
+/// Records the binding errors Avalonia logs while alive.
+/// </summary>
+public sealed class BindingErrorRecorder : Avalonia.Logging.ILogSink, IDisposable
+{
+    private readonly Avalonia.Logging.ILogSink? _previous = Avalonia.Logging.Logger.Sink;
+
+    public BindingErrorRecorder() => Avalonia.Logging.Logger.Sink = this;
+
+    public List<string> Errors { get; } = [];
+
+    public bool IsEnabled(Avalonia.Logging.LogEventLevel level, string area) => area == Avalonia.Logging.LogArea.Binding;
+
+    public void Log(Avalonia.Logging.LogEventLevel level, string area, object? source, string messageTemplate) => Errors.Add(messageTemplate);
+
+    public void Log(Avalonia.Logging.LogEventLevel level, string area, object? source, string messageTemplate, params object?[] propertyValues) =>
+        Errors.Add(messageTemplate + ": " + string.Join(" ", propertyValues));
+
+    public void Dispose() => Avalonia.Logging.Logger.Sink = _previous;
 }
 
 /// <summary>
