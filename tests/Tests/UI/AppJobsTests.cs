@@ -19,6 +19,7 @@ using TelbeVo.DialogsAndWindows;
 using TelbeVo.Services;
 using Tests.Service;
 using ViewModels.DialogsAndWindows;
+using ViewModels.DialogsAndWindows.Content;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.MainWindow;
 using ViewModels.Network;
@@ -312,10 +313,22 @@ public class AppJobsTests(ServiceFixture service)
             lifetime.ShutdownRequested += (_, e) => { shutdownRequested = true; e.Cancel = true; };
             var settings = services.GetRequiredService<IAppSettingsService>();
             settings.ShowPreviewFeatures = !settings.ShowPreviewFeatures;
+            // Unsaved offline work asks first; after Discard the main window closes once the prompt
+            // has (a window still open then holds the app's shutdown back).
+            var appState = services.GetRequiredService<IMainAppStateService>();
+            HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
+            var offline = HeadlessApp.Menu(services).ToggleOnlineModeCommand.ExecuteAsync(null);
+            HeadlessApp.WaitUntil(() => offline.IsCompleted && appState.IsOfflineMode, 20000);
+            services.GetRequiredService<IChangeTrackingService>().NotifyChange();
+            var openAtClose = -1;
+            window.Closed += (_, _) => openAtClose = lifetime.Windows.Count(w => w != window);
 
             HeadlessApp.Menu(services).ExitApplicationCommand.Execute(null);
+            var prompt = HeadlessApp.WaitForWindow<TorvimexDialog>();
+            prompt.Click(prompt.GetVisualDescendants().OfType<Button>().Single(b => b.DataContext is TorvimexDialogButtonListEntry { Content: "Discard" }));
             HeadlessApp.WaitUntil(() => shutdownRequested);
             Assert.False(window.IsVisible);
+            Assert.Equal(0, openAtClose);
             HeadlessApp.WaitUntil(() => new AppSettingsFileService().LoadSettings().ShowPreviewFeatures == settings.ShowPreviewFeatures);
         }
         finally
