@@ -16,12 +16,16 @@ namespace ControllerGrpc
         private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
         private readonly LaNetworkInterfacesProvider _networkInterfacesProvider;
+        private readonly Timer _offlineServersSweep;
 
         private ServiceHost(ControllerManager manager, GrpcServer grpc, LaNetworkInterfacesProvider networkInterfacesProvider)
         {
             Manager = manager;
             Grpc = grpc;
             _networkInterfacesProvider = networkInterfacesProvider;
+            // No call releases an offline endpoint: once its client left (the UI went back online or
+            // made a new one) it has no observer, and is stopped past its first 10 s.
+            _offlineServersSweep = new Timer(_ => grpc.OfflineServersManager.StopInactiveServers(10), null, 10000, 10000);
         }
 
         public ControllerManager Manager { get; }
@@ -53,6 +57,7 @@ namespace ControllerGrpc
 
         public void Stop()
         {
+            _offlineServersSweep.Dispose();
             Grpc.Stop().Wait();
             NetworkInterfaceHelper.getInstance().unregisterObserver(_networkInterfacesProvider);
             Manager.Stop();
