@@ -16,7 +16,7 @@ namespace ControllerGrpc
             var host = GetArgument(args, "--host") ?? DefaultHost;
             var port = int.Parse(GetArgument(args, "--port") ?? DefaultPort.ToString());
             var settingsFile = GetArgument(args, "--settings")
-                ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ControllerService", "settings.json");
+                ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), "ControllerService", "settings.json");
 
             var stopRequested = new ManualResetEventSlim();
             Console.CancelKeyPress += (_, e) =>
