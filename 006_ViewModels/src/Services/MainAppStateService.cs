@@ -319,6 +319,10 @@ namespace ViewModels.Services
                     try
                     {
                         await Task.Delay(_pendingOperationDeadline - timepoint, pendingOperationDurationCancellationTokenSrc.Token);
+                        // A newer event that ran after the wait ended but before this continuation
+                        // cancels without a throw here; this stale stop is dropped all the same.
+                        if (pendingOperationDurationCancellationTokenSrc.IsCancellationRequested)
+                            return;
                     }
                     catch (TaskCanceledException)
                     {
