@@ -19,6 +19,7 @@ using TelbeVo.DialogsAndWindows;
 using TelbeVo.Services;
 using Tests.Service;
 using ViewModels.DialogsAndWindows;
+using ViewModels.DialogsAndWindows.Content;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.MainWindow;
 using ViewModels.Network;
@@ -308,13 +309,23 @@ public class AppJobsTests(ServiceFixture service)
             var lifetime = (IClassicDesktopStyleApplicationLifetime)Application.Current!.ApplicationLifetime!;
             lifetime.ShutdownMode = ShutdownMode.OnMainWindowClose;
             var shutdownRequested = false;
+            IReadOnlyList<Window> openAtShutdown = [];
             // The test host keeps running: the shutdown is seen and then held back.
-            lifetime.ShutdownRequested += (_, e) => { shutdownRequested = true; e.Cancel = true; };
+            lifetime.ShutdownRequested += (_, e) => { shutdownRequested = true; openAtShutdown = lifetime.Windows.ToList(); e.Cancel = true; };
             var settings = services.GetRequiredService<IAppSettingsService>();
             settings.ShowPreviewFeatures = !settings.ShowPreviewFeatures;
+            // Unsaved offline work: Exit asks first, and after Discard no window holds the shutdown back.
+            var menu = HeadlessApp.Menu(services);
+            HeadlessApp.WaitUntil(() => menu.AppState.IsOnlineMode);
+            var offline = menu.ToggleOnlineModeCommand.ExecuteAsync(null);
+            HeadlessApp.WaitUntil(() => offline.IsCompleted && menu.AppState.IsOfflineMode, 20000);
+            services.GetRequiredService<IChangeTrackingService>().NotifyChange();
 
-            HeadlessApp.Menu(services).ExitApplicationCommand.Execute(null);
+            menu.ExitApplicationCommand.Execute(null);
+            var prompt = HeadlessApp.WaitForWindow<TorvimexDialog>();
+            prompt.Click(prompt.GetVisualDescendants().OfType<Button>().Single(b => "Discard".Equals((b.DataContext as TorvimexDialogButtonListEntry)?.Content)));
             HeadlessApp.WaitUntil(() => shutdownRequested);
+            Assert.DoesNotContain(openAtShutdown, w => w is TorvimexDialog);
             Assert.False(window.IsVisible);
             HeadlessApp.WaitUntil(() => new AppSettingsFileService().LoadSettings().ShowPreviewFeatures == settings.ShowPreviewFeatures);
         }
