@@ -10,7 +10,9 @@ using Model;
 using Model.Controller;
 using Model.StreamConnections;
 using Model.SystemId;
+using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Common.DataTable;
+using TelbeVo.Controls.MainWindow;
 using TelbeVo.DialogsAndWindows;
 using Tests.Service;
 using ViewModels.CommonObservables;
@@ -120,6 +122,21 @@ public class DialogsServiceTests(ServiceFixture service)
             HeadlessApp.WaitUntil(() => devices.GetDevices().Single(d => d.Name == "Stage Box 1").SystemInfo?.Name == name);
             dialog.Click("xe_CloseButton");
             HeadlessApp.WaitUntil(() => shown.IsCompleted);
+
+            // The menu bar's system list selects it, and its flyout closes.
+            services.GetRequiredService<IAppSettingsService>().ShowPreviewFeatures = true;
+            var bar = new Window { Content = new AppMenuBar { DataContext = menu } };
+            bar.Show();
+            menu.OpenSystemIdDropdownCommand.Execute(null);
+            var systemList = (Control)bar.GetVisualDescendants().OfType<FlyoutButton>().Single().FlyoutContent!;
+            Button? row = null;
+            HeadlessApp.WaitUntil(() => (row = systemList.GetVisualDescendants().OfType<Button>().FirstOrDefault(b => b.Content as string == name)) != null);
+            // By keyboard: the tips the bar shows on the headless platform take the first click.
+            row!.Focus();
+            TopLevel.GetTopLevel(row)!.KeyPress(Key.Enter, RawInputModifiers.None);
+            HeadlessApp.WaitUntil(() => systems.SelectedSystem?.Name == name && !menu.IsSystemIdDropdownOpen);
+            systems.SelectSystem(null);
+            bar.Close();
         }
         finally
         {
