@@ -3,6 +3,9 @@ using Avalonia.Headless.XUnit;
 using TelbeVo.Controls.Overview;
 using TelbeVo.Controls.Overview.Matrix;
 using ViewModels.CommonObservables;
+using ViewModels.Devices;
+using ViewModels.DialogsAndWindows;
+using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.Overview;
 using Tests.Service;
 using Xunit;
@@ -53,6 +56,10 @@ public class OverviewTabTests(ServiceFixture service)
 
         Click(MainToMain());
         HeadlessApp.WaitUntil(() => MainToMain().Connection?.Primary == ConnectionState.Connected);
+
+        // The Devices button brings the main window to the Devices tab.
+        window.Click(tab.FindControl<Button>("xe_ShowDevicesTab")!);
+        Assert.IsAssignableFrom<IDevicesMainTabViewModel>(((MainWindowViewModel)session.Get<IMainWindowViewModel>()).SelectedTab);
         window.Close();
     }
 }
