@@ -41,7 +41,8 @@ public static class TeachingTipBehaviors
         tip.Bind(StyledElement.DataContextProperty, target.GetObservable(StyledElement.DataContextProperty));
         var content = new ContentControl { ContentTemplate = new FuncDataTemplate<object>((_, _) => BuildTipView()) };
         content.Bind(ContentControl.ContentProperty, tip.GetObservable(TeachingTip.ContentProperty));
-        var flyout = new Flyout { ShowMode = FlyoutShowMode.Standard, Content = content };
+        // A click beside the tip closes it and still reaches what was clicked.
+        var flyout = new Flyout { ShowMode = FlyoutShowMode.Standard, Content = content, OverlayDismissEventPassThrough = true };
 
         void Update()
         {
