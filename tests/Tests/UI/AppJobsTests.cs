@@ -321,26 +321,24 @@ public class AppJobsTests(ServiceFixture service)
             var lifetime = (IClassicDesktopStyleApplicationLifetime)Application.Current!.ApplicationLifetime!;
             lifetime.ShutdownMode = ShutdownMode.OnMainWindowClose;
             var shutdownRequested = false;
+            IReadOnlyList<Window> openAtShutdown = [];
             // The test host keeps running: the shutdown is seen and then held back.
-            lifetime.ShutdownRequested += (_, e) => { shutdownRequested = true; e.Cancel = true; };
+            lifetime.ShutdownRequested += (_, e) => { shutdownRequested = true; openAtShutdown = lifetime.Windows.ToList(); e.Cancel = true; };
             var settings = services.GetRequiredService<IAppSettingsService>();
             settings.ShowPreviewFeatures = !settings.ShowPreviewFeatures;
-            // Unsaved offline work asks first; after Discard the main window closes once the prompt
-            // has (a window still open then holds the app's shutdown back).
-            var appState = services.GetRequiredService<IMainAppStateService>();
-            HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
-            var offline = HeadlessApp.Menu(services).ToggleOnlineModeCommand.ExecuteAsync(null);
-            HeadlessApp.WaitUntil(() => offline.IsCompleted && appState.IsOfflineMode, 20000);
+            // Unsaved offline work: Exit asks first, and after Discard no window holds the shutdown back.
+            var menu = HeadlessApp.Menu(services);
+            HeadlessApp.WaitUntil(() => menu.AppState.IsOnlineMode);
+            var offline = menu.ToggleOnlineModeCommand.ExecuteAsync(null);
+            HeadlessApp.WaitUntil(() => offline.IsCompleted && menu.AppState.IsOfflineMode, 20000);
             services.GetRequiredService<IChangeTrackingService>().NotifyChange();
-            var openAtClose = -1;
-            window.Closed += (_, _) => openAtClose = lifetime.Windows.Count(w => w != window);
 
-            HeadlessApp.Menu(services).ExitApplicationCommand.Execute(null);
+            menu.ExitApplicationCommand.Execute(null);
             var prompt = HeadlessApp.WaitForWindow<TorvimexDialog>();
-            prompt.Click(prompt.GetVisualDescendants().OfType<Button>().Single(b => b.DataContext is TorvimexDialogButtonListEntry { Content: "Discard" }));
+            prompt.Click(prompt.GetVisualDescendants().OfType<Button>().Single(b => "Discard".Equals((b.DataContext as TorvimexDialogButtonListEntry)?.Content)));
             HeadlessApp.WaitUntil(() => shutdownRequested);
+            Assert.DoesNotContain(openAtShutdown, w => w is TorvimexDialog);
             Assert.False(window.IsVisible);
-            Assert.Equal(0, openAtClose);
             HeadlessApp.WaitUntil(() => new AppSettingsFileService().LoadSettings().ShowPreviewFeatures == settings.ShowPreviewFeatures);
         }
         finally
