@@ -15,16 +15,17 @@ public enum ApplicationPlace
     OverviewTab = OVERVIEW,
     DevicesTab = DEVICES,
     RoutingTab = ROUTING,
-    MatrixTab = ROUTING,
+    MatrixTab = SIGNALS,
     NetworkTab = NETWORK,
     NetworkDiagram,
     OverviewMatrix,
-    RoutingListeners,
     RoutingPage,
-    TalkersRoutingMatrix,
-    DeviceTalkersPage,
-    DeviceListenersPage,
     MessageCenter,
     Messages,
-    Import
+    Import,
+    // The Routing tab's sections take a talker stream request (RoutingTab) and a listener stream request (MatrixTab) by these names.
+    DeviceTalkersPage = RoutingTab,
+    TalkersRoutingMatrix = RoutingTab,
+    DeviceListenersPage = MatrixTab,
+    RoutingListeners = MatrixTab
 }

@@ -7,6 +7,7 @@ using ViewModels.Devices;
 using ViewModels.DialogsAndWindows;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.Overview;
+using ViewModels.Routing;
 using Tests.Service;
 using Xunit;
 
@@ -59,7 +60,19 @@ public class OverviewTabTests(ServiceFixture service)
 
         // The Devices button brings the main window to the Devices tab.
         window.Click(tab.FindControl<Button>("xe_ShowDevicesTab")!);
-        Assert.IsAssignableFrom<IDevicesMainTabViewModel>(((MainWindowViewModel)session.Get<IMainWindowViewModel>()).SelectedTab);
+        var main = (MainWindowViewModel)session.Get<IMainWindowViewModel>();
+        Assert.IsAssignableFrom<IDevicesMainTabViewModel>(main.SelectedTab);
+
+        // Show in Routing brings the Routing tab with that talker, then that listener, selected.
+        var routing = (RoutingMainTabViewModel)session.Get<IRoutingMainTabViewModel>();
+        var devices = (RoutingDevicesSectionViewModel)routing.DevicesSectionViewModel;
+        vm.ShowTalkerStreamCommand.Execute(vm.Talkers.Single(t => t.Name == "Stage Box 2").ViewStreams[1]);
+        Assert.Same(routing, main.SelectedTab);
+        Assert.True(devices.ShowTalkers);
+        Assert.Equal("Stage Box 2", devices.SelectedTalker?.Name);
+        vm.ShowListenerStreamCommand.Execute(vm.Listeners.Single(l => l.Name == "Amp Rack A").ViewStreams[1]);
+        Assert.False(devices.ShowTalkers);
+        Assert.Equal(["Amp Rack A"], devices.SelectedListeners.Select(l => l.Name));
         window.Close();
     }
 }
