@@ -694,7 +694,7 @@ public partial class StreamInput : UserControl
     /// here.
     /// </summary>
     private static Binding CreateNotPendingOperationBinding() =>
-        new Binding("!IsPendingOperation")
+        new Binding("!DataContext.AppState.IsProcessing")
         {
             RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor) { AncestorType = typeof(TelbeVo.MainWindow) }
         };

@@ -739,11 +739,11 @@ public partial class StreamOutput : UserControl
         };
 
     /// <summary>
-    /// Reads IsPendingOperation from the MainWindow found up the logical tree, not from this
+    /// Reads the app state's IsProcessing from the MainWindow found up the logical tree, not from this
     /// control's DataContext. Outside a MainWindow the binding finds no source.
     /// </summary>
     private static Binding NotPendingOperation() =>
-        new Binding("!IsPendingOperation")
+        new Binding("!DataContext.AppState.IsProcessing")
         {
             RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor)
             {
