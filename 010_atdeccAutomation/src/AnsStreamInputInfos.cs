@@ -73,12 +73,6 @@ public class AnsStreamInputInfos : IDisposable, IDictionary<ushort, AnsStreamInp
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class AnsStreamInputInfos : IDisposable, IDictionary<ushort, AnsStreamInp
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, AnsStreamInputInfo>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, AnsStreamInputInfo>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class AnsStreamInputInfos : IDisposable, IDictionary<ushort, AnsStreamInp
     }
   }
 
-  public AnsStreamInputInfos() : this(atdeccAutomationPINVOKE.new_AnsStreamInputInfos__SWIG_0(), true) {
-  }
-
-  public AnsStreamInputInfos(AnsStreamInputInfos other) : this(atdeccAutomationPINVOKE.new_AnsStreamInputInfos__SWIG_1(AnsStreamInputInfos.getCPtr(other)), true) {
-    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = atdeccAutomationPINVOKE.AnsStreamInputInfos_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = atdeccAutomationPINVOKE.AnsStreamInputInfos_empty(swigCPtr);
     return ret;
   }
 

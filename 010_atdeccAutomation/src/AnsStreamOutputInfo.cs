@@ -80,7 +80,4 @@ public class AnsStreamOutputInfo : IDisposable {
     } 
   }
 
-  public AnsStreamOutputInfo() : this(atdeccAutomationPINVOKE.new_AnsStreamOutputInfo(), true) {
-  }
-
 }

@@ -73,12 +73,6 @@ public class AnsStreamOutputInfos : IDisposable, IDictionary<ushort, AnsStreamOu
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class AnsStreamOutputInfos : IDisposable, IDictionary<ushort, AnsStreamOu
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, AnsStreamOutputInfo>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, AnsStreamOutputInfo>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class AnsStreamOutputInfos : IDisposable, IDictionary<ushort, AnsStreamOu
     }
   }
 
-  public AnsStreamOutputInfos() : this(atdeccAutomationPINVOKE.new_AnsStreamOutputInfos__SWIG_0(), true) {
-  }
-
-  public AnsStreamOutputInfos(AnsStreamOutputInfos other) : this(atdeccAutomationPINVOKE.new_AnsStreamOutputInfos__SWIG_1(AnsStreamOutputInfos.getCPtr(other)), true) {
-    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = atdeccAutomationPINVOKE.AnsStreamOutputInfos_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = atdeccAutomationPINVOKE.AnsStreamOutputInfos_empty(swigCPtr);
     return ret;
   }
 

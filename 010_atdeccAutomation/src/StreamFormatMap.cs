@@ -73,12 +73,6 @@ public class StreamFormatMap : IDisposable, IDictionary<ushort, la.avdecc.entity
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class StreamFormatMap : IDisposable, IDictionary<ushort, la.avdecc.entity
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.entity.model.StreamFormat>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.entity.model.StreamFormat>[] array, int arrayIndex) {
@@ -232,17 +222,8 @@ public class StreamFormatMap : IDisposable, IDictionary<ushort, la.avdecc.entity
   public StreamFormatMap() : this(atdeccAutomationPINVOKE.new_StreamFormatMap__SWIG_0(), true) {
   }
 
-  public StreamFormatMap(StreamFormatMap other) : this(atdeccAutomationPINVOKE.new_StreamFormatMap__SWIG_1(StreamFormatMap.getCPtr(other)), true) {
-    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = atdeccAutomationPINVOKE.StreamFormatMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = atdeccAutomationPINVOKE.StreamFormatMap_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class StreamNames : IDisposable, IDictionary<ushort, la.avdecc.entity.mod
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class StreamNames : IDisposable, IDictionary<ushort, la.avdecc.entity.mod
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString>[] array, int arrayIndex) {
@@ -232,17 +222,8 @@ public class StreamNames : IDisposable, IDictionary<ushort, la.avdecc.entity.mod
   public StreamNames() : this(atdeccAutomationPINVOKE.new_StreamNames__SWIG_0(), true) {
   }
 
-  public StreamNames(StreamNames other) : this(atdeccAutomationPINVOKE.new_StreamNames__SWIG_1(StreamNames.getCPtr(other)), true) {
-    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = atdeccAutomationPINVOKE.StreamNames_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = atdeccAutomationPINVOKE.StreamNames_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class StreamPresentationTimes : IDisposable, IDictionary<ushort, std.chro
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class StreamPresentationTimes : IDisposable, IDictionary<ushort, std.chro
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, std.chrono.nanoseconds>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, std.chrono.nanoseconds>[] array, int arrayIndex) {
@@ -232,17 +222,8 @@ public class StreamPresentationTimes : IDisposable, IDictionary<ushort, std.chro
   public StreamPresentationTimes() : this(atdeccAutomationPINVOKE.new_StreamPresentationTimes__SWIG_0(), true) {
   }
 
-  public StreamPresentationTimes(StreamPresentationTimes other) : this(atdeccAutomationPINVOKE.new_StreamPresentationTimes__SWIG_1(StreamPresentationTimes.getCPtr(other)), true) {
-    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = atdeccAutomationPINVOKE.StreamPresentationTimes_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = atdeccAutomationPINVOKE.StreamPresentationTimes_empty(swigCPtr);
     return ret;
   }
 

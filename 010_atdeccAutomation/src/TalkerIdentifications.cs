@@ -73,12 +73,6 @@ public class TalkerIdentifications : IDisposable, IDictionary<ushort, la.avdecc.
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class TalkerIdentifications : IDisposable, IDictionary<ushort, la.avdecc.
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class TalkerIdentifications : IDisposable, IDictionary<ushort, la.avdecc.
     }
   }
 
-  public TalkerIdentifications() : this(atdeccAutomationPINVOKE.new_TalkerIdentifications__SWIG_0(), true) {
-  }
-
-  public TalkerIdentifications(TalkerIdentifications other) : this(atdeccAutomationPINVOKE.new_TalkerIdentifications__SWIG_1(TalkerIdentifications.getCPtr(other)), true) {
-    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = atdeccAutomationPINVOKE.TalkerIdentifications_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = atdeccAutomationPINVOKE.TalkerIdentifications_empty(swigCPtr);
     return ret;
   }
 

@@ -173,9 +173,6 @@ public partial class atdeccAutomationPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AnsStreamInputInfos_destroy_iterator")]
   public static extern void AnsStreamInputInfos_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AnsStreamInputInfos_empty")]
-  public static extern bool AnsStreamInputInfos_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AnsStreamInputInfos_get_next_key")]
   public static extern ushort AnsStreamInputInfos_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -224,9 +221,6 @@ public partial class atdeccAutomationPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AnsStreamOutputInfos_destroy_iterator")]
   public static extern void AnsStreamOutputInfos_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AnsStreamOutputInfos_empty")]
-  public static extern bool AnsStreamOutputInfos_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AnsStreamOutputInfos_get_next_key")]
   public static extern ushort AnsStreamOutputInfos_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -272,9 +266,6 @@ public partial class atdeccAutomationPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamFormatMap_destroy_iterator")]
   public static extern void StreamFormatMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamFormatMap_empty")]
-  public static extern bool StreamFormatMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamFormatMap_get_next_key")]
   public static extern ushort StreamFormatMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -305,9 +296,6 @@ public partial class atdeccAutomationPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamNames_destroy_iterator")]
   public static extern void StreamNames_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamNames_empty")]
-  public static extern bool StreamNames_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamNames_get_next_key")]
   public static extern ushort StreamNames_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -337,9 +325,6 @@ public partial class atdeccAutomationPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPresentationTimes_destroy_iterator")]
   public static extern void StreamPresentationTimes_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPresentationTimes_empty")]
-  public static extern bool StreamPresentationTimes_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPresentationTimes_get_next_key")]
   public static extern ushort StreamPresentationTimes_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -382,9 +367,6 @@ public partial class atdeccAutomationPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="TalkerIdentifications_destroy_iterator")]
   public static extern void TalkerIdentifications_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="TalkerIdentifications_empty")]
-  public static extern bool TalkerIdentifications_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="TalkerIdentifications_get_next_key")]
   public static extern ushort TalkerIdentifications_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -722,21 +704,6 @@ public partial class atdeccAutomationPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AnsStreamInputInfo")]
   public static extern global::System.IntPtr new_AnsStreamInputInfo();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AnsStreamInputInfos__SWIG_0")]
-  public static extern global::System.IntPtr new_AnsStreamInputInfos__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AnsStreamInputInfos__SWIG_1")]
-  public static extern global::System.IntPtr new_AnsStreamInputInfos__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AnsStreamOutputInfo")]
-  public static extern global::System.IntPtr new_AnsStreamOutputInfo();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AnsStreamOutputInfos__SWIG_0")]
-  public static extern global::System.IntPtr new_AnsStreamOutputInfos__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AnsStreamOutputInfos__SWIG_1")]
-  public static extern global::System.IntPtr new_AnsStreamOutputInfos__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ChannelMappings")]
   public static extern global::System.IntPtr new_ChannelMappings();
 
@@ -749,20 +716,11 @@ public partial class atdeccAutomationPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamFormatMap__SWIG_0")]
   public static extern global::System.IntPtr new_StreamFormatMap__SWIG_0();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamFormatMap__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamFormatMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamNames__SWIG_0")]
   public static extern global::System.IntPtr new_StreamNames__SWIG_0();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamNames__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamNames__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamPresentationTimes__SWIG_0")]
   public static extern global::System.IntPtr new_StreamPresentationTimes__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamPresentationTimes__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamPresentationTimes__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_SystemUniqueInfo__SWIG_0")]
   public static extern global::System.IntPtr new_SystemUniqueInfo__SWIG_0();
@@ -772,12 +730,6 @@ public partial class atdeccAutomationPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_SystemUniqueInfo__SWIG_2")]
   public static extern global::System.IntPtr new_SystemUniqueInfo__SWIG_2(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_TalkerIdentifications__SWIG_0")]
-  public static extern global::System.IntPtr new_TalkerIdentifications__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_TalkerIdentifications__SWIG_1")]
-  public static extern global::System.IntPtr new_TalkerIdentifications__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_la_atdeccAutomation_AutomationController_Observer")]
   public static extern global::System.IntPtr new_la_atdeccAutomation_AutomationController_Observer();

@@ -73,12 +73,6 @@ public class AudioUnitTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.entit
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class AudioUnitTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.entit
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.AudioUnitTree>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.AudioUnitTree>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class AudioUnitTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.entit
     }
   }
 
-  public AudioUnitTreeMap() : this(avdeccPINVOKE.new_AudioUnitTreeMap__SWIG_0(), true) {
-  }
-
-  public AudioUnitTreeMap(AudioUnitTreeMap other) : this(avdeccPINVOKE.new_AudioUnitTreeMap__SWIG_1(AudioUnitTreeMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.AudioUnitTreeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.AudioUnitTreeMap_empty(swigCPtr);
     return ret;
   }
 

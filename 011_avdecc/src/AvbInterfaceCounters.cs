@@ -72,10 +72,6 @@ public class AvbInterfaceCounters : IDisposable, IDictionary<la.avdecc.entity.Av
     return false;
   }
 
-  public bool IsEmpty {
-    get { return empty(); }
-  }
-
   public int Count {
     get { return (int)size(); }
   }
@@ -124,10 +120,6 @@ public class AvbInterfaceCounters : IDisposable, IDictionary<la.avdecc.entity.Av
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<la.avdecc.entity.AvbInterfaceCounterValidFlag, uint>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<la.avdecc.entity.AvbInterfaceCounterValidFlag, uint>[] array, int arrayIndex) {
@@ -224,17 +216,8 @@ public class AvbInterfaceCounters : IDisposable, IDictionary<la.avdecc.entity.Av
   public AvbInterfaceCounters() : this(avdeccPINVOKE.new_AvbInterfaceCounters__SWIG_0(), true) {
   }
 
-  public AvbInterfaceCounters(AvbInterfaceCounters other) : this(avdeccPINVOKE.new_AvbInterfaceCounters__SWIG_1(AvbInterfaceCounters.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.AvbInterfaceCounters_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.AvbInterfaceCounters_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class AvbInterfaceNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class AvbInterfaceNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.AvbInterfaceNodeModels>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.AvbInterfaceNodeModels>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class AvbInterfaceNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
     }
   }
 
-  public AvbInterfaceNodeModelMap() : this(avdeccPINVOKE.new_AvbInterfaceNodeModelMap__SWIG_0(), true) {
-  }
-
-  public AvbInterfaceNodeModelMap(AvbInterfaceNodeModelMap other) : this(avdeccPINVOKE.new_AvbInterfaceNodeModelMap__SWIG_1(AvbInterfaceNodeModelMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.AvbInterfaceNodeModelMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.AvbInterfaceNodeModelMap_empty(swigCPtr);
     return ret;
   }
 

@@ -72,10 +72,6 @@ public class ClockDomainCounters : IDisposable, IDictionary<la.avdecc.entity.Clo
     return false;
   }
 
-  public bool IsEmpty {
-    get { return empty(); }
-  }
-
   public int Count {
     get { return (int)size(); }
   }
@@ -124,10 +120,6 @@ public class ClockDomainCounters : IDisposable, IDictionary<la.avdecc.entity.Clo
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<la.avdecc.entity.ClockDomainCounterValidFlag, uint>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<la.avdecc.entity.ClockDomainCounterValidFlag, uint>[] array, int arrayIndex) {
@@ -221,20 +213,8 @@ public class ClockDomainCounters : IDisposable, IDictionary<la.avdecc.entity.Clo
   }
 
 
-  public ClockDomainCounters() : this(avdeccPINVOKE.new_ClockDomainCounters__SWIG_0(), true) {
-  }
-
-  public ClockDomainCounters(ClockDomainCounters other) : this(avdeccPINVOKE.new_ClockDomainCounters__SWIG_1(ClockDomainCounters.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.ClockDomainCounters_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.ClockDomainCounters_empty(swigCPtr);
     return ret;
   }
 

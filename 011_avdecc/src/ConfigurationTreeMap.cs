@@ -73,12 +73,6 @@ public class ConfigurationTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.e
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class ConfigurationTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.e
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.ConfigurationTree>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.ConfigurationTree>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class ConfigurationTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.e
     }
   }
 
-  public ConfigurationTreeMap() : this(avdeccPINVOKE.new_ConfigurationTreeMap__SWIG_0(), true) {
-  }
-
-  public ConfigurationTreeMap(ConfigurationTreeMap other) : this(avdeccPINVOKE.new_ConfigurationTreeMap__SWIG_1(ConfigurationTreeMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.ConfigurationTreeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.ConfigurationTreeMap_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class ControlNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.en
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class ControlNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.en
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.ControlNodeModels>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.ControlNodeModels>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class ControlNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.en
     }
   }
 
-  public ControlNodeModelMap() : this(avdeccPINVOKE.new_ControlNodeModelMap__SWIG_0(), true) {
-  }
-
-  public ControlNodeModelMap(ControlNodeModelMap other) : this(avdeccPINVOKE.new_ControlNodeModelMap__SWIG_1(ControlNodeModelMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.ControlNodeModelMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.ControlNodeModelMap_empty(swigCPtr);
     return ret;
   }
 

@@ -72,10 +72,6 @@ public class EntityCounters : IDisposable, IDictionary<la.avdecc.entity.EntityCo
     return false;
   }
 
-  public bool IsEmpty {
-    get { return empty(); }
-  }
-
   public int Count {
     get { return (int)size(); }
   }
@@ -124,10 +120,6 @@ public class EntityCounters : IDisposable, IDictionary<la.avdecc.entity.EntityCo
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<la.avdecc.entity.EntityCounterValidFlag, uint>[] array, int arrayIndex) {
@@ -221,20 +213,8 @@ public class EntityCounters : IDisposable, IDictionary<la.avdecc.entity.EntityCo
   }
 
 
-  public EntityCounters() : this(avdeccPINVOKE.new_EntityCounters__SWIG_0(), true) {
-  }
-
-  public EntityCounters(EntityCounters other) : this(avdeccPINVOKE.new_EntityCounters__SWIG_1(EntityCounters.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.EntityCounters_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.EntityCounters_empty(swigCPtr);
     return ret;
   }
 

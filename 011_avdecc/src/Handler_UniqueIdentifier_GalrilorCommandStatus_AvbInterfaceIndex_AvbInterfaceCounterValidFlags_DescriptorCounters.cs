@@ -114,10 +114,6 @@ public abstract class Handler_UniqueIdentifier_GalrilorCommandStatus_AvbInterfac
       if (_handle.IsAllocated) _handle.Free();
     }
 
-    public static implicit operator Action(global::System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, ushort, global::AvbInterfaceCounterValidFlags, global::DescriptorCounterArray> callback) {
-      return new Action(callback);
-    }
-
     protected override void Invoke(la.avdecc.entity.controller.Interface arg0, la.avdecc.UniqueIdentifier arg1, la.avdecc.entity.LocalEntity.GalrilorCommandStatus arg2, ushort arg3, global::AvbInterfaceCounterValidFlags arg4, global::DescriptorCounterArray arg5) {
       _callback?.Invoke(arg0, arg1, arg2, arg3, arg4, arg5);
     }

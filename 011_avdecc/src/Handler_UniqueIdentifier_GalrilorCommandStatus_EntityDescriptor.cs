@@ -114,10 +114,6 @@ public abstract class Handler_UniqueIdentifier_GalrilorCommandStatus_EntityDescr
       if (_handle.IsAllocated) _handle.Free();
     }
 
-    public static implicit operator Action(global::System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.GalrilorCommandStatus, la.avdecc.entity.model.EntityDescriptor> callback) {
-      return new Action(callback);
-    }
-
     protected override void Invoke(la.avdecc.entity.controller.Interface arg0, la.avdecc.UniqueIdentifier arg1, la.avdecc.entity.LocalEntity.GalrilorCommandStatus arg2, la.avdecc.entity.model.EntityDescriptor arg3) {
       _callback?.Invoke(arg0, arg1, arg2, arg3);
     }

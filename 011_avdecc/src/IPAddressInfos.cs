@@ -54,12 +54,6 @@ public class IPAddressInfos : global::System.IDisposable, global::System.Collect
     }
   }
 
-  public la.networkInterface.IPAddressInfo this[int index] {
-    get {
-      return getitem(index);
-    }
-  }
-
   global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
     return GetEnumerator();
   }

@@ -73,12 +73,6 @@ public class InterfaceInformationMap : IDisposable, IDictionary<UInt16, la.avdec
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class InterfaceInformationMap : IDisposable, IDictionary<UInt16, la.avdec
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.Entity.InterfaceInformation>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.Entity.InterfaceInformation>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class InterfaceInformationMap : IDisposable, IDictionary<UInt16, la.avdec
     }
   }
 
-  public InterfaceInformationMap() : this(avdeccPINVOKE.new_InterfaceInformationMap__SWIG_0(), true) {
-  }
-
-  public InterfaceInformationMap(InterfaceInformationMap other) : this(avdeccPINVOKE.new_InterfaceInformationMap__SWIG_1(InterfaceInformationMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.InterfaceInformationMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.InterfaceInformationMap_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class LocalizedStringMap : IDisposable, IDictionary<UInt16, la.avdecc.ent
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class LocalizedStringMap : IDisposable, IDictionary<UInt16, la.avdecc.ent
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.AvdeccFixedString>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.AvdeccFixedString>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class LocalizedStringMap : IDisposable, IDictionary<UInt16, la.avdecc.ent
     }
   }
 
-  public LocalizedStringMap() : this(avdeccPINVOKE.new_LocalizedStringMap__SWIG_0(), true) {
-  }
-
-  public LocalizedStringMap(LocalizedStringMap other) : this(avdeccPINVOKE.new_LocalizedStringMap__SWIG_1(LocalizedStringMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.LocalizedStringMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.LocalizedStringMap_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class MemoryObjectNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class MemoryObjectNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.MemoryObjectNodeModels>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.MemoryObjectNodeModels>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class MemoryObjectNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
     }
   }
 
-  public MemoryObjectNodeModelMap() : this(avdeccPINVOKE.new_MemoryObjectNodeModelMap__SWIG_0(), true) {
-  }
-
-  public MemoryObjectNodeModelMap(MemoryObjectNodeModelMap other) : this(avdeccPINVOKE.new_MemoryObjectNodeModelMap__SWIG_1(MemoryObjectNodeModelMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.MemoryObjectNodeModelMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.MemoryObjectNodeModelMap_empty(swigCPtr);
     return ret;
   }
 

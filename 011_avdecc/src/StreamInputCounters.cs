@@ -72,10 +72,6 @@ public class StreamInputCounters : IDisposable, IDictionary<la.avdecc.entity.Str
     return false;
   }
 
-  public bool IsEmpty {
-    get { return empty(); }
-  }
-
   public int Count {
     get { return (int)size(); }
   }
@@ -124,10 +120,6 @@ public class StreamInputCounters : IDisposable, IDictionary<la.avdecc.entity.Str
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<la.avdecc.entity.StreamInputCounterValidFlag, uint>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<la.avdecc.entity.StreamInputCounterValidFlag, uint>[] array, int arrayIndex) {
@@ -224,17 +216,8 @@ public class StreamInputCounters : IDisposable, IDictionary<la.avdecc.entity.Str
   public StreamInputCounters() : this(avdeccPINVOKE.new_StreamInputCounters__SWIG_0(), true) {
   }
 
-  public StreamInputCounters(StreamInputCounters other) : this(avdeccPINVOKE.new_StreamInputCounters__SWIG_1(StreamInputCounters.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.StreamInputCounters_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.StreamInputCounters_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class StreamInputNodeModelMap : IDisposable, IDictionary<UInt16, la.avdec
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class StreamInputNodeModelMap : IDisposable, IDictionary<UInt16, la.avdec
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class StreamInputNodeModelMap : IDisposable, IDictionary<UInt16, la.avdec
     }
   }
 
-  public StreamInputNodeModelMap() : this(avdeccPINVOKE.new_StreamInputNodeModelMap__SWIG_0(), true) {
-  }
-
-  public StreamInputNodeModelMap(StreamInputNodeModelMap other) : this(avdeccPINVOKE.new_StreamInputNodeModelMap__SWIG_1(StreamInputNodeModelMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.StreamInputNodeModelMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.StreamInputNodeModelMap_empty(swigCPtr);
     return ret;
   }
 

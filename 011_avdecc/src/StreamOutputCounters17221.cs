@@ -72,10 +72,6 @@ public class StreamOutputCounters17221 : IDisposable, IDictionary<la.avdecc.enti
     return false;
   }
 
-  public bool IsEmpty {
-    get { return empty(); }
-  }
-
   public int Count {
     get { return (int)size(); }
   }
@@ -124,10 +120,6 @@ public class StreamOutputCounters17221 : IDisposable, IDictionary<la.avdecc.enti
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<la.avdecc.entity.StreamOutputCounterValidFlag17221, uint>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<la.avdecc.entity.StreamOutputCounterValidFlag17221, uint>[] array, int arrayIndex) {
@@ -221,20 +213,8 @@ public class StreamOutputCounters17221 : IDisposable, IDictionary<la.avdecc.enti
   }
 
 
-  public StreamOutputCounters17221() : this(avdeccPINVOKE.new_StreamOutputCounters17221__SWIG_0(), true) {
-  }
-
-  public StreamOutputCounters17221(StreamOutputCounters17221 other) : this(avdeccPINVOKE.new_StreamOutputCounters17221__SWIG_1(StreamOutputCounters17221.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.StreamOutputCounters17221_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.StreamOutputCounters17221_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class StreamOutputNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class StreamOutputNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.StreamOutputNodeModels>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.StreamOutputNodeModels>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class StreamOutputNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
     }
   }
 
-  public StreamOutputNodeModelMap() : this(avdeccPINVOKE.new_StreamOutputNodeModelMap__SWIG_0(), true) {
-  }
-
-  public StreamOutputNodeModelMap(StreamOutputNodeModelMap other) : this(avdeccPINVOKE.new_StreamOutputNodeModelMap__SWIG_1(StreamOutputNodeModelMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.StreamOutputNodeModelMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.StreamOutputNodeModelMap_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class StreamPortTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.enti
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class StreamPortTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.enti
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.StreamPortTree>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.StreamPortTree>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class StreamPortTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.enti
     }
   }
 
-  public StreamPortTreeMap() : this(avdeccPINVOKE.new_StreamPortTreeMap__SWIG_0(), true) {
-  }
-
-  public StreamPortTreeMap(StreamPortTreeMap other) : this(avdeccPINVOKE.new_StreamPortTreeMap__SWIG_1(StreamPortTreeMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.StreamPortTreeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.StreamPortTreeMap_empty(swigCPtr);
     return ret;
   }
 

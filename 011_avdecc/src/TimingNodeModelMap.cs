@@ -73,12 +73,6 @@ public class TimingNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.ent
     return false;
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -131,10 +125,6 @@ public class TimingNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.ent
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.TimingNodeModels>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<UInt16, la.avdecc.entity.model.TimingNodeModels>[] array, int arrayIndex) {
@@ -227,20 +217,8 @@ public class TimingNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.ent
     }
   }
 
-  public TimingNodeModelMap() : this(avdeccPINVOKE.new_TimingNodeModelMap__SWIG_0(), true) {
-  }
-
-  public TimingNodeModelMap(TimingNodeModelMap other) : this(avdeccPINVOKE.new_TimingNodeModelMap__SWIG_1(TimingNodeModelMap.getCPtr(other)), true) {
-    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private ulong size() {
     ulong ret = avdeccPINVOKE.TimingNodeModelMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccPINVOKE.TimingNodeModelMap_empty(swigCPtr);
     return ret;
   }
 

@@ -20,9 +20,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioUnitTreeMap_destroy_iterator")]
   public static extern void AudioUnitTreeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioUnitTreeMap_empty")]
-  public static extern bool AudioUnitTreeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioUnitTreeMap_get_next_key")]
   public static extern ushort AudioUnitTreeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -52,9 +49,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceCounters_destroy_iterator")]
   public static extern void AvbInterfaceCounters_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceCounters_empty")]
-  public static extern bool AvbInterfaceCounters_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceCounters_get_next_key")]
   public static extern int AvbInterfaceCounters_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -86,9 +80,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceNodeModelMap_destroy_iterator")]
   public static extern void AvbInterfaceNodeModelMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceNodeModelMap_empty")]
-  public static extern bool AvbInterfaceNodeModelMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceNodeModelMap_get_next_key")]
   public static extern ushort AvbInterfaceNodeModelMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -118,9 +109,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockDomainCounters_destroy_iterator")]
   public static extern void ClockDomainCounters_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockDomainCounters_empty")]
-  public static extern bool ClockDomainCounters_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockDomainCounters_get_next_key")]
   public static extern int ClockDomainCounters_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -218,9 +206,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ConfigurationTreeMap_destroy_iterator")]
   public static extern void ConfigurationTreeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ConfigurationTreeMap_empty")]
-  public static extern bool ConfigurationTreeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ConfigurationTreeMap_get_next_key")]
   public static extern ushort ConfigurationTreeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -250,9 +235,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ControlNodeModelMap_destroy_iterator")]
   public static extern void ControlNodeModelMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ControlNodeModelMap_empty")]
-  public static extern bool ControlNodeModelMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ControlNodeModelMap_get_next_key")]
   public static extern ushort ControlNodeModelMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -301,9 +283,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="EntityCounters_destroy_iterator")]
   public static extern void EntityCounters_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="EntityCounters_empty")]
-  public static extern bool EntityCounters_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="EntityCounters_get_next_key")]
   public static extern int EntityCounters_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -662,9 +641,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="InterfaceInformationMap_destroy_iterator")]
   public static extern void InterfaceInformationMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="InterfaceInformationMap_empty")]
-  public static extern bool InterfaceInformationMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="InterfaceInformationMap_get_next_key")]
   public static extern ushort InterfaceInformationMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -761,9 +737,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="LocalizedStringMap_destroy_iterator")]
   public static extern void LocalizedStringMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="LocalizedStringMap_empty")]
-  public static extern bool LocalizedStringMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="LocalizedStringMap_get_next_key")]
   public static extern ushort LocalizedStringMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -793,9 +766,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="MemoryObjectNodeModelMap_destroy_iterator")]
   public static extern void MemoryObjectNodeModelMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="MemoryObjectNodeModelMap_empty")]
-  public static extern bool MemoryObjectNodeModelMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="MemoryObjectNodeModelMap_get_next_key")]
   public static extern ushort MemoryObjectNodeModelMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -854,9 +824,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamInputCounters_destroy_iterator")]
   public static extern void StreamInputCounters_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamInputCounters_empty")]
-  public static extern bool StreamInputCounters_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamInputCounters_get_next_key")]
   public static extern int StreamInputCounters_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -887,9 +854,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamInputNodeModelMap_destroy_iterator")]
   public static extern void StreamInputNodeModelMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamInputNodeModelMap_empty")]
-  public static extern bool StreamInputNodeModelMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamInputNodeModelMap_get_next_key")]
   public static extern ushort StreamInputNodeModelMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -919,9 +883,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_destroy_iterator")]
   public static extern void StreamOutputCounters17221_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_empty")]
-  public static extern bool StreamOutputCounters17221_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputCounters17221_get_next_key")]
   public static extern int StreamOutputCounters17221_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -1019,9 +980,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputNodeModelMap_destroy_iterator")]
   public static extern void StreamOutputNodeModelMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputNodeModelMap_empty")]
-  public static extern bool StreamOutputNodeModelMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamOutputNodeModelMap_get_next_key")]
   public static extern ushort StreamOutputNodeModelMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -1051,9 +1009,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortTreeMap_destroy_iterator")]
   public static extern void StreamPortTreeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortTreeMap_empty")]
-  public static extern bool StreamPortTreeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortTreeMap_get_next_key")]
   public static extern ushort StreamPortTreeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -1177,9 +1132,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="TimingNodeModelMap_destroy_iterator")]
   public static extern void TimingNodeModelMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="TimingNodeModelMap_empty")]
-  public static extern bool TimingNodeModelMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="TimingNodeModelMap_get_next_key")]
   public static extern ushort TimingNodeModelMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -1952,38 +1904,14 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="la_networkInterface_NetworkInterfaceHelper_unregisterObserver")]
   public static extern void la_networkInterface_NetworkInterfaceHelper_unregisterObserver(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="milliseconds_count")]
-  public static extern long milliseconds_count(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="nanoseconds_count")]
   public static extern long nanoseconds_count(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioUnitTreeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_AudioUnitTreeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioUnitTreeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_AudioUnitTreeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AvbInterfaceCounters__SWIG_0")]
   public static extern global::System.IntPtr new_AvbInterfaceCounters__SWIG_0();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AvbInterfaceCounters__SWIG_1")]
-  public static extern global::System.IntPtr new_AvbInterfaceCounters__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AvbInterfaceNodeModelMap__SWIG_0")]
-  public static extern global::System.IntPtr new_AvbInterfaceNodeModelMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AvbInterfaceNodeModelMap__SWIG_1")]
-  public static extern global::System.IntPtr new_AvbInterfaceNodeModelMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockDomainCounterValidFlags")]
   public static extern global::System.IntPtr new_ClockDomainCounterValidFlags();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockDomainCounters__SWIG_0")]
-  public static extern global::System.IntPtr new_ClockDomainCounters__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockDomainCounters__SWIG_1")]
-  public static extern global::System.IntPtr new_ClockDomainCounters__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockDomainNodeModelMap__SWIG_0")]
   public static extern global::System.IntPtr new_ClockDomainNodeModelMap__SWIG_0();
@@ -1997,32 +1925,14 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockSourceNodeModelMap__SWIG_1")]
   public static extern global::System.IntPtr new_ClockSourceNodeModelMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ConfigurationTreeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_ConfigurationTreeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ConfigurationTreeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_ConfigurationTreeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ConnectionFlags")]
   public static extern global::System.IntPtr new_ConnectionFlags();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ControlNodeModelMap__SWIG_0")]
-  public static extern global::System.IntPtr new_ControlNodeModelMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ControlNodeModelMap__SWIG_1")]
-  public static extern global::System.IntPtr new_ControlNodeModelMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_DescriptorCounterArray")]
   public static extern global::System.IntPtr new_DescriptorCounterArray();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_EntityCapabilities")]
   public static extern global::System.IntPtr new_EntityCapabilities();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_EntityCounters__SWIG_0")]
-  public static extern global::System.IntPtr new_EntityCounters__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_EntityCounters__SWIG_1")]
-  public static extern global::System.IntPtr new_EntityCounters__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_Flags")]
   public static extern global::System.IntPtr new_Flags();
@@ -2504,12 +2414,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_Handler_UniqueIdentifier_MvuCommandStatus_UniqueIdentifier_AvdeccFixedStringNative__SWIG_1")]
   public static extern global::System.IntPtr new_Handler_UniqueIdentifier_MvuCommandStatus_UniqueIdentifier_AvdeccFixedStringNative__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_InterfaceInformationMap__SWIG_0")]
-  public static extern global::System.IntPtr new_InterfaceInformationMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_InterfaceInformationMap__SWIG_1")]
-  public static extern global::System.IntPtr new_InterfaceInformationMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_JackTreeMap__SWIG_0")]
   public static extern global::System.IntPtr new_JackTreeMap__SWIG_0();
 
@@ -2521,18 +2425,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_LocaleTreeMap__SWIG_1")]
   public static extern global::System.IntPtr new_LocaleTreeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_LocalizedStringMap__SWIG_0")]
-  public static extern global::System.IntPtr new_LocalizedStringMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_LocalizedStringMap__SWIG_1")]
-  public static extern global::System.IntPtr new_LocalizedStringMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_MemoryObjectNodeModelMap__SWIG_0")]
-  public static extern global::System.IntPtr new_MemoryObjectNodeModelMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_MemoryObjectNodeModelMap__SWIG_1")]
-  public static extern global::System.IntPtr new_MemoryObjectNodeModelMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_OptBool__SWIG_0")]
   public static extern global::System.IntPtr new_OptBool__SWIG_0();
@@ -2561,21 +2453,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamInputCounters__SWIG_0")]
   public static extern global::System.IntPtr new_StreamInputCounters__SWIG_0();
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamInputCounters__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamInputCounters__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamInputNodeModelMap__SWIG_0")]
-  public static extern global::System.IntPtr new_StreamInputNodeModelMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamInputNodeModelMap__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamInputNodeModelMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputCounters17221__SWIG_0")]
-  public static extern global::System.IntPtr new_StreamOutputCounters17221__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputCounters17221__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamOutputCounters17221__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputCountersCalvetro12__SWIG_0")]
   public static extern global::System.IntPtr new_StreamOutputCountersCalvetro12__SWIG_0();
 
@@ -2588,18 +2465,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputCountersCalvetroSignalPresence__SWIG_1")]
   public static extern global::System.IntPtr new_StreamOutputCountersCalvetroSignalPresence__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputNodeModelMap__SWIG_0")]
-  public static extern global::System.IntPtr new_StreamOutputNodeModelMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputNodeModelMap__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamOutputNodeModelMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamPortTreeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_StreamPortTreeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamPortTreeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamPortTreeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StringsNodeModelMap__SWIG_0")]
   public static extern global::System.IntPtr new_StringsNodeModelMap__SWIG_0();
 
@@ -2611,12 +2476,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_TalkerCapabilities")]
   public static extern global::System.IntPtr new_TalkerCapabilities();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_TimingNodeModelMap__SWIG_0")]
-  public static extern global::System.IntPtr new_TimingNodeModelMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_TimingNodeModelMap__SWIG_1")]
-  public static extern global::System.IntPtr new_TimingNodeModelMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_la_networkInterface_NetworkInterfaceHelper_Observer")]
   public static extern global::System.IntPtr new_la_networkInterface_NetworkInterfaceHelper_Observer();
@@ -4475,18 +4334,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_ClockSourceNodeDynamicModel_objectName_set")]
   public static extern void talvoto_entity_model_ClockSourceNodeDynamicModel_objectName_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_ClockSourceNodeModels_dynamicModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_ClockSourceNodeModels_dynamicModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_ClockSourceNodeModels_dynamicModel_set")]
-  public static extern void talvoto_entity_model_ClockSourceNodeModels_dynamicModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_ClockSourceNodeModels_staticModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_ClockSourceNodeModels_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_ClockSourceNodeModels_staticModel_set")]
-  public static extern void talvoto_entity_model_ClockSourceNodeModels_staticModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_ClockSourceNodeStaticModel_clockSourceLocationIndex_get")]
   public static extern ushort talvoto_entity_model_ClockSourceNodeStaticModel_clockSourceLocationIndex_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -4793,12 +4640,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_JackTree_controlModels_set")]
   public static extern void talvoto_entity_model_JackTree_controlModels_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_JackTree_dynamicModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_JackTree_dynamicModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_JackTree_dynamicModel_set")]
-  public static extern void talvoto_entity_model_JackTree_dynamicModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_JackTree_staticModel_get")]
   public static extern global::System.IntPtr talvoto_entity_model_JackTree_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -4810,18 +4651,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_LocaleTree_stringsModels_set")]
   public static extern void talvoto_entity_model_LocaleTree_stringsModels_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_MemoryObjectNodeModels_dynamicModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_MemoryObjectNodeModels_dynamicModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_MemoryObjectNodeModels_dynamicModel_set")]
-  public static extern void talvoto_entity_model_MemoryObjectNodeModels_dynamicModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_MemoryObjectNodeModels_staticModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_MemoryObjectNodeModels_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_MemoryObjectNodeModels_staticModel_set")]
-  public static extern void talvoto_entity_model_MemoryObjectNodeModels_staticModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_MemoryObjectNodeStaticModel_maximumLength_get")]
   public static extern ulong talvoto_entity_model_MemoryObjectNodeStaticModel_maximumLength_get(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -4840,36 +4669,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_MemoryObjectNodeStaticModel_startAddress_set")]
   public static extern void talvoto_entity_model_MemoryObjectNodeStaticModel_startAddress_set(global::System.Runtime.InteropServices.HandleRef jarg1, ulong jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpInstanceTree_dynamicModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_PtpInstanceTree_dynamicModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpInstanceTree_dynamicModel_set")]
-  public static extern void talvoto_entity_model_PtpInstanceTree_dynamicModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpInstanceTree_ptpPortModels_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_PtpInstanceTree_ptpPortModels_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpInstanceTree_ptpPortModels_set")]
-  public static extern void talvoto_entity_model_PtpInstanceTree_ptpPortModels_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpInstanceTree_staticModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_PtpInstanceTree_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpInstanceTree_staticModel_set")]
-  public static extern void talvoto_entity_model_PtpInstanceTree_staticModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpPortNodeModels_dynamicModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_PtpPortNodeModels_dynamicModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpPortNodeModels_dynamicModel_set")]
-  public static extern void talvoto_entity_model_PtpPortNodeModels_dynamicModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpPortNodeModels_staticModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_PtpPortNodeModels_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpPortNodeModels_staticModel_set")]
-  public static extern void talvoto_entity_model_PtpPortNodeModels_staticModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_PtpPortNodeStaticModel_avbInterfaceIndex_get")]
   public static extern ushort talvoto_entity_model_PtpPortNodeStaticModel_avbInterfaceIndex_get(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -5288,12 +5087,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamOutputNodeDynamicModel_streamDynamicInfo_set")]
   public static extern void talvoto_entity_model_StreamOutputNodeDynamicModel_streamDynamicInfo_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamOutputNodeModels_dynamicModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_StreamOutputNodeModels_dynamicModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamOutputNodeModels_dynamicModel_set")]
-  public static extern void talvoto_entity_model_StreamOutputNodeModels_dynamicModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamOutputNodeModels_staticModel_get")]
   public static extern global::System.IntPtr talvoto_entity_model_StreamOutputNodeModels_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -5330,18 +5123,6 @@ public partial class avdeccPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamPortNodeStaticModel_portFlags_set")]
   public static extern void talvoto_entity_model_StreamPortNodeStaticModel_portFlags_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamPortTree_dynamicModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_StreamPortTree_dynamicModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamPortTree_dynamicModel_set")]
-  public static extern void talvoto_entity_model_StreamPortTree_dynamicModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamPortTree_staticModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_StreamPortTree_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StreamPortTree_staticModel_set")]
-  public static extern void talvoto_entity_model_StreamPortTree_staticModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StringsNodeModels_staticModel_get")]
   public static extern global::System.IntPtr talvoto_entity_model_StringsNodeModels_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -5353,18 +5134,6 @@ public partial class avdeccPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_StringsNodeStaticModel_strings_set")]
   public static extern void talvoto_entity_model_StringsNodeStaticModel_strings_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_TimingNodeModels_dynamicModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_TimingNodeModels_dynamicModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_TimingNodeModels_dynamicModel_set")]
-  public static extern void talvoto_entity_model_TimingNodeModels_dynamicModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_TimingNodeModels_staticModel_get")]
-  public static extern global::System.IntPtr talvoto_entity_model_TimingNodeModels_staticModel_get(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_entity_model_TimingNodeModels_staticModel_set")]
-  public static extern void talvoto_entity_model_TimingNodeModels_staticModel_set(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="talvoto_logger_LogItem_getMessage")]
   public static extern string talvoto_logger_LogItem_getMessage(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -73,12 +73,6 @@ public class AudioClusterNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class AudioClusterNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.AudioClusterNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.AudioClusterNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class AudioClusterNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
     }
   }
 
-  public AudioClusterNodeMap() : this(avdeccControllerPINVOKE.new_AudioClusterNodeMap__SWIG_0(), true) {
-  }
-
-  public AudioClusterNodeMap(AudioClusterNodeMap other) : this(avdeccControllerPINVOKE.new_AudioClusterNodeMap__SWIG_1(AudioClusterNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.AudioClusterNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.AudioClusterNodeMap_empty(swigCPtr);
     return ret;
   }
 

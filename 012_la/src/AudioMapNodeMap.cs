@@ -73,12 +73,6 @@ public class AudioMapNodeMap : IDisposable, IDictionary<ushort, la.avdecc.contro
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class AudioMapNodeMap : IDisposable, IDictionary<ushort, la.avdecc.contro
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.AudioMapNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.AudioMapNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class AudioMapNodeMap : IDisposable, IDictionary<ushort, la.avdecc.contro
     }
   }
 
-  public AudioMapNodeMap() : this(avdeccControllerPINVOKE.new_AudioMapNodeMap__SWIG_0(), true) {
-  }
-
-  public AudioMapNodeMap(AudioMapNodeMap other) : this(avdeccControllerPINVOKE.new_AudioMapNodeMap__SWIG_1(AudioMapNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.AudioMapNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.AudioMapNodeMap_empty(swigCPtr);
     return ret;
   }
 

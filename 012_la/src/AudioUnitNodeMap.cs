@@ -73,12 +73,6 @@ public class AudioUnitNodeMap : IDisposable, IDictionary<ushort, la.avdecc.contr
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class AudioUnitNodeMap : IDisposable, IDictionary<ushort, la.avdecc.contr
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.AudioUnitNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.AudioUnitNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class AudioUnitNodeMap : IDisposable, IDictionary<ushort, la.avdecc.contr
     }
   }
 
-  public AudioUnitNodeMap() : this(avdeccControllerPINVOKE.new_AudioUnitNodeMap__SWIG_0(), true) {
-  }
-
-  public AudioUnitNodeMap(AudioUnitNodeMap other) : this(avdeccControllerPINVOKE.new_AudioUnitNodeMap__SWIG_1(AudioUnitNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.AudioUnitNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.AudioUnitNodeMap_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class AvbInterfaceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class AvbInterfaceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.AvbInterfaceNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.AvbInterfaceNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class AvbInterfaceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
     }
   }
 
-  public AvbInterfaceNodeMap() : this(avdeccControllerPINVOKE.new_AvbInterfaceNodeMap__SWIG_0(), true) {
-  }
-
-  public AvbInterfaceNodeMap(AvbInterfaceNodeMap other) : this(avdeccControllerPINVOKE.new_AvbInterfaceNodeMap__SWIG_1(AvbInterfaceNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.AvbInterfaceNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.AvbInterfaceNodeMap_empty(swigCPtr);
     return ret;
   }
 

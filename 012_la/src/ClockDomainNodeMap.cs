@@ -73,12 +73,6 @@ public class ClockDomainNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class ClockDomainNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.ClockDomainNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.ClockDomainNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class ClockDomainNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
     }
   }
 
-  public ClockDomainNodeMap() : this(avdeccControllerPINVOKE.new_ClockDomainNodeMap__SWIG_0(), true) {
-  }
-
-  public ClockDomainNodeMap(ClockDomainNodeMap other) : this(avdeccControllerPINVOKE.new_ClockDomainNodeMap__SWIG_1(ClockDomainNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.ClockDomainNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.ClockDomainNodeMap_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class ClockSourceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class ClockSourceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class ClockSourceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
     }
   }
 
-  public ClockSourceNodeMap() : this(avdeccControllerPINVOKE.new_ClockSourceNodeMap__SWIG_0(), true) {
-  }
-
-  public ClockSourceNodeMap(ClockSourceNodeMap other) : this(avdeccControllerPINVOKE.new_ClockSourceNodeMap__SWIG_1(ClockSourceNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.ClockSourceNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.ClockSourceNodeMap_empty(swigCPtr);
     return ret;
   }
 

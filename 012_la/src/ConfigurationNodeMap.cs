@@ -73,12 +73,6 @@ public class ConfigurationNodeMap : IDisposable, IDictionary<ushort, la.avdecc.c
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class ConfigurationNodeMap : IDisposable, IDictionary<ushort, la.avdecc.c
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.ConfigurationNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.ConfigurationNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class ConfigurationNodeMap : IDisposable, IDictionary<ushort, la.avdecc.c
     }
   }
 
-  public ConfigurationNodeMap() : this(avdeccControllerPINVOKE.new_ConfigurationNodeMap__SWIG_0(), true) {
-  }
-
-  public ConfigurationNodeMap(ConfigurationNodeMap other) : this(avdeccControllerPINVOKE.new_ConfigurationNodeMap__SWIG_1(ConfigurationNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.ConfigurationNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.ConfigurationNodeMap_empty(swigCPtr);
     return ret;
   }
 

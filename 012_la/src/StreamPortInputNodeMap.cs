@@ -73,12 +73,6 @@ public class StreamPortInputNodeMap : IDisposable, IDictionary<ushort, la.avdecc
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class StreamPortInputNodeMap : IDisposable, IDictionary<ushort, la.avdecc
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.StreamPortInputNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.StreamPortInputNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class StreamPortInputNodeMap : IDisposable, IDictionary<ushort, la.avdecc
     }
   }
 
-  public StreamPortInputNodeMap() : this(avdeccControllerPINVOKE.new_StreamPortInputNodeMap__SWIG_0(), true) {
-  }
-
-  public StreamPortInputNodeMap(StreamPortInputNodeMap other) : this(avdeccControllerPINVOKE.new_StreamPortInputNodeMap__SWIG_1(StreamPortInputNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.StreamPortInputNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.StreamPortInputNodeMap_empty(swigCPtr);
     return ret;
   }
 

@@ -73,12 +73,6 @@ public class StreamPortOutputNodeMap : IDisposable, IDictionary<ushort, la.avdec
       }
   }
 
-  public bool IsEmpty {
-    get {
-      return empty();
-    }
-  }
-
   public int Count {
     get {
       return (int)size();
@@ -132,10 +126,6 @@ public class StreamPortOutputNodeMap : IDisposable, IDictionary<ushort, la.avdec
       return true;
     else
       return false;
-  }
-
-  public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.StreamPortOutputNode>[] array) {
-    CopyTo(array, 0);
   }
 
   public void CopyTo(KeyValuePair<ushort, la.avdecc.controller.model.StreamPortOutputNode>[] array, int arrayIndex) {
@@ -229,20 +219,8 @@ public class StreamPortOutputNodeMap : IDisposable, IDictionary<ushort, la.avdec
     }
   }
 
-  public StreamPortOutputNodeMap() : this(avdeccControllerPINVOKE.new_StreamPortOutputNodeMap__SWIG_0(), true) {
-  }
-
-  public StreamPortOutputNodeMap(StreamPortOutputNodeMap other) : this(avdeccControllerPINVOKE.new_StreamPortOutputNodeMap__SWIG_1(StreamPortOutputNodeMap.getCPtr(other)), true) {
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
   private UInt64 size() {
     UInt64 ret = avdeccControllerPINVOKE.StreamPortOutputNodeMap_size(swigCPtr);
-    return ret;
-  }
-
-  private bool empty() {
-    bool ret = avdeccControllerPINVOKE.StreamPortOutputNodeMap_empty(swigCPtr);
     return ret;
   }
 

@@ -20,9 +20,6 @@ public partial class avdeccControllerPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioClusterNodeMap_destroy_iterator")]
   public static extern void AudioClusterNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioClusterNodeMap_empty")]
-  public static extern bool AudioClusterNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioClusterNodeMap_get_next_key")]
   public static extern ushort AudioClusterNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -52,9 +49,6 @@ public partial class avdeccControllerPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMapNodeMap_destroy_iterator")]
   public static extern void AudioMapNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMapNodeMap_empty")]
-  public static extern bool AudioMapNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMapNodeMap_get_next_key")]
   public static extern ushort AudioMapNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -86,9 +80,6 @@ public partial class avdeccControllerPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioUnitNodeMap_destroy_iterator")]
   public static extern void AudioUnitNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioUnitNodeMap_empty")]
-  public static extern bool AudioUnitNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioUnitNodeMap_get_next_key")]
   public static extern ushort AudioUnitNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -118,9 +109,6 @@ public partial class avdeccControllerPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceNodeMap_destroy_iterator")]
   public static extern void AvbInterfaceNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceNodeMap_empty")]
-  public static extern bool AvbInterfaceNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvbInterfaceNodeMap_get_next_key")]
   public static extern ushort AvbInterfaceNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -152,9 +140,6 @@ public partial class avdeccControllerPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockDomainNodeMap_destroy_iterator")]
   public static extern void ClockDomainNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockDomainNodeMap_empty")]
-  public static extern bool ClockDomainNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockDomainNodeMap_get_next_key")]
   public static extern ushort ClockDomainNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -184,9 +169,6 @@ public partial class avdeccControllerPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockSourceNodeMap_destroy_iterator")]
   public static extern void ClockSourceNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockSourceNodeMap_empty")]
-  public static extern bool ClockSourceNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ClockSourceNodeMap_get_next_key")]
   public static extern ushort ClockSourceNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -229,9 +211,6 @@ public partial class avdeccControllerPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ConfigurationNodeMap_destroy_iterator")]
   public static extern void ConfigurationNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ConfigurationNodeMap_empty")]
-  public static extern bool ConfigurationNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="ConfigurationNodeMap_get_next_key")]
   public static extern ushort ConfigurationNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -539,9 +518,6 @@ public partial class avdeccControllerPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortInputNodeMap_destroy_iterator")]
   public static extern void StreamPortInputNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortInputNodeMap_empty")]
-  public static extern bool StreamPortInputNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortInputNodeMap_get_next_key")]
   public static extern ushort StreamPortInputNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
@@ -571,9 +547,6 @@ public partial class avdeccControllerPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortOutputNodeMap_destroy_iterator")]
   public static extern void StreamPortOutputNodeMap_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortOutputNodeMap_empty")]
-  public static extern bool StreamPortOutputNodeMap_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamPortOutputNodeMap_get_next_key")]
   public static extern ushort StreamPortOutputNodeMap_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
@@ -863,48 +836,6 @@ public partial class avdeccControllerPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="delete_talvoto_controller_model_VirtualNode")]
   public static extern void delete_talvoto_controller_model_VirtualNode(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioClusterNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_AudioClusterNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioClusterNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_AudioClusterNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioMapNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_AudioMapNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioMapNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_AudioMapNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioUnitNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_AudioUnitNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AudioUnitNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_AudioUnitNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AvbInterfaceNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_AvbInterfaceNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_AvbInterfaceNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_AvbInterfaceNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockDomainNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_ClockDomainNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockDomainNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_ClockDomainNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockSourceNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_ClockSourceNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ClockSourceNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_ClockSourceNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ConfigurationNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_ConfigurationNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_ConfigurationNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_ConfigurationNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_Handler_Entity_AaCommandStatus")]
   public static extern global::System.IntPtr new_Handler_Entity_AaCommandStatus();
 
@@ -1040,18 +971,6 @@ public partial class avdeccControllerPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamOutputNodeMap__SWIG_1")]
   public static extern global::System.IntPtr new_StreamOutputNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamPortInputNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_StreamPortInputNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamPortInputNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamPortInputNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamPortOutputNodeMap__SWIG_0")]
-  public static extern global::System.IntPtr new_StreamPortOutputNodeMap__SWIG_0();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_StreamPortOutputNodeMap__SWIG_1")]
-  public static extern global::System.IntPtr new_StreamPortOutputNodeMap__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_controller_ControlledEntity_CompatibilityChangedEvent")]
   public static extern global::System.IntPtr new_talvoto_controller_ControlledEntity_CompatibilityChangedEvent();
 
@@ -1063,9 +982,6 @@ public partial class avdeccControllerPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_controller_Controller_DefaultedObserver")]
   public static extern global::System.IntPtr new_talvoto_controller_Controller_DefaultedObserver();
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_controller_Controller_Observer")]
-  public static extern global::System.IntPtr new_talvoto_controller_Controller_Observer();
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="new_talvoto_controller_model_DefaultedEntityModelVisitor__SWIG_0")]
   public static extern global::System.IntPtr new_talvoto_controller_model_DefaultedEntityModelVisitor__SWIG_0();

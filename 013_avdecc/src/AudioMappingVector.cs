@@ -46,12 +46,6 @@ public class AudioMappingVector : IDisposable, global::System.Collections.Generi
     }
   }
 
-  public la.avdecc.entity.model.AudioMapping this[int index] {
-    get {
-      return getitem(index);
-    }
-  }
-
   global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
     return GetEnumerator();
   }
@@ -59,10 +53,6 @@ public class AudioMappingVector : IDisposable, global::System.Collections.Generi
   public global::System.Collections.Generic.IEnumerator<la.avdecc.entity.model.AudioMapping> GetEnumerator() {
     for (int i = 0; i < Count; ++i)
       yield return getitem(i);
-  }
-
-  public void Clear() {
-    avdeccEntityModelPINVOKE.AudioMappingVector_Clear(swigCPtr);
   }
 
   public void Add(la.avdecc.entity.model.AudioMapping x) {

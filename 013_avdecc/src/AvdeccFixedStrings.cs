@@ -37,12 +37,6 @@ public class AvdeccFixedStrings : IDisposable {
     }
   }
 
-  public int Count {
-    get {
-      return (int)avdeccEntityModelPINVOKE.AvdeccFixedStrings_size(swigCPtr);
-    }
-  }
-
   public la.avdecc.entity.model.AvdeccFixedString this[int index] {
     get {
       la.avdecc.entity.model.AvdeccFixedString ret = new la.avdecc.entity.model.AvdeccFixedString(avdeccEntityModelPINVOKE.AvdeccFixedStrings_getitem(swigCPtr, index), false);

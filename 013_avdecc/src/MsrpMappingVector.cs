@@ -43,12 +43,6 @@ public class MsrpMappingVector : IDisposable, global::System.Collections.Generic
     }
   }
 
-  public la.avdecc.entity.model.MsrpMapping this[int index] {
-    get {
-      return getitem(index);
-    }
-  }
-
   global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
     return GetEnumerator();
   }
@@ -56,10 +50,6 @@ public class MsrpMappingVector : IDisposable, global::System.Collections.Generic
   public global::System.Collections.Generic.IEnumerator<la.avdecc.entity.model.MsrpMapping> GetEnumerator() {
     for (int i = 0; i < Count; ++i)
       yield return getitem(i);
-  }
-
-  public void Clear() {
-    avdeccEntityModelPINVOKE.MsrpMappingVector_Clear(swigCPtr);
   }
 
   public void Add(la.avdecc.entity.model.MsrpMapping x) {

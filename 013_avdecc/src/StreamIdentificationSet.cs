@@ -65,28 +65,8 @@ public class StreamIdentificationSet : IDisposable, ISet<la.avdecc.entity.model.
       void System.Collections.Generic.ICollection<la.avdecc.entity.model.StreamIdentification>.Add(la.avdecc.entity.model.StreamIdentification item) {
         ((ISet<la.avdecc.entity.model.StreamIdentification>)this).Add(item);
       }
-
-      /// <summary>
-      /// Any exception from getitem, including a rethrown native error, is turned into false with a
-      /// null value. A found value is a non-owning wrapper.
-      /// </summary>
-      public bool TryGetValue(la.avdecc.entity.model.StreamIdentification equalValue, out la.avdecc.entity.model.StreamIdentification actualValue) {
-        try {
-          actualValue = getitem(equalValue);
-          return true;
-        } catch {
-          actualValue = null;
-          return false;
-        }
-      }
-
-      public bool IsEmpty { get { return empty(); } }
       public int Count { get { return (int)size(); } }
       public bool IsReadOnly { get { return false; } }
-
-      public void CopyTo(la.avdecc.entity.model.StreamIdentification[] array) {
-        CopyTo(array, 0);
-      }
 
       public void CopyTo(la.avdecc.entity.model.StreamIdentification[] array, int arrayIndex) {
         if (array == null) throw new ArgumentNullException("array");
@@ -229,10 +209,6 @@ public class StreamIdentificationSet : IDisposable, ISet<la.avdecc.entity.model.
         return avdeccEntityModelPINVOKE.StreamIdentificationSet_size(swigCPtr);
       }
 
-      private bool empty() {
-        return avdeccEntityModelPINVOKE.StreamIdentificationSet_empty(swigCPtr);
-      }
-
       public void Clear() {
         avdeccEntityModelPINVOKE.StreamIdentificationSet_Clear(swigCPtr);
       }
@@ -251,15 +227,6 @@ public class StreamIdentificationSet : IDisposable, ISet<la.avdecc.entity.model.
 
       public bool Remove(la.avdecc.entity.model.StreamIdentification item) {
         bool ret = avdeccEntityModelPINVOKE.StreamIdentificationSet_Remove(swigCPtr, la.avdecc.entity.model.StreamIdentification.getCPtr(item));
-        if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
-        return ret;
-      }
-
-      /// <summary>
-      /// Returns a non-owning wrapper for the stored element that matches item.
-      /// </summary>
-      private la.avdecc.entity.model.StreamIdentification getitem(la.avdecc.entity.model.StreamIdentification item) {
-        la.avdecc.entity.model.StreamIdentification ret = new la.avdecc.entity.model.StreamIdentification(avdeccEntityModelPINVOKE.StreamIdentificationSet_getitem(swigCPtr, la.avdecc.entity.model.StreamIdentification.getCPtr(item)), false);
         if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

@@ -43,12 +43,6 @@ public class UniqueIdentifierVector : IDisposable, global::System.Collections.Ge
     }
   }
 
-  public la.avdecc.UniqueIdentifier this[int index] {
-    get {
-      return getitem(index);
-    }
-  }
-
   global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
     return GetEnumerator();
   }
@@ -56,10 +50,6 @@ public class UniqueIdentifierVector : IDisposable, global::System.Collections.Ge
   public global::System.Collections.Generic.IEnumerator<la.avdecc.UniqueIdentifier> GetEnumerator() {
     for (int i = 0; i < Count; ++i)
       yield return getitem(i);
-  }
-
-  public void Clear() {
-    avdeccEntityModelPINVOKE.UniqueIdentifierVector_Clear(swigCPtr);
   }
 
   public void Add(la.avdecc.UniqueIdentifier x) {

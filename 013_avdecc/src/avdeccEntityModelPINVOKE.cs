@@ -101,9 +101,6 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMappingVector_AddRange")]
   public static extern void AudioMappingVector_AddRange(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMappingVector_Clear")]
-  public static extern void AudioMappingVector_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AudioMappingVector_getitem")]
   public static extern global::System.IntPtr AudioMappingVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
@@ -223,9 +220,6 @@ public partial class avdeccEntityModelPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvdeccFixedStrings_getitem")]
   public static extern global::System.IntPtr AvdeccFixedStrings_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvdeccFixedStrings_size")]
-  public static extern int AvdeccFixedStrings_size(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="AvtpEtherType_get")]
   public static extern ushort AvtpEtherType_get();
@@ -557,9 +551,6 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="MsrpMappingVector_Add")]
   public static extern void MsrpMappingVector_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="MsrpMappingVector_Clear")]
-  public static extern void MsrpMappingVector_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="MsrpMappingVector_getitem")]
   public static extern global::System.IntPtr MsrpMappingVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
@@ -761,14 +752,8 @@ public partial class avdeccEntityModelPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamIdentificationSet_destroy_iterator")]
   public static extern void StreamIdentificationSet_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
 
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamIdentificationSet_empty")]
-  public static extern bool StreamIdentificationSet_empty(global::System.Runtime.InteropServices.HandleRef jarg1);
-
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamIdentificationSet_get_next")]
   public static extern global::System.IntPtr StreamIdentificationSet_get_next(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamIdentificationSet_getitem")]
-  public static extern global::System.IntPtr StreamIdentificationSet_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="StreamIdentificationSet_size")]
   public static extern ulong StreamIdentificationSet_size(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -1099,9 +1084,6 @@ public partial class avdeccEntityModelPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="UniqueIdentifierVector_Add")]
   public static extern void UniqueIdentifierVector_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
-
-  [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="UniqueIdentifierVector_Clear")]
-  public static extern void UniqueIdentifierVector_Clear(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("avdecc", EntryPoint="UniqueIdentifierVector_getitem")]
   public static extern global::System.IntPtr UniqueIdentifierVector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);

@@ -493,14 +493,6 @@ public partial class Controller : ControllerSubject, VirtualControlledEntityInte
       }
     }
 
-    /// <summary>
-    /// Creates the native director object, then connects a callback for each notification that the
-    /// managed subclass overrides.
-    /// </summary>
-    public Observer() : this(avdeccControllerPINVOKE.new_talvoto_controller_Controller_Observer(), true) {
-      SwigDirectorConnect();
-    }
-
     public abstract void onTransportError(global::la.avdecc.controller.Controller arg0);
     public abstract void onEntityQueryError(global::la.avdecc.controller.Controller arg0, global::la.avdecc.controller.ControlledEntity arg1, global::la.avdecc.controller.Controller.QueryCommandError arg2);
     public abstract void onEntityOnline(global::la.avdecc.controller.Controller arg0, global::la.avdecc.controller.ControlledEntity arg1);

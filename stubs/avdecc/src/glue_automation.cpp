@@ -280,11 +280,6 @@ EXPORT void StreamFormatMap_destroy_iterator(void* a0, void* a1)
 	delete static_cast<std::map<uint16_t, StreamFormat>::iterator*>(a1);
 }
 
-EXPORT unsigned int StreamFormatMap_empty(void* a0)
-{
-	return static_cast<std::map<uint16_t, StreamFormat>*>(a0)->empty();
-}
-
 EXPORT uint16_t StreamFormatMap_get_next_key(void* a0, void* a1)
 {
 	auto& it = *static_cast<std::map<uint16_t, StreamFormat>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
@@ -335,11 +330,6 @@ EXPORT void StreamNames_destroy_iterator(void* a0, void* a1)
 	delete static_cast<std::map<uint16_t, AvdeccFixedString>::iterator*>(a1);
 }
 
-EXPORT unsigned int StreamNames_empty(void* a0)
-{
-	return static_cast<std::map<uint16_t, AvdeccFixedString>*>(a0)->empty();
-}
-
 EXPORT uint16_t StreamNames_get_next_key(void* a0, void* a1)
 {
 	auto& it = *static_cast<std::map<uint16_t, AvdeccFixedString>::iterator*>(a1); auto k = it->first; ++it; return static_cast<uint16_t>(k);
@@ -388,11 +378,6 @@ EXPORT void* StreamPresentationTimes_create_iterator_begin(void* a0)
 EXPORT void StreamPresentationTimes_destroy_iterator(void* a0, void* a1)
 {
 	delete static_cast<std::map<uint16_t, int64_t>::iterator*>(a1);
-}
-
-EXPORT unsigned int StreamPresentationTimes_empty(void* a0)
-{
-	return static_cast<std::map<uint16_t, int64_t>*>(a0)->empty();
 }
 
 EXPORT uint16_t StreamPresentationTimes_get_next_key(void* a0, void* a1)
@@ -463,11 +448,6 @@ EXPORT void* TalkerIdentifications_create_iterator_begin(void* a0)
 EXPORT void TalkerIdentifications_destroy_iterator(void* a0, void* a1)
 {
 	delete static_cast<std::map<uint16_t, StreamIdentification>::iterator*>(a1);
-}
-
-EXPORT unsigned int TalkerIdentifications_empty(void* a0)
-{
-	return static_cast<std::map<uint16_t, StreamIdentification>*>(a0)->empty();
 }
 
 EXPORT uint16_t TalkerIdentifications_get_next_key(void* a0, void* a1)
@@ -795,31 +775,6 @@ EXPORT void* new_AnsStreamInputInfo()
 	return new AnsStreamInfo();
 }
 
-EXPORT void* new_AnsStreamInputInfos__SWIG_0()
-{
-	return new std::map<uint16_t, AnsStreamInfo>();
-}
-
-EXPORT void* new_AnsStreamInputInfos__SWIG_1(void* a0)
-{
-	return new std::map<uint16_t, AnsStreamInfo>(*static_cast<std::map<uint16_t, AnsStreamInfo>*>(a0));
-}
-
-EXPORT void* new_AnsStreamOutputInfo()
-{
-	return new AnsStreamInfo();
-}
-
-EXPORT void* new_AnsStreamOutputInfos__SWIG_0()
-{
-	return new std::map<uint16_t, AnsStreamInfo>();
-}
-
-EXPORT void* new_AnsStreamOutputInfos__SWIG_1(void* a0)
-{
-	return new std::map<uint16_t, AnsStreamInfo>(*static_cast<std::map<uint16_t, AnsStreamInfo>*>(a0));
-}
-
 EXPORT void* new_ChannelMappings()
 {
 	return new std::vector<ChannelMapping>();
@@ -840,29 +795,14 @@ EXPORT void* new_StreamFormatMap__SWIG_0()
 	return new std::map<uint16_t, StreamFormat>();
 }
 
-EXPORT void* new_StreamFormatMap__SWIG_1(void* a0)
-{
-	return new std::map<uint16_t, StreamFormat>(*static_cast<std::map<uint16_t, StreamFormat>*>(a0));
-}
-
 EXPORT void* new_StreamNames__SWIG_0()
 {
 	return new std::map<uint16_t, AvdeccFixedString>();
 }
 
-EXPORT void* new_StreamNames__SWIG_1(void* a0)
-{
-	return new std::map<uint16_t, AvdeccFixedString>(*static_cast<std::map<uint16_t, AvdeccFixedString>*>(a0));
-}
-
 EXPORT void* new_StreamPresentationTimes__SWIG_0()
 {
 	return new std::map<uint16_t, int64_t>();
-}
-
-EXPORT void* new_StreamPresentationTimes__SWIG_1(void* a0)
-{
-	return new std::map<uint16_t, int64_t>(*static_cast<std::map<uint16_t, int64_t>*>(a0));
 }
 
 EXPORT void* new_SystemUniqueInfo__SWIG_0()
@@ -873,16 +813,6 @@ EXPORT void* new_SystemUniqueInfo__SWIG_0()
 EXPORT void* new_SystemUniqueInfo__SWIG_2(void* a0)
 {
 	return new SystemUniqueInfo(*static_cast<SystemUniqueInfo*>(a0));
-}
-
-EXPORT void* new_TalkerIdentifications__SWIG_0()
-{
-	return new std::map<uint16_t, StreamIdentification>();
-}
-
-EXPORT void* new_TalkerIdentifications__SWIG_1(void* a0)
-{
-	return new std::map<uint16_t, StreamIdentification>(*static_cast<std::map<uint16_t, StreamIdentification>*>(a0));
 }
 
 EXPORT void* new_la_atdeccAutomation_ChannelMapping()

@@ -52,11 +52,6 @@ public class milliseconds : global::System.IDisposable {
       }
     }
   }
-
-  public long count() {
-    long ret = avdeccPINVOKE.milliseconds_count(swigCPtr);
-    return ret;
-  }
 }
 
 }

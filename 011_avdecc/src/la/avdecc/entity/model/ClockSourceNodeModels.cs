@@ -39,28 +39,6 @@ public class ClockSourceNodeModels : IDisposable {
     }
   }
 
-  public ClockSourceNodeStaticModel staticModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_staticModel_set(swigCPtr, ClockSourceNodeStaticModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_staticModel_get(swigCPtr);
-      ClockSourceNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new ClockSourceNodeStaticModel(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public ClockSourceNodeDynamicModel dynamicModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_dynamicModel_set(swigCPtr, ClockSourceNodeDynamicModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_ClockSourceNodeModels_dynamicModel_get(swigCPtr);
-      ClockSourceNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new ClockSourceNodeDynamicModel(cPtr, false);
-      return ret;
-    } 
-  }
-
 }
 
 }

@@ -61,17 +61,6 @@ public class JackTree : IDisposable {
     } 
   }
 
-  public JackNodeDynamicModel dynamicModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_JackTree_dynamicModel_set(swigCPtr, JackNodeDynamicModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_JackTree_dynamicModel_get(swigCPtr);
-      JackNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new JackNodeDynamicModel(cPtr, false);
-      return ret;
-    } 
-  }
-
 }
 
 }

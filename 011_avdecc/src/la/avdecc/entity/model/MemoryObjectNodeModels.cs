@@ -39,28 +39,6 @@ public class MemoryObjectNodeModels : IDisposable {
     }
   }
 
-  public MemoryObjectNodeStaticModel staticModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_staticModel_set(swigCPtr, MemoryObjectNodeStaticModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_staticModel_get(swigCPtr);
-      MemoryObjectNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new MemoryObjectNodeStaticModel(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public MemoryObjectNodeDynamicModel dynamicModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_dynamicModel_set(swigCPtr, MemoryObjectNodeDynamicModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_MemoryObjectNodeModels_dynamicModel_get(swigCPtr);
-      MemoryObjectNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new MemoryObjectNodeDynamicModel(cPtr, false);
-      return ret;
-    } 
-  }
-
 }
 
 }

@@ -39,39 +39,6 @@ public class PtpInstanceTree : IDisposable {
     }
   }
 
-  public PtpPortNodeModelMap ptpPortModels {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_PtpInstanceTree_ptpPortModels_set(swigCPtr, PtpPortNodeModelMap.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_PtpInstanceTree_ptpPortModels_get(swigCPtr);
-      PtpPortNodeModelMap ret = (cPtr == IntPtr.Zero) ? null : new PtpPortNodeModelMap(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public PtpInstanceNodeStaticModel staticModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_PtpInstanceTree_staticModel_set(swigCPtr, PtpInstanceNodeStaticModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_PtpInstanceTree_staticModel_get(swigCPtr);
-      PtpInstanceNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new PtpInstanceNodeStaticModel(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public PtpInstanceNodeDynamicModel dynamicModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_PtpInstanceTree_dynamicModel_set(swigCPtr, PtpInstanceNodeDynamicModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_PtpInstanceTree_dynamicModel_get(swigCPtr);
-      PtpInstanceNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new PtpInstanceNodeDynamicModel(cPtr, false);
-      return ret;
-    } 
-  }
-
 }
 
 }

@@ -39,28 +39,6 @@ public class PtpPortNodeModels : IDisposable {
     }
   }
 
-  public PtpPortNodeStaticModel staticModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_staticModel_set(swigCPtr, PtpPortNodeStaticModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_staticModel_get(swigCPtr);
-      PtpPortNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new PtpPortNodeStaticModel(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public PtpPortNodeDynamicModel dynamicModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_dynamicModel_set(swigCPtr, PtpPortNodeDynamicModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_PtpPortNodeModels_dynamicModel_get(swigCPtr);
-      PtpPortNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new PtpPortNodeDynamicModel(cPtr, false);
-      return ret;
-    } 
-  }
-
 }
 
 }

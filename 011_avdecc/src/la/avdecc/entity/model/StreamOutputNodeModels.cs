@@ -50,17 +50,6 @@ public class StreamOutputNodeModels : IDisposable {
     } 
   }
 
-  public StreamOutputNodeDynamicModel dynamicModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_StreamOutputNodeModels_dynamicModel_set(swigCPtr, StreamOutputNodeDynamicModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_StreamOutputNodeModels_dynamicModel_get(swigCPtr);
-      StreamOutputNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new StreamOutputNodeDynamicModel(cPtr, false);
-      return ret;
-    } 
-  }
-
 }
 
 }

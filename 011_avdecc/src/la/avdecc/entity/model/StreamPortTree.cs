@@ -39,28 +39,6 @@ public class StreamPortTree : IDisposable {
     }
   }
 
-  public StreamPortNodeStaticModel staticModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_StreamPortTree_staticModel_set(swigCPtr, StreamPortNodeStaticModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_StreamPortTree_staticModel_get(swigCPtr);
-      StreamPortNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new StreamPortNodeStaticModel(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public StreamPortNodeDynamicModel dynamicModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_StreamPortTree_dynamicModel_set(swigCPtr, StreamPortNodeDynamicModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_StreamPortTree_dynamicModel_get(swigCPtr);
-      StreamPortNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new StreamPortNodeDynamicModel(cPtr, false);
-      return ret;
-    } 
-  }
-
 }
 
 }

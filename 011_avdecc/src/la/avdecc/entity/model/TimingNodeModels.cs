@@ -39,28 +39,6 @@ public class TimingNodeModels : IDisposable {
     }
   }
 
-  public TimingNodeStaticModel staticModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_staticModel_set(swigCPtr, TimingNodeStaticModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_staticModel_get(swigCPtr);
-      TimingNodeStaticModel ret = (cPtr == IntPtr.Zero) ? null : new TimingNodeStaticModel(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public TimingNodeDynamicModel dynamicModel {
-    set {
-      avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_dynamicModel_set(swigCPtr, TimingNodeDynamicModel.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = avdeccPINVOKE.talvoto_entity_model_TimingNodeModels_dynamicModel_get(swigCPtr);
-      TimingNodeDynamicModel ret = (cPtr == IntPtr.Zero) ? null : new TimingNodeDynamicModel(cPtr, false);
-      return ret;
-    } 
-  }
-
 }
 
 }
