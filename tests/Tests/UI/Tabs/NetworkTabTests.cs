@@ -15,7 +15,7 @@ namespace Tests.UI.Tabs;
 /// <summary>
 /// U5 Network tab on the sample network state: the diagram laid out by the layout service with a
 /// box per device, its cable length and a line from each to the switch on its gPTP path, find device (found: selected;
-/// not found: the notice), and the vendor table resource the diagram service reads.
+/// not found: the notice), and the vendor table resource the diagram service reads (it holds a registered OUI).
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class NetworkTabTests(ServiceFixture service)
@@ -23,8 +23,9 @@ public class NetworkTabTests(ServiceFixture service)
     [AvaloniaFact]
     public void U5_DiagramShowsTheDevices_AndFindDeviceSelectsOne()
     {
-        Assert.NotNull(System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, string>>>(
-            ResourcesUtils.ReadTextResourceAsync(typeof(NetworkDiagramService).Assembly, "Utils.oui.json").Result)!["oui_24"]);
+        // The table (built from ieee-data's IEEE MA-L registry) is keyed as ClockId.AsOui24 forms its clock identity's OUI.
+        Assert.Contains(new Model.Controller.ClockId(0x001BC5FFFE000001).AsOui24, System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, string>>>(
+            ResourcesUtils.ReadTextResourceAsync(typeof(NetworkDiagramService).Assembly, "Utils.oui.json").Result)!["oui_24"].Keys);
 
         using var session = TabsSession.OpenWithSample(service);
         var vm = (NetworkMainTabViewModel)session.Get<INetworkMainTabViewModel>();
