@@ -9,7 +9,7 @@ public record SurveySettings(string SurveyKey, int Countdown)
 	/// <summary>
 	/// The survey is not offered after this day.
 	/// </summary>
-	public static DateTime SurveyEndDate { get; } = new(2026, 12, 31);
+	public static DateTime SurveyEndDate { get; set; } = new(2026, 12, 31);
 
 	public bool IsComplete { get; init; }
 }
