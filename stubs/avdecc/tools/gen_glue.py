@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Writes src/glue_*.cpp: the mechanical entry points of the stand-in (field get/set, delete, upcast,
 collections, flags, value types) for the entry points listed in tools/entry_points.txt, with the
-signatures of the C# PINVOKE declarations. Run: python3 tools/gen_glue.py /work/main"""
+signatures of the C# PINVOKE declarations. Run from stubs/avdecc: python3 tools/gen_glue.py ../.."""
 import re, sys, glob, os, collections
 
 root = sys.argv[1]
