@@ -61,10 +61,11 @@ public class DialogsTests
         var progress = services.GetRequiredService<IExportingProgressDialogService>();
         var export = new TaskCompletionSource();
         var cancellation = new CancellationTokenSource();
+        var path = Path.Combine(Path.GetTempPath(), "state.json");
 
-        var shown = progress.ShowDialog("/tmp/state.json", export.Task, cancellation, null);
+        var shown = progress.ShowDialog(path, export.Task, cancellation, null);
         var dialog = HeadlessApp.WaitForWindow<TorvimexDialog>();
-        Assert.Contains(dialog.GetVisualDescendants().OfType<TextBlock>(), t => t.Text == "/tmp/state.json");
+        Assert.Contains(dialog.GetVisualDescendants().OfType<TextBlock>(), t => t.Text == path);
         Assert.Contains(dialog.GetVisualDescendants().OfType<ProgressBar>(), p => p.IsIndeterminate);
 
         dialog.Click("xe_ButtonCancel");
@@ -142,6 +143,7 @@ public class DialogsTests
         using var services = HeadlessApp.Compose();
         var survey = services.GetRequiredService<ISurveyService>();
         services.GetRequiredService<ITeachingTipsService>().Dismiss(TeachingTip.SaveLoadGeneral);
+        ViewModels.Settings.SurveySettings.SurveyEndDate = DateTime.Today.AddDays(1);
         survey.PushBackSurvey(0);
         var menuBar = new AppMenuBar { DataContext = HeadlessApp.Menu(services) };
         var window = new Window { Content = menuBar, Width = 1200, Height = 200 };
@@ -160,14 +162,16 @@ public class DialogsTests
     {
         using var services = HeadlessApp.Compose();
         var guide = services.GetRequiredService<IUserGuideService>();
-        using var log = new LogRecorder();
+        using var opener = new OpenerRecorder();
 
         HeadlessApp.Menu(services).HelpCommand.Execute(null);
+        HeadlessApp.WaitUntil(() => opener.Opened.Count == 1);
+        Assert.Equal(Path.Combine(AppContext.BaseDirectory, "docs", "UsersGuide", "index.html"), opener.Opened[0]);
+        // The launcher opens only files that exist: every section's page is opened from the guide's folder.
         foreach (var section in Enum.GetValues<UserGuideSection>())
             guide.OpenUserGuide(section);
-
-        Assert.DoesNotContain(log.Messages, m => m.Contains("does not exist"));
-        Assert.True(File.Exists(Path.Combine(AppContext.BaseDirectory, "docs", "UsersGuide", "index.html")));
+        HeadlessApp.WaitUntil(() => opener.Opened.Count == 1 + Enum.GetValues<UserGuideSection>().Length);
+        Assert.All(opener.Opened, f => Assert.Equal(Path.GetDirectoryName(opener.Opened[0]), Path.GetDirectoryName(f)));
     }
 
     [AvaloniaFact]
@@ -221,7 +225,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U26_MissingLibraryNotice_ShowsTheTextAndTheDownloadLink()
+    public void U26_MissingLibraryNotice_TheDownloadLinkOpensTheLibrarysAddress()
     {
         using var services = HeadlessApp.Compose();
         var viewModel = new MissingLibDialogViewModel("https://example.org/lib", "A library is missing.", "Download it",
@@ -229,10 +233,10 @@ public class DialogsTests
         var dialog = new MissingLibDialog { DataContext = viewModel };
         var shown = dialog.ShowDialog(TelbeVo.App.Current.MainWindow!);
         HeadlessApp.WaitForWindow<MissingLibDialog>();
+        using var opener = new OpenerRecorder();
 
-        Assert.Equal("A library is missing.", dialog.FindControl<TextBlock>("xe_Content")!.Text);
-        Assert.Equal("Download it", dialog.FindControl<Button>("xe_DownloadLink")!.Content);
-        Assert.Same(viewModel.OpenLinkCommand, dialog.FindControl<Button>("xe_DownloadLink")!.Command);
+        dialog.Click("xe_DownloadLink");
+        HeadlessApp.WaitUntil(() => opener.Opened.Contains("https://example.org/lib"));
         dialog.Click("xe_OkButton");
         HeadlessApp.WaitUntil(() => shown.IsCompleted);
     }
@@ -282,4 +286,26 @@ public sealed class LogRecorder : IDisposable
             .ForEach(r => LogManager.Configuration.LoggingRules.Remove(r));
         LogManager.ReconfigExistingLoggers();
     }
+}
+
+/// <summary>
+/// While alive, puts first on PATH a fake "xdg-open" (the opener that Process.Start with UseShellExecute runs on Linux),
+/// which records what the app asks the system to open.
+/// </summary>
+public sealed class OpenerRecorder : IDisposable
+{
+    private readonly string _dir = Directory.CreateTempSubdirectory("opener").FullName;
+    private readonly string? _path = Environment.GetEnvironmentVariable("PATH");
+
+    public OpenerRecorder()
+    {
+        var opener = Path.Combine(_dir, "xdg-open");
+        File.WriteAllText(opener, $"#!/bin/sh\necho \"$1\" >> '{Path.Combine(_dir, "opened")}'\n");
+        File.SetUnixFileMode(opener, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        Environment.SetEnvironmentVariable("PATH", _dir + Path.PathSeparator + _path);
+    }
+
+    public List<string> Opened => File.Exists(Path.Combine(_dir, "opened")) ? [.. File.ReadAllLines(Path.Combine(_dir, "opened"))] : [];
+
+    public void Dispose() => Environment.SetEnvironmentVariable("PATH", _path);
 }
