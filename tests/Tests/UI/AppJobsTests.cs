@@ -3,7 +3,9 @@ using System.Text.RegularExpressions;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.ApplicationLifetimes;
+using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
+using Avalonia.Input;
 using Avalonia.Platform.Storage;
 using Avalonia.Styling;
 using Avalonia.Threading;
@@ -122,6 +124,15 @@ public class AppJobsTests(ServiceFixture service)
             devicesTab.SelectedItems.Add(stageBox);
             var row = view.GetVisualDescendants().OfType<TelbeVo.Controls.Common.DataTable.DataTableCellsPresenter>().Single(r => r.DataContext == stageBox);
             HeadlessApp.WaitUntil(() => row.Background is Avalonia.Media.ISolidColorBrush { Color.A: > 0 });
+            // A right click on another row's name box selects that row and opens the row's menu.
+            var otherBox = devicesTab.Devices.Single(d => d.Name == "Stage Box 2");
+            var point = view.GetVisualDescendants().OfType<EnterEscTextBox>().Single(t => t.DataContext == otherBox).TranslatePoint(new Point(4, 8), window)!.Value;
+            window.MouseDown(point, MouseButton.Right);
+            window.MouseUp(point, MouseButton.Right);
+            var menu = view.GetVisualDescendants().OfType<TelbeVo.Controls.Common.DataTable.DataTableCellsPresenter>().Single(r => r.DataContext == otherBox).ContextMenu!;
+            HeadlessApp.WaitUntil(() => menu.IsOpen);
+            Assert.Equal([otherBox], devicesTab.SelectedItems);
+            menu.Close();
             var pending = services.GetRequiredService<IPendingOperationService>();
             await pending.SimulatePendingOperation(true);
             HeadlessApp.WaitUntil(() => !leader.IsEnabled);

@@ -52,8 +52,8 @@ public partial class DevicesMainTab : UserControl
         canStartEdit.Bindings.Add(new Binding("!DataContext.Settings.IsReadOnly") { Source = this });
         nameBox.Bind(EnterEscTextBox.CanStartEditProperty, canStartEdit);
 
-        // An empty hidden context menu stops the text box from showing its default menu.
-        nameBox.ContextMenu = new ContextMenu { IsVisible = false };
+        // No menu of its own (not the text box's default one), so a right click opens the row's menu.
+        nameBox.ContextFlyout = null;
         panel.Children.Add(nameBox);
 
         return panel;
