@@ -356,6 +356,8 @@ public partial class AppMenuBar : UserControl
         Grid.SetRow(organiseDevicesButton, 2);
         organiseDevicesButton.Classes.Add("Common");
         organiseDevicesButton.Classes.Add("Level3");
+        // The list closes as the dialog opens: left open behind it, the window covers it once the dialog closes.
+        FlyoutBehaviors.SetCloseOnInvoke(organiseDevicesButton, true);
         organiseDevicesButton.Bind(Button.CommandProperty, new Binding("OrganiseDevicesCommand"));
         flyoutGrid.Children.Add(organiseDevicesButton);
 

@@ -1,5 +1,6 @@
 using Avalonia;
 using Avalonia.Controls;
+using Avalonia.Controls.Primitives;
 using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
 using Avalonia.Input;
@@ -13,6 +14,7 @@ using Model.SystemId;
 using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Common.DataTable;
 using TelbeVo.Controls.MainWindow;
+using TelbeVo.Controls.Network;
 using TelbeVo.DialogsAndWindows;
 using Tests.Service;
 using ViewModels.CommonObservables;
@@ -21,6 +23,8 @@ using ViewModels.DialogsAndWindows;
 using ViewModels.DialogsAndWindows.Content;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.MainWindow;
+using ViewModels.Network;
+using ViewModels.Network.Diagram;
 using ViewModels.Services.Interfaces;
 using ViewModels.Services.Interfaces.Dialogs;
 using Xunit;
@@ -100,6 +104,7 @@ public class DialogsServiceTests(ServiceFixture service)
         var services = await StartApp();
         try
         {
+            var networkTab = services.GetRequiredService<INetworkMainTabViewModel>();
             await HeadlessApp.LoadSample(services);
             var systems = services.GetRequiredService<IDeviceSystemService>();
             var menu = (AppMenuBarViewModel)services.GetRequiredService<IAppMenuBarViewModel>();
@@ -135,7 +140,19 @@ public class DialogsServiceTests(ServiceFixture service)
             row!.Focus();
             TopLevel.GetTopLevel(row)!.KeyPress(Key.Enter, RawInputModifiers.None);
             HeadlessApp.WaitUntil(() => systems.SelectedSystem?.Name == name && !menu.IsSystemIdDropdownOpen);
+            // The Network tab dims the devices outside it.
+            var network = new Window { Content = new NetworkMainTab { DataContext = networkTab }, Width = 1400, Height = 900 };
+            network.Show();
+            HeadlessApp.WaitUntil(() => network.GetVisualDescendants().OfType<ToggleButton>().Count(b => b.DataContext is DiagramEntity && b.Classes.Contains("fromDifferentSystem")) == 3);
+            network.Close();
             systems.SelectSystem(null);
+            // Organise devices closes the list, which the window would cover once the dialog closes.
+            menu.OpenSystemIdDropdownCommand.Execute(null);
+            var organising = systemList.GetVisualDescendants().OfType<Button>().Single(b => b.Command == menu.OrganiseDevicesCommand);
+            HeadlessApp.WaitUntil(() => bar.InputHitTest(organising.TranslatePoint(new Point(4, 4), bar)!.Value) is Visual v && v.FindAncestorOfType<Button>(true) == organising);
+            bar.Click(organising);
+            HeadlessApp.WaitForWindow<OrganiseDevicesDialog>().Close();
+            HeadlessApp.WaitUntil(() => !menu.IsSystemIdDropdownOpen);
             bar.Close();
         }
         finally
