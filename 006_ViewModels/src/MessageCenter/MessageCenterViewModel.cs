@@ -234,6 +234,7 @@ namespace ViewModels.MessageCenter
                     case NotificationType.EntityDeviceCompatibilityChanged:
                     case NotificationType.InterstackControllerOffline:
                     case NotificationType.GeneralEntityStateChanged:
+                    case NotificationType.DeviceAdded:
 
                         // The message type goes with the request so the target tab knows which
                         // notification opened it.

@@ -1,7 +1,11 @@
 using Avalonia.Controls;
 using Avalonia.Headless.XUnit;
+using Communication.Interfaces.MessageCenter;
 using TelbeVo.Controls.MainWindow;
 using TelbeVo.Dialogs;
+using ViewModels.Devices;
+using ViewModels.DialogsAndWindows;
+using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.MessageCenter;
 using ViewModels.Services.Interfaces;
 using Tests.Service;
@@ -27,6 +31,20 @@ public class MessageCenterTests(ServiceFixture service)
 
         var logs = panel.FindControl<ListBox>("xe_Logs")!;
         HeadlessApp.WaitUntil(() => logs.Items.OfType<EventLogMessage>().Count(m => m.DeviceName is "Stage Box 1" or "Amp Rack A") >= 2);
+
+        // A device-added message opens the Devices tab.
+        var added = logs.Items.OfType<EventLogMessage>().First(m => m.BaseMessage.Type == NotificationType.DeviceAdded);
+        vm.MessageClickedCommand.Execute(added);
+        Assert.IsAssignableFrom<IDevicesMainTabViewModel>(((MainWindowViewModel)session.Get<IMainWindowViewModel>()).SelectedTab);
+        // Mark read resets the unread count; Export writes the logs to the chosen file.
+        window.Click(panel.FindControl<Button>("xe_ResetCounterButton")!);
+        HeadlessApp.WaitUntil(() => vm.MessageCounter == 0);
+        var file = Path.Combine(Directory.CreateTempSubdirectory("ui-logs").FullName, "logs.zip");
+        PickedFile.Install(TelbeVo.App.Current.MainWindow!, file);
+        window.Click(panel.FindControl<Button>("xe_ExportLogsButton")!);
+        HeadlessApp.WaitUntil(() => File.Exists(file) && !vm.ExportLogsVM.IsExporting, 20000);
+        using (var zip = System.IO.Compression.ZipFile.OpenRead(file))
+            Assert.Contains(zip.Entries, e => e.Name == "EventLog.csv");
         window.Close();
     }
 
@@ -46,7 +64,11 @@ public class MessageCenterTests(ServiceFixture service)
         Assert.True(display.IsFloating);
         var floatingLogs = floating.FindControl<MessageCenterPanel>("xe_MessageCenter")!.FindControl<ListBox>("xe_Logs")!;
         HeadlessApp.WaitUntil(() => floatingLogs.Items.OfType<EventLogMessage>().Any(m => m.DeviceName == "Amp Rack B"));
-        Assert.False(floating.FindControl<MessageCenterPanel>("xe_MessageCenter")!.FindControl<Button>("xe_FloatButton")!.IsVisible);
+        // Its Float button docks it again; floated once more, its close button closes it.
+        floating.Click(floating.FindControl<MessageCenterPanel>("xe_MessageCenter")!.FindControl<Button>("xe_FloatButton")!);
+        HeadlessApp.WaitUntil(() => !floating.IsVisible && display.IsOpen && !display.IsFloating);
+        main.Click(panel.FindControl<Button>("xe_FloatButton")!);
+        floating = HeadlessApp.WaitForWindow<MessageCenterWindow>();
 
         floating.Click(floating.FindControl<MessageCenterPanel>("xe_MessageCenter")!.FindControl<Button>("xe_CloseButton")!);
         HeadlessApp.WaitUntil(() => !floating.IsVisible && !display.IsOpen);
