@@ -3,6 +3,7 @@ using System.Text.RegularExpressions;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.ApplicationLifetimes;
+using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
 using Avalonia.Platform.Storage;
 using Avalonia.Styling;
@@ -11,10 +12,12 @@ using Avalonia.VisualTree;
 using Microsoft.Extensions.DependencyInjection;
 using Model;
 using Model.Controller;
+using TelbeVo.Controls;
 using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Devices;
 using TelbeVo.Controls.Import;
 using TelbeVo.Controls.Overview;
+using TelbeVo.Controls.Overview.Matrix;
 using TelbeVo.DialogsAndWindows;
 using TelbeVo.Services;
 using Tests.Service;
@@ -23,7 +26,10 @@ using ViewModels.DialogsAndWindows.Content;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.MainWindow;
 using ViewModels.Network;
+using ViewModels.Services;
 using ViewModels.Services.Interfaces;
+using ViewModels.Teaching;
+using TeachingTip = ViewModels.Teaching.TeachingTip;
 using Xunit;
 
 namespace Tests.UI;
@@ -154,9 +160,27 @@ public class AppJobsTests(ServiceFixture service)
             var menu = HeadlessApp.Menu(services);
             HeadlessApp.WaitUntil(() => appState.IsOnlineMode);
 
+            // A fresh profile past the save/load tip: the offline tip is drawn by the mode switch, and
+            // a click beside it leaves it there (a toggle while it is shown goes offline unasked).
+            var tips = services.GetRequiredService<ITeachingTipsService>();
+            ((TeachingTipsService)tips).DebugResetTeachingTips();
+            tips.Dismiss(TeachingTip.SaveLoadGeneral);
+            var window = TelbeVo.App.Current.MainWindow!;
+            var mainVm = (MainWindowViewModel)window.DataContext!;
+            bool Drawn(object tip) => window.GetVisualDescendants().OfType<ContentControl>().Any(c => c.Content == tip);
+            HeadlessApp.WaitUntil(() => Drawn(menu.OfflineModeTeachingTipVM));
+            window.MouseDown(new Point(600, 600), Avalonia.Input.MouseButton.Left);
+            window.MouseUp(new Point(600, 600), Avalonia.Input.MouseButton.Left);
+            Dispatcher.UIThread.RunJobs();
+            Assert.True(Drawn(menu.OfflineModeTeachingTipVM));
+
             var offline = menu.ToggleOnlineModeCommand.ExecuteAsync(null);
             HeadlessApp.WaitUntil(() => offline.IsCompleted && appState.IsOfflineMode, 20000);
             Assert.False(networkTab.IsTabSelectable);
+            // The next tip is drawn by the Devices tab's header.
+            var devicesHeader = window.FindControl<TabControl>("xe_MainTabs")!.ContainerFromItem(mainVm.Tabs.Single(t => t is ViewModels.Devices.IDevicesMainTabViewModel))!;
+            HeadlessApp.WaitUntil(() => Drawn(mainVm.TeachingTipOpenDevicesTabInOfflineModeVM));
+            Assert.True(devicesHeader.GetValue(TeachingTipBehaviors.TeachingTipProperty)!.IsVisible);
 
             // Devices that come online on the online server meanwhile are not the offline mode's.
             using var discovery = new EventRecorder<Communication.Interfaces.Controller.EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
@@ -170,6 +194,12 @@ public class AppJobsTests(ServiceFixture service)
                 HeadlessApp.WaitUntil(() => online.IsCompleted && appState.IsOnlineMode, 20000);
                 Assert.True(networkTab.IsTabSelectable);
                 HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 4);
+
+                // With the offline tips done, the diagonal-connections tip is drawn by the Overview's matrix.
+                tips.Dismiss(TeachingTip.OfflineOpenDevicesTab, TeachingTip.OfflineAddDevices);
+                HeadlessApp.WaitUntil(() => Drawn(mainVm.TeachingTipDiagonalConnectionVM)
+                    && window.GetVisualDescendants().OfType<OverviewMatrix>().Single().GetValue(TeachingTipBehaviors.TeachingTipProperty)!.IsVisible);
+                tips.Dismiss(TeachingTip.DiagonalConnections);
             }
             finally
             {

@@ -4,6 +4,7 @@ using Avalonia.Controls.Primitives;
 using Avalonia.Controls.Templates;
 using Avalonia.Data;
 using Avalonia.Layout;
+using Avalonia.Threading;
 
 // In TelbeVo.Controls (not .Common) so the views' bare name TeachingTip means this control and not
 // the enum ViewModels.Teaching.TeachingTip they also import.
@@ -31,6 +32,16 @@ public class TeachingTip : Control
 
 public static class TeachingTipBehaviors
 {
+    /// <summary>
+    /// Raised once a window has closed and its owner has been raised.
+    /// </summary>
+    private static event Action? WindowClosed;
+
+    static TeachingTipBehaviors()
+    {
+        Window.WindowClosedEvent.AddClassHandler<Window>((_, _) => Dispatcher.UIThread.Post(() => WindowClosed?.Invoke()));
+    }
+
     public static readonly AttachedProperty<TeachingTip?> TeachingTipProperty =
         AvaloniaProperty.RegisterAttached<Control, TeachingTip?>("TeachingTip", typeof(TeachingTipBehaviors));
 
@@ -41,8 +52,18 @@ public static class TeachingTipBehaviors
         tip.Bind(StyledElement.DataContextProperty, target.GetObservable(StyledElement.DataContextProperty));
         var content = new ContentControl { ContentTemplate = new FuncDataTemplate<object>((viewModel, _) => BuildTipView(viewModel)) };
         content.Bind(ContentControl.ContentProperty, tip.GetObservable(TeachingTip.ContentProperty));
-        // A click beside the tip closes it and still reaches what was clicked.
+        // A click beside the tip reaches what was clicked and leaves the tip open: it stays drawn by
+        // its target while it is to be shown, and only Update or the target's detaching hides it.
         var flyout = new Flyout { ShowMode = FlyoutShowMode.Standard, Content = content, OverlayDismissEventPassThrough = true };
+        var hiding = false;
+        flyout.Closing += (_, e) => e.Cancel = !hiding;
+
+        void Hide()
+        {
+            hiding = true;
+            flyout.Hide();
+            hiding = false;
+        }
 
         void Update()
         {
@@ -55,7 +76,17 @@ public static class TeachingTipBehaviors
             }
             else if (flyout.IsOpen)
             {
-                flyout.Hide();
+                Hide();
+            }
+        }
+
+        // A window raised again when a dialog closes covers an open tip: the tip is drawn again on top.
+        void Redraw()
+        {
+            if (flyout.IsOpen)
+            {
+                Hide();
+                Update();
             }
         }
 
@@ -64,8 +95,18 @@ public static class TeachingTipBehaviors
             if (e.Property == Visual.IsVisibleProperty || e.Property == TeachingTip.ContentProperty)
                 Update();
         };
-        target.AttachedToVisualTree += (_, _) => Update();
-        target.DetachedFromVisualTree += (_, _) => flyout.Hide();
+        target.AttachedToVisualTree += (_, _) =>
+        {
+            WindowClosed += Redraw;
+            Update();
+        };
+        target.DetachedFromVisualTree += (_, _) =>
+        {
+            WindowClosed -= Redraw;
+            Hide();
+        };
+        if (TopLevel.GetTopLevel(target) is not null)
+            WindowClosed += Redraw;
     }
 
     /// <summary>
