@@ -9,24 +9,24 @@ namespace ViewModels.CommonObservables;
 /// </summary>
 public record ConnectionData(ObservableOutputStream TalkerStream, ObservableInputStream? ListenerStream, RedundantConnectionState State)
 {
-	/// <summary>
-	/// Compares the two ends only, not the state.
-	/// </summary>
-	public static IEqualityComparer<ConnectionData> StatelessComparer { get; } = new StatelessEqualityComparer();
+    /// <summary>
+    /// Compares the two ends only, not the state.
+    /// </summary>
+    public static IEqualityComparer<ConnectionData> StatelessComparer { get; } = new StatelessEqualityComparer();
 
-	public ObservableDevice Talker => TalkerStream.ParentDevice;
+    public ObservableDevice Talker => TalkerStream.ParentDevice;
 
-	public ObservableDevice Listener => ListenerStream!.ParentDevice;
+    public ObservableDevice Listener => ListenerStream!.ParentDevice;
 
-	public StreamConnectionId AsStreamConnectionId => new(
-		new ListenerStreamId(Listener.EntityId, ListenerStream!.Index),
-		new TalkerStreamId(Talker.EntityId, TalkerStream.Index));
+    public StreamConnectionId AsStreamConnectionId => new(
+        new ListenerStreamId(Listener.EntityId, ListenerStream!.Index),
+        new TalkerStreamId(Talker.EntityId, TalkerStream.Index));
 
-	private sealed class StatelessEqualityComparer : IEqualityComparer<ConnectionData>
-	{
-		public bool Equals(ConnectionData? x, ConnectionData? y)
-			=> x?.AsStreamConnectionId == y?.AsStreamConnectionId;
+    private sealed class StatelessEqualityComparer : IEqualityComparer<ConnectionData>
+    {
+        public bool Equals(ConnectionData? x, ConnectionData? y)
+            => x?.AsStreamConnectionId == y?.AsStreamConnectionId;
 
-		public int GetHashCode(ConnectionData obj) => obj.AsStreamConnectionId.GetHashCode();
-	}
+        public int GetHashCode(ConnectionData obj) => obj.AsStreamConnectionId.GetHashCode();
+    }
 }

@@ -8,17 +8,17 @@ namespace ViewModels.CommonObservables;
 /// </summary>
 public partial class ObservableConfiguration : ObservableObject, IConfiguration
 {
-	[ObservableProperty]
-	private bool _isSelected;
+    [ObservableProperty]
+    private bool _isSelected;
 
-	public ObservableConfiguration(IConfiguration configuration)
-	{
-		Index = configuration.Index;
-		Name = configuration.Name;
-		_isSelected = configuration.IsSelected;
-	}
+    public ObservableConfiguration(IConfiguration configuration)
+    {
+        Index = configuration.Index;
+        Name = configuration.Name;
+        _isSelected = configuration.IsSelected;
+    }
 
-	public uint Index { get; }
+    public uint Index { get; }
 
-	public string Name { get; }
+    public string Name { get; }
 }

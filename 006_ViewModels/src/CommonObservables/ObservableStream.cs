@@ -10,55 +10,55 @@ namespace ViewModels.CommonObservables;
 /// </summary>
 public abstract partial class ObservableStream : ObservableObject
 {
-	[ObservableProperty]
-	private string? _commonName;
+    [ObservableProperty]
+    private string? _commonName;
 
-	[ObservableProperty]
-	private StreamingFormat _currentFormat;
+    [ObservableProperty]
+    private StreamingFormat _currentFormat;
 
-	protected ObservableStream(ObservableDevice parentDevice, IAvbStream rawStream)
-	{
-		ParentDevice = parentDevice;
-		RawStream = rawStream;
-		Index = (int)rawStream.Index;
-		Interface = rawStream.AvbInterface == 0 ? InterfaceType.Primary : InterfaceType.Secondary;
-		_commonName = ResolveName(rawStream);
-		_currentFormat = rawStream.CurrentFormat;
-		rawStream.WeakPropertyChanged += RawStream_WeakPropertyChanged;
-	}
+    protected ObservableStream(ObservableDevice parentDevice, IAvbStream rawStream)
+    {
+        ParentDevice = parentDevice;
+        RawStream = rawStream;
+        Index = (int)rawStream.Index;
+        Interface = rawStream.AvbInterface == 0 ? InterfaceType.Primary : InterfaceType.Secondary;
+        _commonName = ResolveName(rawStream);
+        _currentFormat = rawStream.CurrentFormat;
+        rawStream.WeakPropertyChanged += RawStream_WeakPropertyChanged;
+    }
 
-	/// <summary>
-	/// Another wrapper of the same stream, with the same parent device and redundant partner.
-	/// </summary>
-	protected ObservableStream(ObservableStream other)
-		: this(other.ParentDevice, other.RawStream)
-	{
-	}
+    /// <summary>
+    /// Another wrapper of the same stream, with the same parent device and redundant partner.
+    /// </summary>
+    protected ObservableStream(ObservableStream other)
+        : this(other.ParentDevice, other.RawStream)
+    {
+    }
 
-	public ObservableDevice ParentDevice { get; }
-	public IAvbStream RawStream { get; }
-	public int Index { get; }
-	public InterfaceType Interface { get; }
-	public string DefaultName => RawStream.DefaultName;
-	public ICollection<StreamingFormat> SupportedFormats => RawStream.SupportedFormats;
+    public ObservableDevice ParentDevice { get; }
+    public IAvbStream RawStream { get; }
+    public int Index { get; }
+    public InterfaceType Interface { get; }
+    public string DefaultName => RawStream.DefaultName;
+    public ICollection<StreamingFormat> SupportedFormats => RawStream.SupportedFormats;
 
-	/// <summary>
-	/// Index of the redundant partner, null for a stream without one.
-	/// </summary>
-	public abstract int? RedundantIndex { get; }
+    /// <summary>
+    /// Index of the redundant partner, null for a stream without one.
+    /// </summary>
+    public abstract int? RedundantIndex { get; }
 
-	public bool IsIndexOrRedundantIndex(int index) => Index == index || RedundantIndex == index;
+    public bool IsIndexOrRedundantIndex(int index) => Index == index || RedundantIndex == index;
 
-	public Task ChangeName(string newName) => RawStream.ChangeName(newName);
+    public Task ChangeName(string newName) => RawStream.ChangeName(newName);
 
-	protected virtual void Refresh()
-	{
-		CommonName = ResolveName(RawStream);
-		CurrentFormat = RawStream.CurrentFormat;
-	}
+    protected virtual void Refresh()
+    {
+        CommonName = ResolveName(RawStream);
+        CurrentFormat = RawStream.CurrentFormat;
+    }
 
-	private static string ResolveName(IAvbStream stream)
-		=> string.IsNullOrEmpty(stream.Name) ? stream.DefaultName : stream.Name;
+    private static string ResolveName(IAvbStream stream)
+        => string.IsNullOrEmpty(stream.Name) ? stream.DefaultName : stream.Name;
 
-	private void RawStream_WeakPropertyChanged(object? sender, EventArgs e) => Refresh();
+    private void RawStream_WeakPropertyChanged(object? sender, EventArgs e) => Refresh();
 }

@@ -7,7 +7,7 @@ namespace ViewModels.CommonObservables;
 /// State of a connection on the primary and the secondary link, with the error of each, if any.
 /// </summary>
 public readonly record struct RedundantConnectionState(
-	ConnectionState Primary,
-	StreamConnectionErrorType? PrimaryError,
-	ConnectionState Secondary,
-	StreamConnectionErrorType? SecondaryError);
+    ConnectionState Primary,
+    StreamConnectionErrorType? PrimaryError,
+    ConnectionState Secondary,
+    StreamConnectionErrorType? SecondaryError);

@@ -1,12 +1,13 @@
 using Model;
 using Model.SystemId;
 
-namespace ViewModels.Network.Diagram;
-
-public class DiagramListener : DiagramEntity
+namespace ViewModels.Network.Diagram
 {
-	public DiagramListener(IDevice device, ushort avbInterfaceIndex, IDeviceSystemService deviceSystemService)
-		: base(device, avbInterfaceIndex, deviceSystemService)
-	{
-	}
+    public class DiagramListener : DiagramEntity
+    {
+        public DiagramListener(IDevice device, ushort avbInterfaceIndex, IDeviceSystemService deviceSystemService)
+            : base(device, avbInterfaceIndex, deviceSystemService)
+        {
+        }
+    }
 }

@@ -1,12 +1,13 @@
 using Model;
 using Model.SystemId;
 
-namespace ViewModels.Network.Diagram;
-
-public class DiagramTalker : DiagramEntity
+namespace ViewModels.Network.Diagram
 {
-	public DiagramTalker(IDevice device, ushort avbInterfaceIndex, IDeviceSystemService deviceSystemService)
-		: base(device, avbInterfaceIndex, deviceSystemService)
-	{
-	}
+    public class DiagramTalker : DiagramEntity
+    {
+        public DiagramTalker(IDevice device, ushort avbInterfaceIndex, IDeviceSystemService deviceSystemService)
+            : base(device, avbInterfaceIndex, deviceSystemService)
+        {
+        }
+    }
 }

@@ -1,6 +1,7 @@
-namespace Communication.Interfaces.AudioCluster;
-
-public interface IOutputAudioClusterAdapter : IBaseAdapter<AudioClusterNameUpdatedReceivedEventArgs>
+namespace Communication.Interfaces.AudioCluster
 {
-    Task SetAudioClusterName(IEnumerable<ulong> entityIdList, ushort audioClusterIndex, string name);
+    public interface IOutputAudioClusterAdapter : IBaseAdapter<AudioClusterNameUpdatedReceivedEventArgs>
+    {
+        Task SetAudioClusterName(IEnumerable<ulong> entityIdList, ushort audioClusterIndex, string name);
+    }
 }

@@ -1,8 +1,9 @@
 using Communication.Dto.DynamicMappings;
 
-namespace Communication.Interfaces.DynamicMappings;
-
-public interface IDynamicOutputMappingsAdapter : IBaseAdapter<DynamicOutputMappingsReceivedEventArgs>
+namespace Communication.Interfaces.DynamicMappings
 {
-    Task SetMappings(ulong entityId, IEnumerable<DynamicMappingsDto> mappings);
+    public interface IDynamicOutputMappingsAdapter : IBaseAdapter<DynamicOutputMappingsReceivedEventArgs>
+    {
+        Task SetMappings(ulong entityId, IEnumerable<DynamicMappingsDto> mappings);
+    }
 }

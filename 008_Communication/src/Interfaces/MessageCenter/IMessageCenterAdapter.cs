@@ -1,6 +1,7 @@
-namespace Communication.Interfaces.MessageCenter;
-
-public interface IMessageCenterAdapter : IBaseAdapter<NotificationReceivedEventArgs>
+namespace Communication.Interfaces.MessageCenter
 {
-    Task SetupDebugLogs(bool enabled);
+    public interface IMessageCenterAdapter : IBaseAdapter<NotificationReceivedEventArgs>
+    {
+        Task SetupDebugLogs(bool enabled);
+    }
 }

@@ -1,13 +1,14 @@
-namespace Communication.Interfaces.MessageCenter;
-
-/// <summary>
-/// Most to least severe, as the service reports them.
-/// </summary>
-public enum NotificationLogLevel
+namespace Communication.Interfaces.MessageCenter
 {
-    Error,
-    Warning,
-    Info,
-    Debug,
-    Trace,
+    /// <summary>
+    /// Most to least severe, as the service reports them.
+    /// </summary>
+    public enum NotificationLogLevel
+    {
+        Error,
+        Warning,
+        Info,
+        Debug,
+        Trace,
+    }
 }

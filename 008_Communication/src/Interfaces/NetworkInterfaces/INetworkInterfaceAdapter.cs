@@ -1,5 +1,6 @@
-namespace Communication.Interfaces.NetworkInterfaces;
-
-public interface INetworkInterfaceAdapter : IBaseAdapter<NetworkInterfaceEventReceivedEventArgs>
+namespace Communication.Interfaces.NetworkInterfaces
 {
+    public interface INetworkInterfaceAdapter : IBaseAdapter<NetworkInterfaceEventReceivedEventArgs>
+    {
+    }
 }

@@ -1,5 +1,6 @@
-namespace Communication.Interfaces.StreamFormat;
-
-public interface IStreamInputFormatAdapter : IBaseAdapter<StreamFormatUpdateReceivedEventArgs>
+namespace Communication.Interfaces.StreamFormat
 {
+    public interface IStreamInputFormatAdapter : IBaseAdapter<StreamFormatUpdateReceivedEventArgs>
+    {
+    }
 }

@@ -1,6 +1,7 @@
-namespace Communication.Interfaces.StreamName;
-
-public interface IStreamInputNameAdapter : IBaseAdapter<StreamNameReceivedEventArgs>
+namespace Communication.Interfaces.StreamName
 {
-    Task SetStreamName(ulong entityId, uint streamIndex, string name, bool updateRedundant = false);
+    public interface IStreamInputNameAdapter : IBaseAdapter<StreamNameReceivedEventArgs>
+    {
+        Task SetStreamName(ulong entityId, uint streamIndex, string name, bool updateRedundant = false);
+    }
 }

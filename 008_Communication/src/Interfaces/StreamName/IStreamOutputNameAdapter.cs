@@ -1,6 +1,7 @@
-namespace Communication.Interfaces.StreamName;
-
-public interface IStreamOutputNameAdapter : IBaseAdapter<StreamNameReceivedEventArgs>
+namespace Communication.Interfaces.StreamName
 {
-    Task SetStreamName(ulong entityId, uint streamIndex, string name, bool updateRedundant = false);
+    public interface IStreamOutputNameAdapter : IBaseAdapter<StreamNameReceivedEventArgs>
+    {
+        Task SetStreamName(ulong entityId, uint streamIndex, string name, bool updateRedundant = false);
+    }
 }

@@ -1,12 +1,13 @@
-namespace Communication.Interfaces.SystemId;
-
-public interface ISystemsIdAdapter : IBaseAdapter<AvailableSystemsIdChangedEventArgs>
+namespace Communication.Interfaces.SystemId
 {
-    Task<AvailableSystemIdDto> AddSystem(string name);
+    public interface ISystemsIdAdapter : IBaseAdapter<AvailableSystemsIdChangedEventArgs>
+    {
+        Task<AvailableSystemIdDto> AddSystem(string name);
 
-    Task RemoveSystem(ulong id);
+        Task RemoveSystem(ulong id);
 
-    Task SetSystemIdForEntities(Dictionary<ulong, AvailableSystemIdDto> systemIdForEntities);
+        Task SetSystemIdForEntities(Dictionary<ulong, AvailableSystemIdDto> systemIdForEntities);
 
-    Task<AvailableSystemIdDto> ReplaceSystem(ulong id, string name);
+        Task<AvailableSystemIdDto> ReplaceSystem(ulong id, string name);
+    }
 }

@@ -4,75 +4,76 @@ using TelbeVo.Utils;
 using ViewModels.DialogsAndWindows.Interfaces;
 using ViewModels.Services.Interfaces.Dialogs;
 
-namespace TelbeVo.Services.Dialogs;
-
-/// <summary>
-/// Warns that a connection will join different clock domains. The warning is not shown while
-/// suppressed, nor again once the user ticked "don't show again" (until the app restarts).
-/// </summary>
-public class DifferentClockDomainsDialogService : IDifferentClockDomainsDialogService
+namespace TelbeVo.Services.Dialogs
 {
-    private readonly IServiceProvider _serviceProvider;
-    private Window? _window;
-    private bool? _result;
-    private bool _isSuppressed;
-    private bool _dontShowAgain;
-
-    public DifferentClockDomainsDialogService(IServiceProvider serviceProvider)
+    /// <summary>
+    /// Warns that a connection will join different clock domains. The warning is not shown while
+    /// suppressed, nor again once the user ticked "don't show again" (until the app restarts).
+    /// </summary>
+    public class DifferentClockDomainsDialogService : IDifferentClockDomainsDialogService
     {
-        _serviceProvider = serviceProvider;
-    }
+        private readonly IServiceProvider _serviceProvider;
+        private Window? _window;
+        private bool? _result;
+        private bool _isSuppressed;
+        private bool _dontShowAgain;
 
-    public event EventHandler<EventArgs>? DialogOpenRequest;
-
-    public bool TryShowDialog()
-    {
-        if (_isSuppressed || _dontShowAgain || _window != null)
+        public DifferentClockDomainsDialogService(IServiceProvider serviceProvider)
         {
-            return false;
+            _serviceProvider = serviceProvider;
         }
 
-        DialogOpenRequest?.Invoke(this, EventArgs.Empty);
-        return true;
-    }
+        public event EventHandler<EventArgs>? DialogOpenRequest;
 
-    public async Task<bool?> ShowDialog()
-    {
-        _result = null;
-        var window = DialogUtils.CreateDialogWindow(typeof(IDifferentClockDomainsDialogViewModel));
-        window.DataContext = _serviceProvider.GetRequiredService<IDifferentClockDomainsDialogViewModel>();
-        _window = window;
-        await window.ShowDialog(App.Current.MainWindow!);
-        _window = null;
-        return _result;
-    }
+        public bool TryShowDialog()
+        {
+            if (_isSuppressed || _dontShowAgain || _window != null)
+            {
+                return false;
+            }
 
-    public void Close(bool result, bool dontShowAgain)
-    {
-        _result = result;
-        _dontShowAgain = dontShowAgain;
-        _window?.Close();
-    }
+            DialogOpenRequest?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
 
-    /// <summary>
-    /// Returns whether the state changed.
-    /// </summary>
-    public bool Suppress()
-    {
-        var changed = !_isSuppressed;
-        _isSuppressed = true;
-        return changed;
-    }
+        public async Task<bool?> ShowDialog()
+        {
+            _result = null;
+            var window = DialogUtils.CreateDialogWindow(typeof(IDifferentClockDomainsDialogViewModel));
+            window.DataContext = _serviceProvider.GetRequiredService<IDifferentClockDomainsDialogViewModel>();
+            _window = window;
+            await window.ShowDialog(App.Current.MainWindow!);
+            _window = null;
+            return _result;
+        }
 
-    public bool Unsuppress()
-    {
-        var changed = _isSuppressed;
-        _isSuppressed = false;
-        return changed;
-    }
+        public void Close(bool result, bool dontShowAgain)
+        {
+            _result = result;
+            _dontShowAgain = dontShowAgain;
+            _window?.Close();
+        }
 
-    /// <summary>
-    /// Called by the debug window (by name) to show the warning again.
-    /// </summary>
-    public void DebugClearDontShowAgain() => _dontShowAgain = false;
+        /// <summary>
+        /// Returns whether the state changed.
+        /// </summary>
+        public bool Suppress()
+        {
+            var changed = !_isSuppressed;
+            _isSuppressed = true;
+            return changed;
+        }
+
+        public bool Unsuppress()
+        {
+            var changed = _isSuppressed;
+            _isSuppressed = false;
+            return changed;
+        }
+
+        /// <summary>
+        /// Called by the debug window (by name) to show the warning again.
+        /// </summary>
+        public void DebugClearDontShowAgain() => _dontShowAgain = false;
+    }
 }
