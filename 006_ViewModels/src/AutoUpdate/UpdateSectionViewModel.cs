@@ -17,32 +17,43 @@ public partial class UpdateSectionViewModel : ObservableObject, IUpdateSectionVi
 {
 	private readonly IUpdateService _updateService;
 	private readonly IGenericDialogService<IAppUpdateDialogViewModel, object, AppUpdateDialogResponse?> _appUpdateDialogService;
+	private readonly ILocalizationService _localizationService;
+	private bool _isChecking;
+	private UpdateCheckResult? _checkResult;
 
 	public UpdateSectionViewModel(
 		IUpdateService updateService,
 		IGenericDialogService<IAppUpdateDialogViewModel, object, AppUpdateDialogResponse?> appUpdateDialogService,
-		IDispatcherService dispatcherService)
+		IDispatcherService dispatcherService,
+		ILocalizationService localizationService)
 	{
 		_updateService = updateService;
 		_appUpdateDialogService = appUpdateDialogService;
+		_localizationService = localizationService;
 		updateService.BackgroundCheckStarted += (_, _) => dispatcherService.EnqueueOnUiThread(Refresh);
 		updateService.BackgroundCheckPerformed += (_, _) => dispatcherService.EnqueueOnUiThread(Refresh);
 	}
 
 	public bool IsUpdateAvailable => _updateService.AvailableVersion is not null;
 
-	public bool IsUpdateButtonVisible => IsUpdateAvailable;
+	/// <summary>
+	/// The update button shows an available version, and a manual check while it runs and what it found.
+	/// </summary>
+	public bool IsUpdateButtonVisible => IsUpdateAvailable || _isChecking || _checkResult is not null;
 
-	public bool CanCheckForUpdates => !_updateService.IsCheckingUpdate;
+	public bool CanCheckForUpdates => !IsBusy;
 
-	public bool IsBusy => _updateService.IsCheckingUpdate;
+	public bool IsBusy => _isChecking || _updateService.IsCheckingUpdate;
 
 	public bool IsReadyToInstall => _updateService.IsInstallerAvailable;
 
 	/// <summary>
-	/// The update button's text: the version that is available.
+	/// The update button's text: a check that runs, the version that is available, or what the last manual
+	/// check found.
 	/// </summary>
-	public string? StatusText => _updateService.AvailableVersion?.Version.ToString();
+	public string? StatusText => IsBusy ? _localizationService.RetrieveLocalizedRawString("AppUpdate_Checking")
+		: _updateService.AvailableVersion?.Version.ToString()
+		?? (_checkResult is null ? null : _localizationService.RetrieveLocalizedRawString(_checkResult.AnyError ? "AppUpdate_CheckFailed" : "AppUpdate_NoUpdate"));
 
 	[RelayCommand]
 	private void Loaded() => Refresh();
@@ -50,7 +61,10 @@ public partial class UpdateSectionViewModel : ObservableObject, IUpdateSectionVi
 	[RelayCommand]
 	private async Task CheckForUpdates()
 	{
-		await _updateService.CheckUpdates();
+		_isChecking = true;
+		Refresh();
+		_checkResult = await _updateService.CheckUpdates();
+		_isChecking = false;
 		Refresh();
 		if (IsUpdateAvailable)
 		{
@@ -61,6 +75,14 @@ public partial class UpdateSectionViewModel : ObservableObject, IUpdateSectionVi
 	[RelayCommand]
 	private async Task Update()
 	{
+		// Without an update the button only tells what the check found: a click puts it away.
+		if (!IsUpdateAvailable)
+		{
+			_checkResult = null;
+			Refresh();
+			return;
+		}
+
 		var response = await _appUpdateDialogService.ShowDialog();
 		switch (response)
 		{

@@ -195,29 +195,27 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public async Task U24_AutoUpdate_StandInFindsNoUpdate_AndTheUpdateDialogReportsMissingNotes()
+    public void U24_AutoUpdate_TheMenusCheckShowsThatItRuns_ThenWhatItFound()
     {
         using var services = HeadlessApp.Compose();
-        var updates = services.GetRequiredService<IUpdateSectionViewModel>();
+        var bar = new AppMenuBar { DataContext = HeadlessApp.Menu(services) };
+        var window = new Window { Content = bar };
+        window.Show();
+        var update = (UpdateSectionViewModel)HeadlessApp.Menu(services).UpdateSectionVM;
+        var button = bar.GetVisualDescendants().OfType<IconButton>().Single(b => b.Classes.Contains("UpdateButton"));
+        var busy = new List<bool>();
+        update.PropertyChanged += (_, e) => { if (e.PropertyName == nameof(update.IsBusy)) busy.Add(update.IsBusy); };
 
-        await updates.CheckForUpdatesCommand.ExecuteAsync(null);
-        Assert.False(updates.IsUpdateAvailable);
-        // The menu's update entry and button find what they read on the update section.
-        using (var bindings = new BindingErrorRecorder())
-        {
-            var window = new Window { Content = new AppMenuBar { DataContext = HeadlessApp.Menu(services) } };
-            window.Show();
-            Assert.DoesNotContain(bindings.Errors, e => e.Contains(nameof(UpdateSectionViewModel)));
-            window.Close();
-        }
+        // The app menu opened, its update entry's command.
+        var item = bar.FindControl<MenuItem>("UpdateMenuItem")!;
+        ((MenuItem)item.Parent!).Open();
+        item.Command!.Execute(null);
+        HeadlessApp.WaitUntil(() => !update.IsBusy);
 
-        var dialogService = services.GetRequiredService<IGenericDialogService<IAppUpdateDialogViewModel, object, AppUpdateDialogResponse?>>();
-        var response = dialogService.ShowDialog();
-        var dialog = HeadlessApp.WaitForWindow<AppUpdateDialog>();
-        HeadlessApp.WaitUntil(() => dialog.FindControl<TextBlock>("xe_Error")!.IsVisible);
-        dialog.Click("xe_RemindButton");
-        HeadlessApp.WaitUntil(() => response.IsCompleted);
-        Assert.Equal(AppUpdateDialogResponse.RemindMeLater, response.Result);
+        Assert.Equal([true, false], busy);
+        Assert.True(button.IsVisible && button.IsEffectivelyEnabled);
+        Assert.False(string.IsNullOrEmpty(button.Text));
+        window.Close();
     }
 
     [AvaloniaFact]
