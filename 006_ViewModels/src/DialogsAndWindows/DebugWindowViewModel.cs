@@ -527,7 +527,7 @@ namespace ViewModels.DialogsAndWindows
                 _nativeService.PreventOsSleep();
                 this.CanGoSleep = false;
             }
-            catch (NativeException ex)
+            catch (Exception ex) when (ex is NativeException or DllNotFoundException)
             {
                 // No parent window tag is passed here, unlike the other failure dialogs in this
                 // class.
@@ -543,7 +543,7 @@ namespace ViewModels.DialogsAndWindows
                 _nativeService.RevokeOsSleepPrevention();
                 this.CanGoSleep = true;
             }
-            catch (NativeException ex)
+            catch (Exception ex) when (ex is NativeException or DllNotFoundException)
             {
                 await _torvimexDialogService.ShowDialog(b => b.UseOperationFailedDialogTemplate(ex).Build());
             }

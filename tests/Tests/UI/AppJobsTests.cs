@@ -11,6 +11,7 @@ using Avalonia.VisualTree;
 using Microsoft.Extensions.DependencyInjection;
 using Model;
 using Model.Controller;
+using Model.FeatureFlags;
 using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Devices;
 using TelbeVo.Controls.Import;
@@ -303,6 +304,16 @@ public class AppJobsTests(ServiceFixture service)
             window.Click(Button("Unload virtual entities"));
             HeadlessApp.WaitUntil(() => list.ItemCount == 0);
             HeadlessApp.WaitUntil(() => services.GetRequiredService<IDevicesService>().GetDevices().Count == 0);
+
+            // A feature flag set with its check box reaches the service (S17), then is set back: the app's
+            // flags change only when the service reports them.
+            var signaling = window.GetVisualDescendants().OfType<CheckBox>().Single(c => c.Content as string == "Signaling feature");
+            foreach (var on in new[] { true, false })
+            {
+                HeadlessApp.WaitUntil(() => signaling.IsEffectivelyEnabled);
+                window.Click(signaling);
+                HeadlessApp.WaitUntil(() => services.GetRequiredService<IFeatureFlagsService>().FlagsState.IsSignalingFeatureEnabled == on);
+            }
             window.Close();
         }
         finally
