@@ -36,7 +36,7 @@ public class NetworkTabTests(ServiceFixture service)
 
         HeadlessApp.WaitUntil(() => diagram.LayoutDefinition?.ItemsLayout.Count(i => i.Item is DiagramEntity) == 4);
         HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<ToggleButton>().Count(b => b.DataContext is DiagramEntity) == 4);
-        Assert.Equal(4, diagram.LayoutDefinition!.EdgesLayout.Count(e => e is { OriginDevice: DiagramEntity, TargetDevice: DiagramSwitch }));
+        HeadlessApp.WaitUntil(() => diagram.LayoutDefinition!.EdgesLayout.Count(e => e is { OriginDevice: DiagramEntity, TargetDevice: DiagramSwitch }) == 4);
         // Each device's cable box shows its propagation delay as a length: 420 ns and 380 ns.
         var lengths = tab.GetVisualDescendants().OfType<TextBlock>().Where(t => t.DataContext is DiagramCableBox).Select(t => t.Text);
         Assert.Equal(["76 m", "76 m", "84 m", "84 m"], lengths.Order());
