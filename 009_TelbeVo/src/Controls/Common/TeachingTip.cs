@@ -5,6 +5,7 @@ using Avalonia.Controls.Templates;
 using Avalonia.Data;
 using Avalonia.Layout;
 using Avalonia.Threading;
+using ViewModels.Teaching;
 
 // In TelbeVo.Controls (not .Common) so the views' bare name TeachingTip means this control and not
 // the enum ViewModels.Teaching.TeachingTip they also import.
@@ -110,13 +111,24 @@ public static class TeachingTipBehaviors
     }
 
     /// <summary>
-    /// The tip: its kind (from the view model's type name) and a button for each action its view
-    /// model offers (Dismiss, RemindLater, Accept, Decline, TryItOut); the others are left out.
+    /// The tip: the title and sentence of its kind (picked by its view model's tip interface) and a
+    /// button for each action its view model offers (Dismiss, RemindLater, Accept, Decline, TryItOut);
+    /// the others are left out.
     /// </summary>
     private static Control BuildTipView(object? viewModel)
     {
-        var title = new TextBlock { FontWeight = Avalonia.Media.FontWeight.SemiBold, MaxWidth = 280, TextWrapping = Avalonia.Media.TextWrapping.Wrap };
-        title.Bind(TextBlock.TextProperty, new Binding { Converter = new Avalonia.Data.Converters.FuncValueConverter<object?, string>(TitleOf) });
+        var (titleText, sentenceText) = viewModel switch
+        {
+            ITeachingTipSaveLoadViewModel => (Properties.Resources.TeachingTip_SaveLoad_Title, Properties.Resources.TeachingTip_SaveLoad_Text),
+            ITeachingTipOfflineModeViewModel => (Properties.Resources.TeachingTip_OfflineMode_Title, Properties.Resources.TeachingTip_OfflineMode_Text),
+            ITeachingTipOpenDevicesTabViewModel => (Properties.Resources.TeachingTip_OpenDevicesTab_Title, Properties.Resources.TeachingTip_OpenDevicesTab_Text),
+            ITeachingTipAddDevicesViewModel => (Properties.Resources.TeachingTip_AddDevices_Title, Properties.Resources.TeachingTip_AddDevices_Text),
+            ITeachingTipDiagonalConnectionViewModel => (Properties.Resources.TeachingTip_DiagonalConnection_Title, Properties.Resources.TeachingTip_DiagonalConnection_Text),
+            ITeachingTipSurveyViewModel => (Properties.Resources.TeachingTip_Survey_Title, Properties.Resources.TeachingTip_Survey_Text),
+            _ => (string.Empty, string.Empty)
+        };
+        var title = new TextBlock { Text = titleText, FontWeight = Avalonia.Media.FontWeight.SemiBold, MaxWidth = 280, TextWrapping = Avalonia.Media.TextWrapping.Wrap };
+        var sentence = new TextBlock { Text = sentenceText, MaxWidth = 280, TextWrapping = Avalonia.Media.TextWrapping.Wrap };
         var buttons = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, HorizontalAlignment = HorizontalAlignment.Right };
         foreach (var (command, text) in new[] { ("TryItOutCommand", "Try it out"), ("AcceptCommand", "OK"), ("DeclineCommand", "No, thanks"), ("RemindLaterCommand", "Remind me later"), ("DismissCommand", "Dismiss") })
         {
@@ -126,12 +138,6 @@ public static class TeachingTipBehaviors
             button.Bind(Button.CommandProperty, new Binding(command));
             buttons.Children.Add(button);
         }
-        return new StackPanel { Spacing = 12, Margin = new Thickness(4), Children = { title, buttons } };
-    }
-
-    private static string TitleOf(object? viewModel)
-    {
-        var name = viewModel?.GetType().Name.Replace("TeachingTip", string.Empty).Replace("ViewModel", string.Empty) ?? string.Empty;
-        return System.Text.RegularExpressions.Regex.Replace(name, "([a-z])([A-Z])", "$1 $2");
+        return new StackPanel { Spacing = 12, Margin = new Thickness(4), Children = { title, sentence, buttons } };
     }
 }

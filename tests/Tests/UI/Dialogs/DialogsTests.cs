@@ -191,6 +191,11 @@ public class DialogsTests
         Avalonia.Threading.Dispatcher.UIThread.RunJobs();
         Assert.DoesNotContain(bindings.Errors, e => e.Contains("TeachingTip"));
         var tipViewModel = Assert.IsAssignableFrom<ITeachingTipSaveLoadViewModel>(tip.Content);
+        // It shows its own title and sentence, not its view model's type name.
+        var texts = window.GetVisualDescendants().OfType<ContentControl>().Single(c => c.Content == tipViewModel)
+            .GetVisualDescendants().OfType<TextBlock>().Select(t => t.Text).ToList();
+        Assert.Equal(TelbeVo.Properties.Resources.TeachingTip_SaveLoad_Title, texts[0]);
+        Assert.Equal(TelbeVo.Properties.Resources.TeachingTip_SaveLoad_Text, texts[1]);
         ((TeachingTipSaveLoadViewModel)tipViewModel).DismissCommand.Execute(null);
 
         HeadlessApp.WaitUntil(() => !tip.IsVisible);
