@@ -61,9 +61,9 @@ namespace ViewModels.Network.Diagram
         public IReadOnlyList<DiagramDevice> Neighbors => Peer is null ? [.. _downstreamDevices] : [Peer, .. _downstreamDevices];
 
         /// <summary>
-        /// A device with a single link.
+        /// A device with a single link; a switch is never a leaf.
         /// </summary>
-        public bool IsLeaf => Neighbors.Count == 1;
+        public bool IsLeaf => Neighbors.Count == 1 && !IsActingLikeSwitch;
 
         /// <summary>
         /// Switches, and entities that link more than two devices, branch the tree.

@@ -50,4 +50,26 @@ public class NetworkTabTests(ServiceFixture service)
         HeadlessApp.WaitUntil(() => diagram.LayoutDefinition!.ItemsLayout.Select(i => i.Item).OfType<DiagramEntity>().Single(e => e.Name == "Amp Rack B").IsSelected);
         window.Close();
     }
+
+    /// <summary>
+    /// A device added alone (as the device picker adds one) links only to its grandmaster switch: the diagram shows
+    /// the device and its line to that switch.
+    /// </summary>
+    [AvaloniaFact]
+    public async Task U5_DiagramShowsADeviceWhoseOnlyLinkIsItsGrandmasterSwitch()
+    {
+        using var session = TabsSession.Open(service);
+        var diagram = (NetworkDiagramViewModel)session.Get<INetworkDiagramViewModel>();
+        var devices = session.Get<Model.Controller.IDevicesService>();
+        await devices.LoadVirtualEntityModel(ServiceFixture.DataFile("sample-entity-model.galrilor"), "Lone box");
+        try
+        {
+            HeadlessApp.WaitUntil(() => diagram.LayoutDefinition?.EdgesLayout.Count(e => e is { OriginDevice: DiagramEntity, TargetDevice: DiagramSwitch }) == 1);
+        }
+        finally
+        {
+            await devices.UnloadVirtualEntities(devices.GetDevices().Select(d => d.EntityId));
+            HeadlessApp.WaitUntil(() => devices.GetDevices().Count == 0);
+        }
+    }
 }
