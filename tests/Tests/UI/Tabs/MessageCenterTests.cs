@@ -1,6 +1,7 @@
 using Avalonia.Controls;
 using Avalonia.Headless.XUnit;
 using Communication.Interfaces.MessageCenter;
+using Model.Logging;
 using TelbeVo.Controls.MainWindow;
 using TelbeVo.Dialogs;
 using ViewModels.Devices;
@@ -45,6 +46,9 @@ public class MessageCenterTests(ServiceFixture service)
         HeadlessApp.WaitUntil(() => File.Exists(file) && !vm.ExportLogsVM.IsExporting, 20000);
         using (var zip = System.IO.Compression.ZipFile.OpenRead(file))
             Assert.Contains(zip.Entries, e => e.Name == "EventLog.csv");
+        // The service's log is looked up in the app's log folder, where the service writes it.
+        var files = session.Get<ILocalLogsService>();
+        Assert.Equal(Path.Combine(files.GetCurrentLogsFolder()!, "CalvetroService.log"), files.GetCurrentBackendLogsFile());
         window.Close();
     }
 
