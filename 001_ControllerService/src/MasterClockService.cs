@@ -31,6 +31,7 @@ namespace ControllerService
         private readonly RedundantAvdeccEntitiesController _controller;
         private readonly SystemIdController _systemIdController;
         private readonly Dictionary<ulong, bool> _systemsWithError = new();
+        private readonly Dictionary<ulong, string> _systemNames = new();
         private readonly object _lock = new();
 
         public event EventHandler<MultipleDomainsErrorStateChangedEventArgs>? MultipleDomainsErrorStateChanged;
@@ -91,6 +92,7 @@ namespace ControllerService
                     {
                         _systemsWithError[system.Key] = hasError;
                         var name = systems.GetValueOrDefault(system.Key) ?? system.First().SystemId.Name ?? string.Empty;
+                        _systemNames[system.Key] = name;
                         notifications.Add(new MultipleDomainsErrorStateChangedEventArgs(hasError, system.Key, name));
                     }
                 }
@@ -98,7 +100,7 @@ namespace ControllerService
                 foreach (var systemId in _systemsWithError.Keys.Where(k => _systemsWithError[k] && !entities.Any(e => SystemOf(e) == k)).ToList())
                 {
                     _systemsWithError[systemId] = false;
-                    notifications.Add(new MultipleDomainsErrorStateChangedEventArgs(false, systemId, systems.GetValueOrDefault(systemId) ?? string.Empty));
+                    notifications.Add(new MultipleDomainsErrorStateChangedEventArgs(false, systemId, _systemNames[systemId]));
                 }
             }
 

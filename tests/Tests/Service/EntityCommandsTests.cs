@@ -96,18 +96,25 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S16_MessageCenterTellsOfDevicesAndDebugLogs()
+    public async Task S16_MessageCenterTellsOfDevicesDebugLogsAndClockDomains()
     {
         using var notifications = new EventRecorder<NotificationReceivedEventArgs>(Adapters.MessageCenterAdapter);
-        await using var sample = await LoadedSample.Load(service);
+        var sample = await LoadedSample.Load(service);
         var id = sample["Stage Box 1"];
 
         notifications.WaitFor(n => n.Type == NotificationType.DeviceAdded && n.EntityId == id);
+        // The sample's devices are in more than one clock domain.
+        var split = notifications.WaitFor(n => n.Type == NotificationType.ComputerWentOffline);
 
         await Adapters.MessageCenterAdapter.SetupDebugLogs(true);
         await Controller.SetEntityName(id, "Debugged");
         notifications.WaitFor(n => n.Type == NotificationType.DebugMessage && n.EntityId == id);
         await Adapters.MessageCenterAdapter.SetupDebugLogs(false);
+
+        // The controller going offline takes them all at once; the message that this is over names the same system.
+        await Adapters.NetworkStateAdapter.SetNetworkInterfaces(new() { [0] = "" });
+        sample.Discovery.Dispose();
+        Assert.Equal(split.SystemId!.Name, notifications.WaitFor(n => n.Type == NotificationType.ComputerOnline).SystemId!.Name);
     }
 
     [Fact]
