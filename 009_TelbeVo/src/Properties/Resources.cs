@@ -76,6 +76,7 @@ public class Resources
     public static string Routing_Listeners_Warning_ClockDomain => ResourceManager.GetString("Routing_Listeners_Warning_ClockDomain")!;
     public static string Routing_Matrix_ConnectedListeners_ListenersColumnTitle => ResourceManager.GetString("Routing_Matrix_ConnectedListeners_ListenersColumnTitle")!;
     public static string Routing_Matrix_ConnectedListeners_Title => ResourceManager.GetString("Routing_Matrix_ConnectedListeners_Title")!;
+    public static string Routing_Matrix_DifferentCapabilities => ResourceManager.GetString("Routing_Matrix_DifferentCapabilities")!;
     public static string Routing_Matrix_DifferentStreams => ResourceManager.GetString("Routing_Matrix_DifferentStreams")!;
     public static string Routing_Matrix_LatencyButtonErrorHint => ResourceManager.GetString("Routing_Matrix_LatencyButtonErrorHint")!;
     public static string Routing_Matrix_LatencyButtonHint => ResourceManager.GetString("Routing_Matrix_LatencyButtonHint")!;

@@ -18,7 +18,8 @@ namespace Tests.UI.Tabs;
 /// <summary>
 /// U4 Routing tab on the sample network state: a listener's connected streams as StreamInput cards
 /// beside its channel matrix (a click expands a block, with labelled channel rows that show the
-/// talker's signal presence, then maps or unmaps a channel), and a talker's streams as StreamOutput
+/// talker's signal presence, then maps or unmaps a channel; with a listener of another kind, a text
+/// in place of the matrix), and a talker's streams as StreamOutput
 /// cards that name their listener, number their channels and set a presentation time.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
@@ -65,6 +66,9 @@ public class RoutingTabTests(ServiceFixture service)
         // and shows the signal the talker reports on channels 1 and 3.
         HeadlessApp.WaitUntil(() => input.GetVisualDescendants().OfType<TextBlock>().Count(t => t.Classes.Contains("ExpandedName") && t.IsEffectivelyVisible && t.Text == "Main Ch") == 8);
         HeadlessApp.WaitUntil(() => input.GetVisualDescendants().OfType<Border>().Count(b => b.Classes.Contains("isSignalPresent") && b.IsEffectivelyVisible) == 2);
+        // With a listener of another kind (other streams and clusters) also selected, the empty matrix says why.
+        tab.FindControl<ListBox>("xe_Listeners")!.SelectedItems!.Add(devices.Listeners.Single(d => d.Name == "Amp Rack B"));
+        HeadlessApp.WaitUntil(() => tab.GetVisualDescendants().OfType<TextBlock>().Any(t => t.Text == TelbeVo.Properties.Resources.Routing_Matrix_DifferentCapabilities && t.IsEffectivelyVisible));
 
         window.Click(tab.FindControl<RadioButton>("xe_ShowTalkers")!);
         tab.FindControl<ListBox>("xe_Talkers")!.SelectedItem = devices.Talkers.Single(d => d.Name == "Stage Box 1");
