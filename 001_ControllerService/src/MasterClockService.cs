@@ -91,7 +91,7 @@ namespace ControllerService
                     if (hasError != hadError)
                     {
                         _systemsWithError[system.Key] = hasError;
-                        var name = systems.GetValueOrDefault(system.Key) ?? system.First().SystemId.Name ?? string.Empty;
+                        var name = systems.GetValueOrDefault(system.Key) ?? system.First().SystemId.Name ?? $"System {Utils.ToHex(system.Key)}";
                         _systemNames[system.Key] = name;
                         notifications.Add(new MultipleDomainsErrorStateChangedEventArgs(hasError, system.Key, name));
                     }
