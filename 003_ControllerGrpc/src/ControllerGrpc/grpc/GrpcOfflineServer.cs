@@ -37,8 +37,10 @@ namespace ControllerGrpc.grpc
             Controller = ctx;
             _logger.Info($"Starting offline gRPC server on {host}:{port}");
 
-            //10 MB max message size
-            _grpcServer = new Server(new List<ChannelOption>() { new ChannelOption("grpc.max_receive_message_length", 10485760), new ChannelOption("grpc.so_reuseport", 0) });
+            //10 MB max message size. No ping strikes: the UI's channels ping every 60 s, which by
+            // default counts as abuse on a quiet connection: it was closed within minutes, with its streams. With no
+            // observer left, this server was then stopped under a client still in offline mode.
+            _grpcServer = new Server(new List<ChannelOption>() { new ChannelOption("grpc.max_receive_message_length", 10485760), new ChannelOption("grpc.so_reuseport", 0), new ChannelOption("grpc.http2.max_ping_strikes", 0) });
 
             // Insecure credentials, so this port carries plaintext traffic.
             _grpcServer.Ports.Add(new ServerPort(host, port, ServerCredentials.Insecure));

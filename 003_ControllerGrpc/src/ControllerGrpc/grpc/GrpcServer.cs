@@ -34,8 +34,9 @@ namespace ControllerGrpc.grpc
             // servers.
             _offlineServersManager = new OfflineServersManager(ctx.ControllerManager, host, port + 1);
 
-            //64 MB max message size
-            _grpcServer = new Server(new List<ChannelOption>() { new ChannelOption("grpc.max_receive_message_length", 67108864), new ChannelOption("grpc.so_reuseport", 0) });
+            //64 MB max message size. No ping strikes: the UI's channels ping every 60 s, which by
+            // default counts as abuse on a quiet connection: it was closed within minutes, with its streams.
+            _grpcServer = new Server(new List<ChannelOption>() { new ChannelOption("grpc.max_receive_message_length", 67108864), new ChannelOption("grpc.so_reuseport", 0), new ChannelOption("grpc.http2.max_ping_strikes", 0) });
 
             _grpcServer.Ports.Add(new ServerPort(host, port, ServerCredentials.Insecure));
 
