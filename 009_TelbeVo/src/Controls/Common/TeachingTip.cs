@@ -68,10 +68,13 @@ public static class TeachingTipBehaviors
 
         void Update()
         {
-            if (tip.IsVisible && tip.Content is not null && target.IsEffectivelyVisible && TopLevel.GetTopLevel(target) is not null)
+            if (tip.IsVisible && tip.Content is not null && target.IsEffectivelyVisible && TopLevel.GetTopLevel(target) is { } window)
             {
                 flyout.Placement = tip.Placement;
                 flyout.HorizontalOffset = tip.HorizontalOffset;
+                // The open tip's overlay lets all pointer input through to its window, the wheel too:
+                // otherwise no list under it scrolls by the wheel while the tip is shown.
+                flyout.OverlayInputPassThroughElement = window;
                 if (!flyout.IsOpen)
                     flyout.ShowAt(target);
             }

@@ -1,7 +1,10 @@
+using Avalonia;
 using Avalonia.Controls;
+using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
 using Communication.Interfaces.MessageCenter;
 using Model.Logging;
+using TelbeVo.Controls;
 using TelbeVo.Controls.MainWindow;
 using TelbeVo.Dialogs;
 using ViewModels.Devices;
@@ -49,6 +52,15 @@ public class MessageCenterTests(ServiceFixture service)
         // The service's log is looked up in the app's log folder, where the service writes it.
         var files = session.Get<ILocalLogsService>();
         Assert.Equal(Path.Combine(files.GetCurrentLogsFolder()!, "CalvetroService.log"), files.GetCurrentBackendLogsFile());
+
+        // With a teaching tip shown in its window, the wheel still scrolls the list to its last rows.
+        var tip = new TeachingTip();
+        TeachingTipBehaviors.SetTeachingTip(panel.FindControl<Button>("xe_CloseButton")!, tip);
+        tip.Content = vm;
+        window.Height = 150;
+        window.UpdateLayout();
+        window.MouseWheel(logs.TranslatePoint(new Point(100, 60), window)!.Value, new Vector(0, -10));
+        Assert.True(logs.Scroll!.Offset.Y > 0);
         window.Close();
     }
 
