@@ -69,6 +69,8 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
 
     private readonly ConcurrentDictionary<ulong, CancellationTokenSource> _setConfigurationTimeoutCTS = new();
 
+    private readonly object _stepLock = new();
+
     private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
     private readonly IRedundantAvdeccEntitiesController _controller;
@@ -95,7 +97,7 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
 
                     // Runs on the thread pool so the controller's event handler is not blocked by
                     // the next step.
-                    _ = Task.Run(() => ProcessNextStep(e.Entity.EntityId));
+                    ProcessNextStepInBackground(e.Entity.EntityId);
                 }
             }
         }
@@ -137,7 +139,7 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
 
         if (process)
         {
-            _ = Task.Run(() => ProcessNextStep(e.EntityId));
+            ProcessNextStepInBackground(e.EntityId);
         }
     }
 
@@ -159,12 +161,29 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
 
         if (process)
         {
-            _ = Task.Run(() => ProcessNextStep(entityId));
+            ProcessNextStepInBackground(entityId);
         }
+    }
+
+    private void ProcessNextStepInBackground(ulong entityId)
+    {
+        _ = Task.Run(() =>
+        {
+            try
+            {
+                ProcessNextStep(entityId);
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(ex);
+                Processing = false;
+            }
+        });
     }
 
     private void ProcessNextStep(ulong entityId)
     {
+        lock (_stepLock)
         if (_state.TryGetValue(entityId, out var state))
         {
             _logger.Info($"{Utils.EntityIdToHex(entityId)} {state}");
@@ -314,6 +333,7 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
             _logger.Error(e);
             // On failure the states are dropped so a new import is not blocked by entities left in
             // the middle of a step.
+            Processing = false;
             _state.Clear();
             throw;
         }
@@ -683,18 +703,18 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
     private static void ExtendRedundantStreamOutputInformations(ITalkerConfiguration talkerConfiguration,
         ushort streamOutputIndex, IAvdeccStream redundantStream)
     {
-        if (talkerConfiguration.PresentationTimes != null)
+        if (talkerConfiguration.PresentationTimes != null &&
+            talkerConfiguration.PresentationTimes.TryGetValue(streamOutputIndex, out var presentationTime))
         {
-            // Copies the primary stream's values onto its secondary partner by index. This assumes
-            // the saved data already holds an entry for the primary index.
-            talkerConfiguration.PresentationTimes[redundantStream.Index] =
-                talkerConfiguration.PresentationTimes[streamOutputIndex];
+            // Copies the primary stream's values onto its secondary partner by index, when the
+            // saved data holds an entry for the primary index.
+            talkerConfiguration.PresentationTimes[redundantStream.Index] = presentationTime;
         }
 
-        if (talkerConfiguration.StreamFormats != null)
+        if (talkerConfiguration.StreamFormats != null &&
+            talkerConfiguration.StreamFormats.TryGetValue(streamOutputIndex, out var streamFormat))
         {
-            talkerConfiguration.StreamFormats[redundantStream.Index] =
-                talkerConfiguration.StreamFormats[streamOutputIndex];
+            talkerConfiguration.StreamFormats[redundantStream.Index] = streamFormat;
         }
 
         if (talkerConfiguration.StreamNames.TryGetValue(streamOutputIndex, out var name))
