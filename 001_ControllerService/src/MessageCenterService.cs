@@ -38,11 +38,14 @@ namespace ControllerService
         public ICollection<MessageCenterLog> GetExistingErrors()
         {
             var result = new List<MessageCenterLog>();
-            // Lists are read without their locks, so a concurrent add or remove can race with this
-            // copy.
+            // Each list is copied under its own lock, so a concurrent add or remove cannot race
+            // with this copy.
             foreach(var list in _rememberedErrors.Values)
             {
-                result.AddRange(list);
+                lock (list)
+                {
+                    result.AddRange(list);
+                }
             }
 
             return result;
