@@ -86,13 +86,19 @@ namespace ControllerService
 
         public ReadOnlyCollection<NetworkInterface> GetInterfaces()
         {
-            // Reads without taking the lock that guards _interfaces in the event handlers.
-            return _interfaces.Values.ToList().AsReadOnly();
+            // Takes the same lock that guards _interfaces in the event handlers.
+            lock (_interfaces)
+            {
+                return _interfaces.Values.ToList().AsReadOnly();
+            }
         }
         public NetworkInterface GetInterface(string id)
         {
-            _interfaces.TryGetValue(id, out var n);
-            return n;
+            lock (_interfaces)
+            {
+                _interfaces.TryGetValue(id, out var n);
+                return n;
+            }
         }
 
         private bool NetworkShouldBeAdded(NetworkInterface networkInterface)
