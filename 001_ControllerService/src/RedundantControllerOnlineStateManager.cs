@@ -148,6 +148,14 @@ namespace ControllerService
                 {
                     throw new ArgumentException("Could not set same interfaceId for more then one controller");
                 }
+                // A non-empty name must not be held by an online controller outside the request.
+                for (int i = 0; interfaceId.Length > 0 && i < _controllers.Count; i++)
+                {
+                    if (!interfacesId.ContainsKey((uint)i) && _controllers[i].InterfaceId == interfaceId && _controllers[i].IsOnline)
+                    {
+                        throw new ArgumentException("Could not set interfaceId with the same name as other");
+                    }
+                }
             }
 
             // Each controller whose name changes goes offline before any rename. SetInterfaceId
