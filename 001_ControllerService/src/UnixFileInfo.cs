@@ -18,6 +18,10 @@ public class UnixFileInfo
   [DllImport("libc", SetLastError = true, CharSet = CharSet.Ansi)]
   private static extern int stat(string path, out Stat buf);
 
+  // On x64 macOS the plain stat symbol fills the older 32-bit inode layout; this one fills Stat.
+  [DllImport("libc", EntryPoint = "stat$INODE64", SetLastError = true, CharSet = CharSet.Ansi)]
+  private static extern int statInode64(string path, out Stat buf);
+
   [DllImport("libc", SetLastError = true)]
   private static extern IntPtr getgrgid(uint gid);
 
@@ -39,16 +43,13 @@ public class UnixFileInfo
   public struct Stat
   {
     public int st_dev;
-    public uint st_ino;
     public ushort st_mode;
     public ushort st_nlink;
+    public ulong st_ino;
     public uint st_uid;
     public uint st_gid;
-    public ulong st_rdev;
+    public int st_rdev;
 
-    public long st_size;
-    public long st_blksize;
-    public long st_blocks;
     public long st_atime;
     public long st_atimensec;
     public long st_mtime;
@@ -57,11 +58,20 @@ public class UnixFileInfo
     public long st_ctimensec;
     public long st_birthtime;
     public long st_birthtimensec;
+    public long st_size;
+    public long st_blocks;
+    public int st_blksize;
+    public uint st_flags;
+    public uint st_gen;
+    public int st_lspare;
+    public long st_qspare0;
+    public long st_qspare1;
   }
 
   public static int GetFileGroup(string path)
   {
-    if (stat(path, out var fileInfo) != 0)
+    if ((RuntimeInformation.ProcessArchitecture == Architecture.X64
+          ? statInode64(path, out var fileInfo) : stat(path, out fileInfo)) != 0)
     {
       var err = Marshal.PtrToStringAnsi(strerror(Marshal.GetLastWin32Error()));
       throw new InvalidOperationException("Failed to get file info: " + err);
