@@ -67,6 +67,6 @@ public class ClockDomain : IClockDomain
 
     public override int GetHashCode()
     {
-        return HashCode.Combine(Index, MasterClockDomain, CanBeAClockSource, ClockSources);
+        return HashCode.Combine(Index, MasterClockDomain, CanBeAClockSource, ClockSources.Count());
     }
 }
