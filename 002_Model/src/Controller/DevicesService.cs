@@ -85,8 +85,8 @@ public class DevicesService : IDevicesService, IStartableService, IDevicesServic
     public void StopListening()
     {
         // Pushes pending discovery events to Aggregated before the adapters stop; the returned
-        // task is not awaited, so they may still be delivered after _devices is cleared.
-        _eventAggregator.FlushAsync();
+        // task is waited on, so they are delivered before _devices is cleared.
+        _eventAggregator.FlushAsync().GetAwaiter().GetResult();
 
         _controllerAdapter.StopListening();
         _controllerAdapter.EventReceived -= DeviceDiscoveryEventReceived;
@@ -268,7 +268,7 @@ public class DevicesService : IDevicesService, IStartableService, IDevicesServic
 
             // Used when the batch ends offline but also contained an online event: the entity was
             // never stored from this batch, so it is built from that online data and stored
-            // already offline, without being reported as added or removed.
+            // already offline; it is reported as removed only if an online instance was stored.
             var latestOnlineEvent = deviceEvents.LastOrDefault(e => e.EntityOnlineEvent is not null);
 
             if (latestPairingEvent.EntityOnlineEvent is not null)
@@ -281,15 +281,24 @@ public class DevicesService : IDevicesService, IStartableService, IDevicesServic
             }
             else if (latestOnlineEvent is not null)
             {
+                if (_devices.TryGetValue(pairingEvents.Key, out var previousDevice) && previousDevice.IsOnline)
+                {
+                    removedDevices.Add(previousDevice);
+                }
+
                 var device = new Device(latestOnlineEvent.EntityOnlineEvent!, _controllerService, _streamInfoService);
                 device.MarkAsOffline();
                 _devices[device.EntityId] = device;
             }
             else
             {
-                // Throws KeyNotFoundException if an offline event arrives for an entity that no
-                // earlier batch ever stored as online.
-                var device = _devices[pairingEvents.Key];
+                // An offline event for an entity that no earlier batch ever stored as online is
+                // ignored.
+                if (!_devices.TryGetValue(pairingEvents.Key, out var device))
+                {
+                    continue;
+                }
+
                 removedDevices.Add(device);
                 // The device stays in _devices and is only marked offline, so lookups with
                 // IncludeOffline still find it.
