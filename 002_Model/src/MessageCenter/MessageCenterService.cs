@@ -194,7 +194,7 @@ public class MessageCenterService : IMessageCenterService, IStartableService
                 using (var csv = new CsvWriter(writer, CultureInfo.InvariantCulture, false))
                 {
                     csv.Context.TypeConverterCache.AddConverter(typeof(EntityId), new EntityIdConverter());
-                    await csv.WriteRecordsAsync(_messages);
+                    await csv.WriteRecordsAsync(_messages.ToArray());
                     // Reported only after every record is written; a failed write skips it.
                     _countlyInfoService.ReportSaveMessageLogs();
                 }
