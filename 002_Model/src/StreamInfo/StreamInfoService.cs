@@ -226,10 +226,11 @@ namespace Model.StreamInfo
             EntityId entityId = new EntityId(e.EntityId);
 
             var dictionary = _inputStreamDynamicInfos.GetOrCreate(entityId);
-            // Only the accumulated latency is compared. An update that changes HasMsrpOverLatency
-            // alone is neither stored nor raised.
+            // The accumulated latency and HasMsrpOverLatency are compared, so a change to either
+            // is stored and raised.
             if (!dictionary.TryGetValue(e.StreamIndex, out var dynamicInfo)
-                || !dynamicInfo.MsrpAccumulatedLatency.Equals(e.MsrpAccumulatedLatency))
+                || !dynamicInfo.MsrpAccumulatedLatency.Equals(e.MsrpAccumulatedLatency)
+                || dynamicInfo.HasMrspOverLatency != e.HasMsrpOverLatency)
             {
                 // A new info object replaces the stored one, so subscribers holding an earlier
                 // instance keep the old values.
