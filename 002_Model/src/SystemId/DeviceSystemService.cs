@@ -61,6 +61,7 @@ public class DeviceSystemService : IDeviceSystemService, IStartableService
         SelectedDeviceSystemChangedEventArgs eventArgs = new SelectedDeviceSystemChangedEventArgs(SelectedSystem, deviceSystem);
         _selectedSystem = deviceSystem;
         SelectedSystemChanged?.Invoke(this, eventArgs);
+        _weakSelectedSystemChangedEventSource.Raise(this, eventArgs);
     }
 
     public Task ReplaceSystem(DeviceSystem deviceSystem, string newName)
