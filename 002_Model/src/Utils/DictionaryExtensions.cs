@@ -51,7 +51,8 @@ public static class DictionaryExtensions
         // A missing outer key leaves innerDict null, which skips the inner lookup and returns
         // defaultVal.
         dictionary.TryGetValue(key, out var innerDict);
-        innerDict?.TryGetValue(innerKey, out innerVal);
+        if (innerDict == null || !innerDict.TryGetValue(innerKey, out innerVal))
+            innerVal = defaultVal;
         return innerVal;
     }
 }
