@@ -125,6 +125,6 @@ public static class StringUtils
     private static bool IsAsciiOrWhitespace(int codePoint)
     {
         // Whitespace outside ASCII, such as a no-break space, is not counted as special.
-        return codePoint <= 0x007F  || char.IsWhiteSpace(char.ConvertFromUtf32(codePoint), 0);
+        return codePoint <= 0x007F  || (!(codePoint >= 0xD800 && codePoint <= 0xDFFF) && char.IsWhiteSpace(char.ConvertFromUtf32(codePoint), 0));
     }
 }
