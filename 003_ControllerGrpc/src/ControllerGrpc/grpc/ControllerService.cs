@@ -476,6 +476,7 @@ class ControllerService : Controller.ControllerBase, IGrpcService
     {
         return RequestHandlerHelper.HandleRequestSafe(() =>
         {
+            var writeLock = new SemaphoreSlim(1, 1);
             return _controllerManager.RedundantAvdeccEntitiesController.PerformFirmwareUpgrade(
                 request.EntityId,
                 request.Content.ToByteArray(),
@@ -484,6 +485,7 @@ class ControllerService : Controller.ControllerBase, IGrpcService
                     if (!context.CancellationToken.IsCancellationRequested)
                     {
                         // Ignore this write if the client hang up
+                        await writeLock.WaitAsync();
                         try
                         {
                             await responseStream.WriteAsync(new FirmwareUpgradeResponse
@@ -493,9 +495,13 @@ class ControllerService : Controller.ControllerBase, IGrpcService
                                 State = MapProgressState(progressData.State)
                             });
                         }
-                        catch (InvalidOperationException)
+                        catch (Exception)
                         {
                             return;
+                        }
+                        finally
+                        {
+                            writeLock.Release();
                         }
                     }
                 }),
