@@ -154,7 +154,7 @@ public abstract class GrpcBaseAdapter<TLoopEvent, TEventArgs> : IBaseAdapter<TEv
                         continue;
                     }
                 }
-                catch (RpcException ex) when (ex.InnerException is OperationCanceledException)
+                catch (RpcException ex) when (ex.InnerException is OperationCanceledException && cancellationToken.IsCancellationRequested)
                 {
                     // sometimes if we cancel stream the returned exception is RpcException with OperationCanceledException inner exception
                     // this way we don't propagate the exception to the user when the app has been shut down on purpose
