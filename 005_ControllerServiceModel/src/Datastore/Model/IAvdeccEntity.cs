@@ -49,7 +49,7 @@ namespace ControllerServiceModel.Datastore.Model
         /// Always prints the ID big-endian. On a little-endian host the bytes are reversed first,
         /// so 0x0011223344556677 prints as "0x0011223344556677", 16 hex digits after the prefix.
         /// </summary>
-        public string EntityIdStr => $"0x{BitConverter.ToString(BitConverter.GetBytes(BitConverter.IsLittleEndian ? EntityId : BitConverter.ToUInt64((BitConverter.GetBytes(EntityId).Reverse()).ToArray()))).Replace("-", string.Empty)}";
+        public string EntityIdStr => $"0x{BitConverter.ToString(BitConverter.GetBytes(!BitConverter.IsLittleEndian ? EntityId : BitConverter.ToUInt64((BitConverter.GetBytes(EntityId).Reverse()).ToArray()))).Replace("-", string.Empty)}";
 
         public ICollection<IAvdeccStream> InputStreams { get; }
 
