@@ -50,9 +50,9 @@ namespace ControllerServiceModel
         {
             if (!IsAAF(format))
                 return 0;
-            // Only four bits, 22 to 25, are read here, so counts above 15 wrap; Utils.GetChannels
+            // Ten bits, 22 to 31, are read here, as Utils.GetChannels
             // reads ten bits.
-            return (UInt16)((format >> 22) & 15);
+            return (UInt16)((format >> 22) & 0x3FF);
         }
 
         /// <summary>
