@@ -57,7 +57,7 @@ namespace ControllerServiceModel
         {
             if (StreamFormatSubtype(streamFormat) == IAvdeccStream.AAF_SUBTYPE)
             {
-                var freq = (UInt32)((streamFormat >> 48) & 0xFF);
+                var freq = (UInt32)((streamFormat >> 48) & 0x0F);
                 return freq switch
                 {
                     1 => 8_000,
