@@ -78,6 +78,7 @@ namespace ViewModels.DialogsAndWindows {
 
             // Setting this also raises the change notification for HasReleaseNotes.
             ReleaseNotesText = result.ReleaseNotesAsHtml;
+            IsBusy = false;
         }
 
         [RelayCommand]
