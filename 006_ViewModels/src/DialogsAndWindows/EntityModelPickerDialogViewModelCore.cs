@@ -119,6 +119,10 @@ public abstract partial class EntityModelPickerDialogViewModelCore : ObservableO
             Configurations.AddRange(newValue.Configurations);
             SelectedConfiguration = newValue.DefaultConfig;
         }
+        else
+        {
+            SelectedConfiguration = null;
+        }
         // Computed from Configurations, so it must be raised by hand after the rebuild. It is true
         // only for two or more configurations.
         OnPropertyChanged(nameof(IsConfigSelectionAvailable));
