@@ -360,11 +360,11 @@ public partial class ImportDialogViewModel : ObservableObject, IImportDialogView
             _analyticsService.ReportImportAutoMatch(_lastAutoMatch);
         }
 
-        // The file is read outside the try, so read errors are not shown in the failure dialog.
-        var importData = await File.ReadAllBytesAsync(_deviceImportData!.Value.Path);
-
         try
         {
+            // The file is read inside the try, so read errors are shown in a failure dialog.
+            var importData = await File.ReadAllBytesAsync(_deviceImportData!.Value.Path);
+
             // With no common rate, Freq.Empty is passed on.
             var commonSamplingRate = SelectCommonSamplingRate() ?? Freq.Empty;
             await _samplingRateService.SetGeneralSamplingRate(commonSamplingRate, Array.Empty<IDevice>());
@@ -376,7 +376,7 @@ public partial class ImportDialogViewModel : ObservableObject, IImportDialogView
             IsApplied = true;
             Close();
         }
-        catch (CommunicationException ex)
+        catch (Exception ex) when (ex is CommunicationException or IOException)
         {
             await _torvimexDialogService.ShowDialog(builder => builder.UseOperationFailedDialogTemplate(ex).Build());
         }
