@@ -32,6 +32,7 @@ public partial class PeopleGroup : ObservableObject, IExpandable
     public event EventHandler? IsExpandedChanged;
 
     IEnumerable? _children;
+    NotifyCollectionChangedEventHandler? _childrenHandler;
 
     public event EventHandler<ExpandableChildrenChangedEventArgs>? ChildrenChanged;
     public IEnumerable? Children
@@ -42,6 +43,9 @@ public partial class PeopleGroup : ObservableObject, IExpandable
         }
         set
         {
+            if (_children is INotifyCollectionChanged oldCollection && _childrenHandler != null)
+                oldCollection.CollectionChanged -= _childrenHandler;
+            _childrenHandler = null;
             _children = value;
             if (value is INotifyCollectionChanged observableCollection)
             {
@@ -54,6 +58,7 @@ public partial class PeopleGroup : ObservableObject, IExpandable
                 };
 
                 observableCollection.CollectionChanged += handler;
+                _childrenHandler = handler;
             }
             // Raised on every assignment, including null, after _children is already updated, so
             // handlers see the new collection.
