@@ -174,12 +174,13 @@ public partial class TargetDevice : ImportDevice {
   }
 
   /// <summary>
-  /// IsError and CanIdentify depend on IsOnline, so they are raised only when the online state actually changes.
+  /// IsError, CanIdentify and IsRedundantModelMismatch depend on IsOnline, so they are raised only when the online state actually changes.
   /// </summary>
   private void SetOnlineState(bool isOnline) {
     if (SetProperty(ref _isOnline, isOnline, nameof(IsOnline))) {
       OnPropertyChanged(nameof(IsError));
       OnPropertyChanged(nameof(CanIdentify));
+      OnPropertyChanged(nameof(IsRedundantModelMismatch));
     }
   }
 
