@@ -148,8 +148,8 @@ namespace ViewModels.MessageCenter
 
 
         /// <summary>
-        /// Only a change to DeviceSystemInfo triggers a recheck; the visibility test here covers
-        /// the selected system only, not the per-type rules in ShouldBeDisplayed.
+        /// Only a change to DeviceSystemInfo triggers a recheck; the visibility test here applies
+        /// the per-type rules in ShouldBeDisplayed.
         /// </summary>
         private void Log_PropertyChanged(object? sender, PropertyChangedEventArgs e)
         {
@@ -158,7 +158,7 @@ namespace ViewModels.MessageCenter
                 if (e.PropertyName == nameof(log.DeviceSystemInfo))
                 {
 
-                    var shouldBeVisible = _deviceSystemService.IsSelectedSystemContainsSystem(log.DeviceSystemInfo);
+                    var shouldBeVisible = ShouldBeDisplayed(log);
                     // Nothing is queued when visibility already matches, so a message is never
                     // added twice.
                     if (shouldBeVisible != Logs.Contains(log))
