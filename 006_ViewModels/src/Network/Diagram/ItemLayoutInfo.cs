@@ -77,13 +77,14 @@ namespace ViewModels.Network.Diagram
         }
 
         /// <summary>
-        /// Moves only Left and Top. Right and Bottom follow because they are derived, and the size
+        /// Moves Left, Top and Center. Right and Bottom follow because they are derived, and the size
         /// is unchanged.
         /// </summary>
         public void ApplyOffset( double oX, double oY )
         {
             _left += oX;
             _top += oY;
+            _center = new Coords( _center.X + oX, _center.Y + oY );
         }
     }
 }
