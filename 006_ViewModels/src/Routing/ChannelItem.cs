@@ -28,16 +28,25 @@ public partial class ChannelItem : ObservableObject
         HandleName();
 
         // Any cluster rename on either side refreshes this channel, whatever channel or device it
-        // concerns.
-        audioClustersService.OutputAudioClusterNameUpdated += (s, e) =>
+        // concerns. The handler holds this channel weakly so the service does not keep it alive,
+        // and it removes itself once the channel is gone.
+        var weakSelf = new WeakReference<ChannelItem>(this);
+        EventHandler<AudioClusterNameUpdatedEventArgs>? nameUpdated = null;
+        nameUpdated = (s, e) =>
         {
-            HandleName();
+            if (weakSelf.TryGetTarget(out var self))
+            {
+                self.HandleName();
+            }
+            else
+            {
+                audioClustersService.OutputAudioClusterNameUpdated -= nameUpdated;
+                audioClustersService.InputAudioClusterNameUpdated -= nameUpdated;
+            }
         };
 
-        audioClustersService.InputAudioClusterNameUpdated += (s, e) =>
-        {
-            HandleName();
-        };
+        audioClustersService.OutputAudioClusterNameUpdated += nameUpdated;
+        audioClustersService.InputAudioClusterNameUpdated += nameUpdated;
     }
 
     private void HandleName()
