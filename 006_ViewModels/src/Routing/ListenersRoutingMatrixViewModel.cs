@@ -688,11 +688,10 @@ public partial class ListenersRoutingMatrixViewModel : ObservableObject, IListen
                                                                    == FormatComparisonResult.Equal))
                                                  .ToList();
 
-        // Clears in place when nothing is bindable, so the existing collection instance stays in
-        // use.
+        // When nothing is bindable, a new empty collection replaces the old one.
         if (bindableStreamOutputs.Count == 0 && BindableStreamOutputs.Count > 0)
         {
-            BindableStreamOutputs.Clear();
+            BindableStreamOutputs = [];
             return;
         }
 
