@@ -106,6 +106,8 @@ namespace ViewModels.Routing
                 { ExceptNonCalvetro = true, IsListener = true }).Select(d => new ObservableDevice(d)));
             _talkers = new ObservableCollection<ObservableDevice>(devicesService.GetDevices(DevicesFilter.OnlineForCurrentSystem with
                 { ExceptNonCalvetro = true, IsTalker = true }).Select(d => new ObservableDevice(d)));
+            ListenersCount = _listeners.Count;
+            TalkersCount = _talkers.Count;
             devicesService.FilteredDeviceCollectionChanged += DevicesService_FilteredDeviceCollectionChanged;
             _selectionGroups = new ObservableCollection<DevicesSelectionGroup>(
                 settingsService.SelectionGroupsSettings.Groups
@@ -325,9 +327,8 @@ namespace ViewModels.Routing
                 // always resets the requested set and the group.
                 if (selectedKeys.Count > 0 && selectedKeys.IsSubsetOf(_requestedSelectedListeners))
                 {
-                    // The whole requested set is still selected, or there is no group to keep, so
-                    // nothing needs to change.
-                    if (selectedKeys.Count == _requestedSelectedListeners.Count || SelectedSelectionGroup == null)
+                    // The whole requested set is still selected, so nothing needs to change.
+                    if (selectedKeys.Count == _requestedSelectedListeners.Count)
                     {
                         return;
                     }
