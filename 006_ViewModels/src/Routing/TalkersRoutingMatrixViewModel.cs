@@ -330,10 +330,12 @@ public partial class TalkersRoutingMatrixViewModel : ObservableObject, ITalkersR
                 foreach (var mapping in args.SelectedMappings)
                 {
                     OutputChannelMappings.RemoveMapping(mapping);
-                    // AssignMirroring only sets ChannelItem and never clears it, so after a
-                    // removal the stream channel keeps its previous link until
-                    // UpdateOutputChannelMappings rebuilds the links.
-                    AssignMirroring(mapping);
+                    // The removed mapping's stream channel loses its link to the cluster.
+                    var streamChannel = StreamOutputs.Select(s => s as RoutingOutputStream).FirstOrDefault(s => s?.Index == mapping.StreamIndex)?.StreamChannels.FirstOrDefault(s => s.Index == mapping.StreamChannel);
+                    if (streamChannel is not null && streamChannel.ChannelItem?.Index == mapping.ClusterIndex)
+                    {
+                        streamChannel.ChannelItem = null;
+                    }
                 }
         }
     }
