@@ -62,6 +62,8 @@ namespace ViewModels.Services
 
         private Dictionary<Model.Controller.ClockId, DiagramDevice> _primaryDiagramDevices = [];
         private Dictionary<Model.Controller.ClockId, DiagramDevice> _secondaryDiagramDevices = [];
+        private int _primaryGeneration;
+        private int _secondaryGeneration;
 
         [ObservableProperty]
         private bool _hasInterconnectedNetworkError;
@@ -424,12 +426,38 @@ namespace ViewModels.Services
 
         private async Task UpdatePrimaryDiagramDevices()
         {
-            PrimaryDiagramDevices = await GenerateDiagramEntities(0);
+            var generation = ++_primaryGeneration;
+            var devices = await GenerateDiagramEntities(0);
+            if (generation == _primaryGeneration)
+            {
+                PrimaryDiagramDevices = devices;
+            }
+            else
+            {
+                UnsubscribeAll(devices);
+            }
         }
 
         private async Task UpdateSecondaryDiagramDevices()
         {
-            SecondaryDiagramDevices = await GenerateDiagramEntities(1);
+            var generation = ++_secondaryGeneration;
+            var devices = await GenerateDiagramEntities(1);
+            if (generation == _secondaryGeneration)
+            {
+                SecondaryDiagramDevices = devices;
+            }
+            else
+            {
+                UnsubscribeAll(devices);
+            }
+        }
+
+        private static void UnsubscribeAll(Dictionary<Model.Controller.ClockId, DiagramDevice> devices)
+        {
+            foreach (var diagramDevice in devices.Values)
+            {
+                diagramDevice.Unsubscribe();
+            }
         }
 
         /// <summary>
