@@ -113,6 +113,7 @@ namespace ViewModels.Services
 			return new()
 			{
 				// If we've had a race condition then we want the latest state
+				Cleared = self.Cleared,
 				Added = added2,
 				Removed = removed2
 			};
