@@ -418,12 +418,11 @@ public partial class RedundantConnectionsService : IRedundantConnectionsService
     }
 
     /// <summary>
-    /// A row is dropped once the primary is Disconnected and the secondary is either Disconnected
-    /// or Unavailable, i.e. no path is left.
+    /// A row is dropped once each side is Disconnected or Unavailable, i.e. no path is left.
     /// </summary>
     private bool ShouldRemoveConnection(ConnectionState? primaryState, ConnectionState? secondaryState) =>
-        primaryState == ConnectionState.Disconnected &&
-        (secondaryState == ConnectionState.Disconnected || secondaryState == ConnectionState.Unavailable);
+        primaryState is ConnectionState.Disconnected or ConnectionState.Unavailable &&
+        secondaryState is ConnectionState.Disconnected or ConnectionState.Unavailable;
 
     private void HandleExistingConnectionDataStateUpdated(
         ConnectionData connectionData,
