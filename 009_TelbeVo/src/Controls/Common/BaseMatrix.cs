@@ -36,6 +36,8 @@ namespace TelbeVo.Controls.Common
     
         private PointerData _lastPointerData;
 
+        private TopLevel? _scalingTopLevel;
+
         public Rect ParentBounds
         {
             get => GetValue(ParentBoundsProperty);
@@ -76,11 +78,25 @@ namespace TelbeVo.Controls.Common
             var topLevel = TopLevel.GetTopLevel(this);
             if (topLevel is not null)
             {
-                topLevel.ScalingChanged += (s, b) =>
-                {
-                    HandleScaleChanged();
-                };
+                _scalingTopLevel = topLevel;
+                topLevel.ScalingChanged += OnTopLevelScalingChanged;
             }
+        }
+
+        protected override void OnUnloaded(RoutedEventArgs e)
+        {
+            base.OnUnloaded(e);
+
+            if (_scalingTopLevel is not null)
+            {
+                _scalingTopLevel.ScalingChanged -= OnTopLevelScalingChanged;
+                _scalingTopLevel = null;
+            }
+        }
+
+        private void OnTopLevelScalingChanged(object? sender, EventArgs e)
+        {
+            HandleScaleChanged();
         }
 
         public override void Render(DrawingContext context)
