@@ -106,7 +106,7 @@ public class TeachingTipFlyoutPresenter : FlyoutPresenter
         }
 
         var geometry = new StreamGeometry();
-        var gctx = geometry.Open();
+        using var gctx = geometry.Open();
         var p = new MutablePoint(new Point(left, top + angleDepth));
 
         // Top-Left corner
