@@ -237,7 +237,7 @@ public class TorvimexBox : Decorator {
         var h = bottom - top;
         var w = right - left;
         var geo = new StreamGeometry();
-        var ctx = geo.Open();
+        using var ctx = geo.Open();
         // A shared cursor that every path step moves. Each step's relative By moves depend on
         // where the step before it left the point.
         var p = new MutablePoint(new(left, top));
