@@ -28,7 +28,7 @@ public class TorvimexNumericUpDown : NumericUpDown {
 
             // While focused, the user may be mid-edit, so clearing is allowed; the reset is
             // applied on focus loss instead.
-            if (!IsFocused) {
+            if (!IsKeyboardFocusWithin) {
                 RealignValue();
             }
         }
@@ -37,7 +37,7 @@ public class TorvimexNumericUpDown : NumericUpDown {
     protected override void OnLostFocus(RoutedEventArgs e) {
         base.OnLostFocus(e);
 
-        if (Text == null) {
+        if (string.IsNullOrEmpty(Text)) {
             RealignValue();
         }
     }
