@@ -78,7 +78,7 @@ public sealed class DevicePair
             {
                 pointerOver = square;
             }
-            else if (IsHorizontalEdge || IsVerticalEdge)
+            else
             {
                 square.RenderConnectionLines(context);
             }
