@@ -41,7 +41,7 @@ namespace TelbeVo.Controls.Routing
         }
 
         public static readonly StyledProperty<ICommand> RenameTalkerStreamCommandProperty =
-            AvaloniaProperty.Register<StreamInput, ICommand>(nameof(RenameTalkerStreamCommand));
+            AvaloniaProperty.Register<StreamOutput, ICommand>(nameof(RenameTalkerStreamCommand));
 
         public ICommand RenameTalkerStreamCommand
         {
