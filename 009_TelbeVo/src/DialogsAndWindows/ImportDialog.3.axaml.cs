@@ -461,6 +461,8 @@ public partial class ImportDialog : DragableWindow
         _viewModel.OriginMap.ModelMenuCanvasY = -1 * Average(SetinglistY);
 
 
+        OriginMapCanvas.Children.Clear();
+
         for (int i = 0; i < orderedListX.Count; i++)
         {
             DrawMapItem(orderedListX[i]);
