@@ -56,12 +56,19 @@ namespace TelbeVo.Services.Dialogs
                 Tag = "ImportDialog",
             };
 
+            var shownDialog = _importDialog;
+
             // IsShown and IsShownChanged are raised only around the modal wait; an exception from
             // the dialog would leave IsShown true.
             IsShown = true;
             IsShownChanged?.Invoke(this, true);
 
-            await _importDialog.ShowDialog(App.Current.MainWindow!);
+            await shownDialog.ShowDialog(App.Current.MainWindow!);
+
+            if (_importDialog != shownDialog)
+            {
+                return;
+            }
 
             IsShown = false;
             IsShownChanged?.Invoke(this, false);
