@@ -216,7 +216,7 @@ namespace TelbeVo.Services.NetworkDiagram
         {
             // if there are no children, then RootNode will act as the obstacle, which we don't want -> the edges should get hidden
             // we add a new obstacle right below the RootNode -> the edge will be visible up to this point
-            if (DependentNodes.IsEmpty)
+            if (_children.IsEmpty)
             {
                 // This adds a 1×1 placeholder placed 1 unit under the root node. Its new object()
                 // tag keeps it from matching any device.
