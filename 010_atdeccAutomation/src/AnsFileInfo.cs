@@ -85,6 +85,7 @@ public class AnsFileInfo : IDisposable {
   public string vendorName {
     set {
       atdeccAutomationPINVOKE.AnsFileInfo_vendorName_set(swigCPtr, value);
+      if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
       string ret = atdeccAutomationPINVOKE.AnsFileInfo_vendorName_get(swigCPtr);
@@ -95,6 +96,7 @@ public class AnsFileInfo : IDisposable {
   public string modelName {
     set {
       atdeccAutomationPINVOKE.AnsFileInfo_modelName_set(swigCPtr, value);
+      if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
       string ret = atdeccAutomationPINVOKE.AnsFileInfo_modelName_get(swigCPtr);
