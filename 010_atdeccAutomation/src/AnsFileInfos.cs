@@ -135,7 +135,7 @@ public class AnsFileInfos : IDisposable, IDictionary<la.avdecc.UniqueIdentifier,
   }
 
   public bool Contains(global::System.Collections.Generic.KeyValuePair<la.avdecc.UniqueIdentifier, AnsFileInfo> item) {
-    if (this[item.Key] == item.Value) 
+    if (ContainsKey(item.Key) && AnsFileInfo.getCPtr(this[item.Key]).Handle == AnsFileInfo.getCPtr(item.Value).Handle) 
       return true;
     else 
       return false;
