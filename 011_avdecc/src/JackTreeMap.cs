@@ -160,7 +160,7 @@ public class JackTreeMap : IDisposable, IDictionary<ushort, la.avdecc.entity.mod
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.JackTree> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.JackTree.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.JackTree.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
