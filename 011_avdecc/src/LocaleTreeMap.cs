@@ -158,7 +158,7 @@ public class LocaleTreeMap : IDisposable, IDictionary<ushort, la.avdecc.entity.m
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.LocaleTree> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.LocaleTree.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.LocaleTree.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
