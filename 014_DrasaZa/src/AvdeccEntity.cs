@@ -135,10 +135,10 @@ namespace DrasaZa
             }
 
             // Only the first audio unit of the current configuration is used for cluster
-            // discovery; an empty audioUnits list makes this indexer throw.
-            AudioUnitNode audioUnitNode = entity.getCurrentConfigurationNode().audioUnits[0];
-            var isCurrentConfigurationInputsSupported = audioUnitNode.streamPortInputs.Count > 0;
-            var isCurrentConfigurationOutputsSupported = audioUnitNode.streamPortOutputs.Count > 0;
+            // discovery; without an audio unit at index 0 no clusters are discovered.
+            entity.getCurrentConfigurationNode().audioUnits.TryGetValue(0, out AudioUnitNode? audioUnitNode);
+            var isCurrentConfigurationInputsSupported = audioUnitNode?.streamPortInputs.Count > 0;
+            var isCurrentConfigurationOutputsSupported = audioUnitNode?.streamPortOutputs.Count > 0;
             bool isDynamicInputMappingSupported = false;
             bool isDynamicOutputMappingSupported = false;
 
@@ -176,7 +176,7 @@ namespace DrasaZa
             }
 
             //  Get the entity information
-            var fwVersion = entityNodeModel.dynamicModel.firmwareVersion.toString();
+            string fwVersion = string.Empty;
 
             // Name values will be replaced short tag if they don't exist
             // This change is needed for handling the virtual devices and unresponsive
@@ -190,6 +190,7 @@ namespace DrasaZa
                 vendorString = entity.getLocalizedString(currentConfigurationIndex, entityNodeModel.staticModel.vendorNameString).toString();
                 modelString = entity.getLocalizedString(currentConfigurationIndex, entityNodeModel.staticModel.modelNameString).toString();
                 entityName = entityNodeModel.dynamicModel.entityName.toString();
+                fwVersion = entityNodeModel.dynamicModel.firmwareVersion.toString();
             }
 
             CalvetroInfo calvetroInfo = entity.getCalvetroInfo();
@@ -240,6 +241,8 @@ namespace DrasaZa
                 UpdateAvbInterfaces(currentConfiguration, avdeccEntity);
                 UpdateConfigurations(entity, avdeccEntity);
                 UpdateAudioUnits(currentConfiguration, avdeccEntity);
+                // Without an audio unit 0, the entity gets the placeholder used below for non-compliant ones.
+                avdeccEntity.AudioUnits.TryAdd(0, new AudioUnit(0, 0, new List<uint>() { 0 }, false, false));
                 foreach (var (interfaceIndex, interfaceInfo) in entity.getEntity().getInterfacesInformation())
                 {
                     avdeccEntity.DiscoveredInterfaces.Add(interfaceIndex);
