@@ -241,14 +241,21 @@ namespace DrasaZa
             }
 
             var connections = new List<IAvdeccConnection>();
-            // Connections are rebuilt only for streams that have a name; a stream with no valid
-            // talker id comes back as FastConnectInProgress with talker 0, mirroring the
-            // placeholder written on the way in.
+            // Connections are rebuilt only for streams that have a name; a stream with no talker
+            // entry comes back as NotConnected, and one with no valid talker id comes back as
+            // FastConnectInProgress with talker 0, mirroring the placeholder written on the way in.
             foreach (var streamIndex in configuration.streamNames.Keys)
             {
                 if (configuration.talkerIdentifications.TryGetValue(streamIndex, out var talkerId) && talkerId != null && talkerId.entityID.isValid())
                 {
                     connections.Add(new AvdeccConnection(entityId, streamIndex, talkerId.entityID.getValue(), talkerId.streamIndex));
+                }
+                else if (!configuration.talkerIdentifications.ContainsKey(streamIndex))
+                {
+                    connections.Add(new AvdeccConnection(entityId, streamIndex, 0, 0)
+                    {
+                        Status = IAvdeccConnection.AvdeccConnectionStatus.NotConnected,
+                    });
                 }
                 else
                 {
