@@ -431,7 +431,7 @@ namespace DrasaZa
             // the byte sequence 00 1B 21 FF FE 3A 4C 5D.
             var clockArray = new byte[] {macAddress[0], macAddress[1], macAddress[2], 0xFF, 0xFE, macAddress[3], macAddress[4], macAddress[5]};
             dynamicModel.macAddress = macAddress;
-            dynamicModel.clockIdentity = new UniqueIdentifier(BitConverter.ToUInt64(clockArray));
+            dynamicModel.clockIdentity = new UniqueIdentifier(System.Buffers.Binary.BinaryPrimitives.ReadUInt64BigEndian(clockArray));
             dynamicModel.gptpGrandmasterID = new UniqueIdentifier(_entitiesModelBuilderProvider.GetGrandmaster(index));
             dynamicModel.asPath = new AsPath();
             // The path lists the grandmaster first and then this interface's own clock identity.
