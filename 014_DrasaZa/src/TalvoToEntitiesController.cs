@@ -37,8 +37,8 @@ namespace DrasaZa
         private readonly PendingOperationProviderAgregator _pendingOperationProvider = new PendingOperationProviderAgregator();
 
         /// <summary>
-        /// Plain dictionary, yet written from the callers of SetEntityConfiguration and from the
-        /// Task.Run in the blocked-state handler, so concurrent writes are possible.
+        /// Plain dictionary, written from the callers of SetEntityConfiguration and from the
+        /// Task.Run in the blocked-state handler, so every access takes a lock on it.
         /// </summary>
         private readonly Dictionary<UInt64, IEntityConfiguration> _lastConfiguration = new Dictionary<UInt64, IEntityConfiguration>();
         /// <summary>
@@ -252,7 +252,10 @@ namespace DrasaZa
         /// </summary>
         public void SetEntityConfiguration(UInt64 entityId, IEntityConfiguration configuration, Action callback = null)
         {
-            _lastConfiguration[entityId] = configuration;
+            lock (_lastConfiguration)
+            {
+                _lastConfiguration[entityId] = configuration;
+            }
             if (callback != null)
             {
                 _configurationAppliedCallbacks.TryAdd(entityId, callback);
@@ -266,7 +269,10 @@ namespace DrasaZa
             // entity that had no configuration.
             if (_controller.GetEntityConfigurationStatus(entityId) != la.atdeccAutomation.EntityConfiguration.Status.None)
             {
-                _lastConfiguration.Remove(entityId);
+                lock (_lastConfiguration)
+                {
+                    _lastConfiguration.Remove(entityId);
+                }
                 _controller.ResetEntityConfiguration(entityId);
                 // The status change is pushed to the observer directly instead of waiting for the
                 // library to report it.
@@ -439,8 +445,13 @@ namespace DrasaZa
         {
             // Only talker-offline blocks are repaired: connections to the offline talkers are
             // dropped from the saved listener setup and the reduced setup is sent again.
+            IEntityConfiguration? config;
+            lock (_lastConfiguration)
+            {
+                _lastConfiguration.TryGetValue(e.EntityId, out config);
+            }
             if (e.Reason == EntityConfigurationBlockedReason.TalkerOffline
-                && _lastConfiguration.TryGetValue(e.EntityId, out var config)
+                && config != null
                 && config.ListenerConfiguration != null)
             {
                 // The matches are copied to a list first because removing while enumerating the
