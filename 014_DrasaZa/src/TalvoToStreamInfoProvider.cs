@@ -65,10 +65,11 @@ namespace DrasaZa
                         onStreamOutputFormatChanged(controller, entity, streamOutput.Key, streamOutput.Value.dynamicModel.streamFormat);
                         onMaxTransitTimeChanged(controller, entity, streamOutput.Key, streamOutput.Value.dynamicModel.presentationTimeOffset);
                         //last as sending this request when signal is not present can lead to promt misbheviour
-                        if (entity.getCalvetroInfo()?.featuresFlags.test(la.avdecc.entity.CalvetroInfoFeaturesFlag.ClockSyncSource) == true)
+                        if (entity.getCalvetroInfo()?.featuresFlags.test(la.avdecc.entity.CalvetroInfoFeaturesFlag.ClockSyncSource) == true
+                            && streamOutput.Value.dynamicModel.signalPresence.HasValue)
                         {
-                            // Calling .Value here assumes the model holds a signal presence value
-                            // for every output of a device that passed the check above.
+                            // Calling .Value here is reached only when the model already holds a
+                            // signal presence value for this output.
                             onStreamOutputSignalPresenceChanged(controller, entity, streamOutput.Key, streamOutput.Value.dynamicModel.signalPresence.Value);
                         }
                     }
