@@ -302,6 +302,38 @@ public class AppJobsTests(ServiceFixture service)
         }
     }
 
+    [AvaloniaFact]
+    public async Task U8_Import_ApplyAfterTheFileIsGone_ShowsTheFailureDialog()
+    {
+        var services = await StartApp();
+        var file = Path.Combine(Path.GetTempPath(), $"import-{Guid.NewGuid():N}.json");
+        File.Copy(Sample, file);
+        PickedFile.Install(TelbeVo.App.Current.MainWindow!, file);
+        try
+        {
+            await HeadlessApp.LoadSample(services);
+            var import = HeadlessApp.Menu(services).ImportCommand.ExecuteAsync(null);
+            var dialog = HeadlessApp.WaitForWindow<ImportDialog>();
+            var vm = (ImportDialogViewModel)dialog.DataContext!;
+            HeadlessApp.WaitUntil(() => vm.CanApply);
+
+            File.Delete(file);
+            vm.ApplyCommand.Execute(null);
+            var failure = HeadlessApp.WaitForWindow<TorvimexDialog>();
+            Assert.Equal("Operation failed", ((ITorvimexDialogViewModel)failure.DataContext!).Title);
+            failure.Click("xe_ButtonCancel");
+            HeadlessApp.WaitUntil(() => !failure.IsVisible && !vm.ApplyCommand.IsRunning);
+            Assert.False(vm.IsApplied);
+            dialog.Close();
+            HeadlessApp.WaitUntil(() => import.IsCompleted);
+        }
+        finally
+        {
+            File.Delete(file);
+            await HeadlessApp.Stop(services);
+        }
+    }
+
     private static Rect Bounds(Visual v, Visual root) => new(v.TranslatePoint(default, root)!.Value, v.Bounds.Size);
 
     private static int Warnings(Visual root) => root.GetVisualDescendants().OfType<TextBlock>()
