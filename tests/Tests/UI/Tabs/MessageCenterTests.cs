@@ -2,8 +2,11 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Headless;
 using Avalonia.Headless.XUnit;
+using Avalonia.Threading;
 using Communication.Interfaces.MessageCenter;
+using Model.Controller;
 using Model.Logging;
+using Model.SystemId;
 using TelbeVo.Controls;
 using TelbeVo.Controls.MainWindow;
 using TelbeVo.Dialogs;
@@ -62,6 +65,29 @@ public class MessageCenterTests(ServiceFixture service)
         window.MouseWheel(logs.TranslatePoint(new Point(100, 60), window)!.Value, new Vector(0, -10));
         Assert.True(logs.Scroll!.Offset.Y > 0);
         window.Close();
+    }
+
+    [AvaloniaFact]
+    public async Task U12_ADeviceAddedMessageStaysListed_WhenItsDeviceMovesToASystemNotSelected()
+    {
+        using var session = TabsSession.OpenWithSample(service);
+        var vm = session.Get<IMessageCenterViewModel>();
+        var systems = session.Get<IDeviceSystemService>();
+        EventLogMessage? Added() => vm.Logs.FirstOrDefault(m => m.BaseMessage.Type == NotificationType.DeviceAdded && m.DeviceName == "Stage Box 1");
+        var (selected, other) = ($"Shown {Guid.NewGuid():N}"[..12], $"Other {Guid.NewGuid():N}"[..12]);
+        await systems.AddSystem(selected);
+        await systems.AddSystem(other);
+        HeadlessApp.WaitUntil(() => systems.AvailableSystems.Any(s => s.Name == selected) && systems.AvailableSystems.Any(s => s.Name == other));
+        systems.SelectSystem(systems.AvailableSystems.Single(s => s.Name == selected));
+        HeadlessApp.WaitUntil(() => Added() != null);
+        var message = Added()!;
+
+        var device = session.Get<IDevicesService>().GetDevices().Single(d => d.Name == "Stage Box 1");
+        await systems.AssignToSystem(systems.AvailableSystems.Single(s => s.Name == other), [device]);
+        HeadlessApp.WaitUntil(() => message.DeviceSystemInfo?.Name == other);
+        Dispatcher.UIThread.RunJobs();
+        Assert.Contains(message, vm.Logs);
+        systems.SelectSystem(null);
     }
 
     [AvaloniaFact]
