@@ -122,7 +122,7 @@ public class AnsStreamInputInfos : IDisposable, IDictionary<ushort, AnsStreamInp
   }
 
   public bool Contains(KeyValuePair<ushort, AnsStreamInputInfo> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && AnsStreamInputInfo.getCPtr(this[item.Key]).Handle == AnsStreamInputInfo.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
