@@ -122,7 +122,7 @@ public class AnsStreamOutputInfos : IDisposable, IDictionary<ushort, AnsStreamOu
   }
 
   public bool Contains(KeyValuePair<ushort, AnsStreamOutputInfo> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && AnsStreamOutputInfo.getCPtr(this[item.Key]).Handle == AnsStreamOutputInfo.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
