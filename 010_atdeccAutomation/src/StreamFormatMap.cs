@@ -122,7 +122,7 @@ public class StreamFormatMap : IDisposable, IDictionary<ushort, la.avdecc.entity
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.entity.model.StreamFormat> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.StreamFormat.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.StreamFormat.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
