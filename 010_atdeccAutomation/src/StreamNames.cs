@@ -122,7 +122,7 @@ public class StreamNames : IDisposable, IDictionary<ushort, la.avdecc.entity.mod
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.entity.model.AvdeccFixedString> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.AvdeccFixedString.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.AvdeccFixedString.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
