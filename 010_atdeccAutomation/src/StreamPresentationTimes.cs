@@ -122,7 +122,7 @@ public class StreamPresentationTimes : IDisposable, IDictionary<ushort, std.chro
   }
 
   public bool Contains(KeyValuePair<ushort, std.chrono.nanoseconds> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && std.chrono.nanoseconds.getCPtr(this[item.Key]).Handle == std.chrono.nanoseconds.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
