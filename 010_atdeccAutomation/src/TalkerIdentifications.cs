@@ -122,7 +122,7 @@ public class TalkerIdentifications : IDisposable, IDictionary<ushort, la.avdecc.
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.StreamIdentification.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.StreamIdentification.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
