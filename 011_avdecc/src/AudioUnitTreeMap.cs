@@ -121,7 +121,7 @@ public class AudioUnitTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.entit
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.AudioUnitTree> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.AudioUnitTree.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.AudioUnitTree.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
