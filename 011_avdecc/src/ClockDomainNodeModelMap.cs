@@ -149,7 +149,7 @@ public class ClockDomainNodeModelMap : IDisposable, ICollection<KeyValuePair<ush
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels> item) {
-    if (this[item.Key] == item.Value) return true;
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.ClockDomainNodeModels.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.ClockDomainNodeModels.getCPtr(item.Value).Handle) return true;
     return false;
   }
 
