@@ -121,7 +121,7 @@ public class ConfigurationTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.e
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.ConfigurationTree> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.ConfigurationTree.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.ConfigurationTree.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
