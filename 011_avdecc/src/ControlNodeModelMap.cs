@@ -121,7 +121,7 @@ public class ControlNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.en
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.ControlNodeModels> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.ControlNodeModels.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.ControlNodeModels.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
