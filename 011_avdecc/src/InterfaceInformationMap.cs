@@ -121,7 +121,7 @@ public class InterfaceInformationMap : IDisposable, IDictionary<UInt16, la.avdec
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.Entity.InterfaceInformation> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.Entity.InterfaceInformation.getCPtr(this[item.Key]).Handle == la.avdecc.entity.Entity.InterfaceInformation.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
