@@ -121,7 +121,7 @@ public class LocalizedStringMap : IDisposable, IDictionary<UInt16, la.avdecc.ent
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.AvdeccFixedString> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.AvdeccFixedString.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.AvdeccFixedString.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
