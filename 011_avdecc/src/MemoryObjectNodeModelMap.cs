@@ -121,7 +121,7 @@ public class MemoryObjectNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.MemoryObjectNodeModels> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.MemoryObjectNodeModels.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.MemoryObjectNodeModels.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
