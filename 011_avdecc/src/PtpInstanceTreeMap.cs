@@ -146,7 +146,7 @@ public class PtpInstanceTreeMap : IDisposable, IDictionary<UInt16, PtpInstanceTr
   }
 
   public bool Contains(KeyValuePair<UInt16, PtpInstanceTree> item) {
-    if (this[item.Key] == item.Value) {
+    if (ContainsKey(item.Key) && PtpInstanceTree.getCPtr(this[item.Key]).Handle == PtpInstanceTree.getCPtr(item.Value).Handle) {
       return true;
     } else {
       return false;
