@@ -140,7 +140,7 @@ public class PtpPortNodeModelMap : IDisposable, IDictionary<UInt16, PtpPortNodeM
   }
 
   public bool Contains(KeyValuePair<UInt16, PtpPortNodeModels> item) {
-    if (this[item.Key] == item.Value) {
+    if (ContainsKey(item.Key) && PtpPortNodeModels.getCPtr(this[item.Key]).Handle == PtpPortNodeModels.getCPtr(item.Value).Handle) {
       return true;
     } else {
       return false;
