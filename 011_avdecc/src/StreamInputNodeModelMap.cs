@@ -121,7 +121,7 @@ public class StreamInputNodeModelMap : IDisposable, IDictionary<UInt16, la.avdec
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.StreamInputNodeModels> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.StreamInputNodeModels.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.StreamInputNodeModels.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
