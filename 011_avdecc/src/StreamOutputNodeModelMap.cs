@@ -121,7 +121,7 @@ public class StreamOutputNodeModelMap : IDisposable, IDictionary<UInt16, la.avde
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.StreamOutputNodeModels> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.StreamOutputNodeModels.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.StreamOutputNodeModels.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
