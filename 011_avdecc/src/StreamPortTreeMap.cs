@@ -121,7 +121,7 @@ public class StreamPortTreeMap : IDisposable, IDictionary<UInt16, la.avdecc.enti
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.StreamPortTree> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.StreamPortTree.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.StreamPortTree.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
