@@ -138,9 +138,8 @@ public class StringsNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.en
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.StringsNodeModels> item) {
-    // Compares with ==. The indexer builds a fresh non-owning proxy on every read, so the result
-    // depends on how StringsNodeModels defines ==.
-    if (this[item.Key] == item.Value)
+    // The indexer builds a fresh non-owning proxy on every read, so the native addresses are compared.
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.StringsNodeModels.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.StringsNodeModels.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
