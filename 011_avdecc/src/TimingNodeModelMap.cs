@@ -121,7 +121,7 @@ public class TimingNodeModelMap : IDisposable, IDictionary<UInt16, la.avdecc.ent
   }
 
   public bool Contains(KeyValuePair<UInt16, la.avdecc.entity.model.TimingNodeModels> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.entity.model.TimingNodeModels.getCPtr(this[item.Key]).Handle == la.avdecc.entity.model.TimingNodeModels.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
