@@ -122,7 +122,7 @@ public class AudioClusterNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.AudioClusterNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.AudioClusterNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.AudioClusterNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
