@@ -122,7 +122,7 @@ public class AudioMapNodeMap : IDisposable, IDictionary<ushort, la.avdecc.contro
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.AudioMapNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.AudioMapNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.AudioMapNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
