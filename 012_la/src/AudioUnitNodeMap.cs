@@ -122,7 +122,7 @@ public class AudioUnitNodeMap : IDisposable, IDictionary<ushort, la.avdecc.contr
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.AudioUnitNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.AudioUnitNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.AudioUnitNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
