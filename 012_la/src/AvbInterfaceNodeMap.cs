@@ -122,7 +122,7 @@ public class AvbInterfaceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.AvbInterfaceNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.AvbInterfaceNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.AvbInterfaceNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
