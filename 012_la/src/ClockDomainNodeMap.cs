@@ -122,7 +122,7 @@ public class ClockDomainNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.ClockDomainNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.ClockDomainNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.ClockDomainNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
