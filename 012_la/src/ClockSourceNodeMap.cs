@@ -122,7 +122,7 @@ public class ClockSourceNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.ClockSourceNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.ClockSourceNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.ClockSourceNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
