@@ -122,7 +122,7 @@ public class ConfigurationNodeMap : IDisposable, IDictionary<ushort, la.avdecc.c
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.ConfigurationNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.ConfigurationNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.ConfigurationNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
