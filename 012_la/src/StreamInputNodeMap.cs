@@ -145,7 +145,7 @@ public class StreamInputNodeMap : IDisposable, IDictionary<ushort, la.avdecc.con
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.StreamInputNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.StreamInputNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.StreamInputNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
