@@ -145,7 +145,7 @@ public class StreamOutputNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.StreamOutputNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.StreamOutputNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.StreamOutputNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
