@@ -122,7 +122,7 @@ public class StreamPortInputNodeMap : IDisposable, IDictionary<ushort, la.avdecc
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.StreamPortInputNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.StreamPortInputNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.StreamPortInputNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
