@@ -122,7 +122,7 @@ public class StreamPortOutputNodeMap : IDisposable, IDictionary<ushort, la.avdec
   }
 
   public bool Contains(KeyValuePair<ushort, la.avdecc.controller.model.StreamPortOutputNode> item) {
-    if (this[item.Key] == item.Value)
+    if (ContainsKey(item.Key) && la.avdecc.controller.model.StreamPortOutputNode.getCPtr(this[item.Key]).Handle == la.avdecc.controller.model.StreamPortOutputNode.getCPtr(item.Value).Handle)
       return true;
     else
       return false;
