@@ -166,7 +166,7 @@ public class LocaleNodeMap : IDisposable, IDictionary<ushort, la.avdecc.controll
   }
 
   public bool Contains(KeyValuePair<ushort, LocaleNode> item) {
-    if (this[item.Key] == item.Value) {
+    if (ContainsKey(item.Key) && LocaleNode.getCPtr(this[item.Key]).Handle == LocaleNode.getCPtr(item.Value).Handle) {
       return true;
     } else {
       return false;
@@ -675,7 +675,7 @@ public class MemoryObjectNodeMap : IDisposable, IDictionary<ushort, la.avdecc.co
   }
 
   public bool Contains(KeyValuePair<ushort, MemoryObjectNode> item) {
-    if (this[item.Key] == item.Value) {
+    if (ContainsKey(item.Key) && MemoryObjectNode.getCPtr(this[item.Key]).Handle == MemoryObjectNode.getCPtr(item.Value).Handle) {
       return true;
     } else {
       return false;
