@@ -160,6 +160,45 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
+    public async Task U3_DevicesTab_DropsTheDevicesThatGoOfflineOnlineAndOfflineWithinOneBatch()
+    {
+        var services = await StartApp();
+        using var discovery = new EventRecorder<Communication.Interfaces.Controller.EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
+        using var held = new ManualResetEventSlim();
+        using var release = new ManualResetEventSlim();
+        try
+        {
+            var devices = await HeadlessApp.LoadSample(services);
+            var mainVm = (MainWindowViewModel)TelbeVo.App.Current.MainWindow!.DataContext!;
+            var devicesTab = (ViewModels.Devices.DevicesMainTabViewModel)mainVm.Tabs.Single(t => t is ViewModels.Devices.IDevicesMainTabViewModel);
+            HeadlessApp.WaitUntil(() => devicesTab.Devices.Count == 4);
+            var ids = devices.GetDevices().Select(d => d.EntityId).ToList();
+
+            // A rename's update holds the service's next batch back while every device goes offline,
+            // online and offline again.
+            void Hold(object? s, DeviceUpdatedEventArgs e) { held.Set(); release.Wait(); }
+            devices.DeviceUpdated += Hold;
+            await service.Adapters.ControllerAdapter.SetEntityName(ids[0].Value, "Renamed");
+            HeadlessApp.WaitUntil(() => held.IsSet);
+            devices.DeviceUpdated -= Hold;
+            await devices.UnloadVirtualEntities(ids);
+            await devices.LoadVirtualEntities(Sample);
+            await devices.UnloadVirtualEntities(ids);
+            foreach (var id in ids.Concat(ids))
+                discovery.WaitFor(e => e.EntityOfflineEvent?.Id == id.Value);
+            await Task.Delay(300);
+            release.Set();
+
+            HeadlessApp.WaitUntil(() => devicesTab.Devices.Count == 0);
+        }
+        finally
+        {
+            release.Set();
+            await HeadlessApp.Stop(services);
+        }
+    }
+
+    [AvaloniaFact]
     public async Task U6_OfflineModeAndBack_TheAppFollowsTheServerOfEachMode()
     {
         var services = await StartApp();
