@@ -7,6 +7,7 @@ using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Routing;
 using TelbeVo.DialogsAndWindows;
 using TelbeVo.Controls.Routing.Matrix;
+using ViewModels.CommandArgs;
 using ViewModels.CommonObservables;
 using ViewModels.Routing;
 using ViewModels.Services.Interfaces;
@@ -92,5 +93,30 @@ public class RoutingTabTests(ServiceFixture service)
         HeadlessApp.WaitUntil(() => card.GetVisualDescendants().OfType<TextBlock>().Any(t => t.Classes.Contains("PresentationTime") && t.Text == oneMs));
         Assert.False(tab.FindControl<DockPanel>("xe_ListenersMatrix")!.IsVisible);
         window.Close();
+    }
+
+    [AvaloniaFact]
+    public void U4_TalkerEditRemovingAMapping_UnlinksItsStreamChannel()
+    {
+        using var session = TabsSession.OpenWithSample(service);
+        var vm = (RoutingMainTabViewModel)session.Get<IRoutingMainTabViewModel>();
+        var devices = (RoutingDevicesSectionViewModel)vm.DevicesSectionViewModel;
+        HeadlessApp.WaitUntil(() => devices.Talkers.Count == 2);
+        var talkers = (TalkersRoutingMatrixViewModel)vm.MatrixSectionViewModel.TalkersMatrixViewModel;
+        devices.SelectedTalker = devices.Talkers.Single(d => d.Name == "Stage Box 1");
+        HeadlessApp.WaitUntil(() => talkers.OutputChannelMappings.Any());
+
+        // In edit mode, a click on a mapped cell removes the mapping, and the talker's stream
+        // channel no longer names the cluster.
+        var mapping = talkers.OutputChannelMappings.First();
+        var stream = talkers.StreamOutputs.Single(s => s.Index == mapping.StreamIndex);
+        var channel = stream.StreamChannels.Single(c => c.Index == mapping.StreamChannel);
+        Assert.Equal((int)mapping.ClusterIndex, channel.ChannelItem?.Index);
+        talkers.IsEditChecked = true;
+        var group = talkers.ChannelGroups.Single(g => g.HasIndex(mapping.ClusterIndex));
+        talkers.MatrixClickedCommand.Execute(new RoutingMatrixElementClickedCommandArgs(stream, group, [mapping], false));
+        Assert.False(talkers.OutputChannelMappings.HasMapping(mapping, out _));
+        Assert.Null(channel.ChannelItem);
+        talkers.CancelEditCommand.Execute(null);
     }
 }
