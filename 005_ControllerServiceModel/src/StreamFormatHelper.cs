@@ -30,8 +30,8 @@ namespace ControllerServiceModel
         {
             if (!IsAAF(format))
                 return 0;
-            // The rate code sits in bits 48 to 55; codes outside 1 to 9 give 0.
-            switch ((UInt16)((format >> 48) & 0xFF))
+            // The rate code sits in bits 48 to 51; codes outside 1 to 9 give 0.
+            switch ((UInt16)((format >> 48) & 0x0F))
             {
                 case 1: return 8000;
                 case 2: return 16000;
