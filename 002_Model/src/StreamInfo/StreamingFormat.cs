@@ -233,7 +233,7 @@ public readonly record struct StreamingFormat(ulong Format)
         if (CheckIsAAF(format))
         {
             // Sample rate
-            int samplingRateIndex = (int)(format >> 48) & /*8 bits*/ 0b11111111;
+            int samplingRateIndex = (int)(format >> 48) & /*4 bits*/ 0b1111;
 
             if (_freqMap.TryGetValue( samplingRateIndex, out var value ))
             {
