@@ -1,6 +1,7 @@
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.Json.Nodes;
 using Communication.Dto.Controller;
 using Communication.Interfaces;
 using Communication.Interfaces.Controller;
@@ -85,6 +86,18 @@ public sealed class ServiceFixture : IDisposable
     /// The entity names in tests/data/sample-network-state.json.
     /// </summary>
     public static readonly string[] SampleEntityNames = ["Stage Box 1", "Stage Box 2", "Amp Rack A", "Amp Rack B"];
+
+    /// <summary>
+    /// A copy of tests/data/sample-network-state.json, changed by edit, in a file of its own.
+    /// </summary>
+    public static string SampleWith(Action<JsonNode> edit)
+    {
+        var state = JsonNode.Parse(File.ReadAllText(DataFile("sample-network-state.json")))!;
+        edit(state);
+        var file = Path.Combine(Directory.CreateTempSubdirectory("state").FullName, "network-state.json");
+        File.WriteAllText(file, state.ToJsonString());
+        return file;
+    }
 
     public Task<List<EntityOnlineEventDto>> LoadSample(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery)
         => Load(discovery, DataFile("sample-network-state.json"), SampleEntityNames.Length);

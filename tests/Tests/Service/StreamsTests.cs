@@ -1,3 +1,4 @@
+using System.Text.Json.Nodes;
 using Communication.Dto.DynamicMappings;
 using Communication.Dto.StreamConnection;
 using Communication.Exceptions;
@@ -101,6 +102,22 @@ public class StreamsTests(ServiceFixture service)
 
         await Adapters.StreamOutputDynamicInfoAdapter.SetPresentationTime(talker, 0, 2500000);
         dynamicInfo.WaitFor(e => e.EntityId == talker && e.StreamIndex == 0 && e.PresentationTime == 2500000);
+    }
+
+    [Fact]
+    public async Task S10_ClockSyncTalkerOutputWithoutSignalPresence_OtherOutputsAreStillObserved()
+    {
+        service.GoOnline();
+        using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Adapters.ControllerAdapter);
+        using var formats = new EventRecorder<StreamFormatUpdateReceivedEventArgs>(Adapters.StreamOutputFormatAdapter);
+        // Stage Box 1 is a clock sync source; its output 0 has no signal presence retrieved yet.
+        var file = ServiceFixture.SampleWith(state => state["entities"]![0]!["configurations"]![0]!["streamOutputs"]![0]!.AsObject().Remove("signalPresence"));
+
+        var entities = await service.Load(discovery, file, ServiceFixture.SampleEntityNames.Length);
+        var talker = entities.Single(e => e.Name == "Stage Box 1").Id;
+
+        Assert.Equal(0x0205021800800000ul, formats.WaitFor(e => e.EntityId == talker && e.StreamIndex == 1).Format);
+        await service.Unload(discovery, entities);
     }
 
     [Fact]
