@@ -121,6 +121,28 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
+    public async Task S10_SamplingRateChangeKeepsA24ChannelOutputAt24Channels()
+    {
+        service.GoOnline();
+        using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Adapters.ControllerAdapter);
+        using var formats = new EventRecorder<StreamFormatUpdateReceivedEventArgs>(Adapters.StreamOutputFormatAdapter);
+        // Stage Box 1's output 0 runs 24 channels at 48 kHz and offers 8 or 24 channels at 96 kHz.
+        var file = ServiceFixture.SampleWith(state =>
+        {
+            var output = state["entities"]![0]!["configurations"]![0]!["streamOutputs"]![0]!;
+            output["formats"] = new JsonArray("0x0205021806000000", "0x0207021802000000", "0x0207021806000000");
+            output["currentFormat"] = "0x0205021806000000";
+        });
+        var entities = await service.Load(discovery, file, ServiceFixture.SampleEntityNames.Length);
+        var talker = entities.Single(e => e.Name == "Stage Box 1").Id;
+
+        await Adapters.ControllerAdapter.SetSamplingRate(96000, [talker]);
+
+        formats.WaitFor(e => e.EntityId == talker && e.StreamIndex == 0 && e.Format == 0x0207021806000000ul);
+        await service.Unload(discovery, entities);
+    }
+
+    [Fact]
     public async Task S12_DynamicMappings_AddRemoveInput_SetOutput()
     {
         await using var sample = await LoadedSample.Load(service);
