@@ -1,3 +1,4 @@
+using System.Text.Json.Nodes;
 using Communication.Interfaces.Controller;
 using ElleLio.GRPC;
 using Google.Protobuf;
@@ -46,6 +47,26 @@ public class VirtualEntitiesTests(ServiceFixture service)
         Assert.Single(entities.Single(e => e.Name == "Amp Rack B").InputAudioStreams);
 
         await service.Unload(discovery, entities);
+    }
+
+    [Fact]
+    public async Task S5_TalkerWithoutAudioUnitIsDiscovered_AndTakesASamplingRate()
+    {
+        service.GoOnline();
+        using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Controller);
+        // Stage Box 2 alone, with no audio unit in its configuration.
+        var file = ServiceFixture.SampleWith(state =>
+        {
+            var entity = state["entities"]![1]!.DeepClone();
+            entity["configurations"]![0]!.AsObject().Remove("audioUnits");
+            state["entities"] = new JsonArray(entity);
+        });
+
+        var loaded = await service.Load(discovery, file, 1);
+
+        Assert.Equal("Stage Box 2", Assert.Single(loaded).Name);
+        await Controller.SetSamplingRate(96000, [loaded[0].Id]);
+        await service.Unload(discovery, loaded);
     }
 
     [Fact]
