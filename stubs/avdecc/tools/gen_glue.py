@@ -236,7 +236,7 @@ def gen(name):
 def decl_copy(cls):
     return True
 
-MODULES = {'avdeccPINVOKE.2.cs': 'avdecc', 'avdeccPINVOKE.cs': 'avdecc', 'avdeccEntityModelPINVOKE.cs': 'em',
+MODULES = {'avdeccPINVOKE.EntryPoints.cs': 'avdecc', 'avdeccPINVOKE.cs': 'avdecc', 'avdeccEntityModelPINVOKE.cs': 'em',
            'avdeccControllerPINVOKE.cs': 'controller', 'atdeccAutomationPINVOKE.cs': 'automation'}
 MODENUM = {'avdecc': 'Module::Avdecc', 'em': 'Module::EntityModel', 'controller': 'Module::Controller', 'automation': 'Module::Automation'}
 wanted = [l.split('#')[0].strip() for l in open(os.path.join(here, 'entry_points.txt'))]
