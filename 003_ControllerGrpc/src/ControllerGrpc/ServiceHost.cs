@@ -35,7 +35,7 @@ namespace ControllerGrpc
         public static ServiceHost Start(string host, int port, string settingsFile)
         {
             // The flags a client cannot set (FeatureFlagKind has no value for them) are on from the start:
-            // entities' system ids (S15) and stream signaling (S10).
+            // entities' system ids and stream signaling.
             var featureFlags = new FeatureFlagsService(false,
                 FeatureFlag.SystemIdentificationInformation, FeatureFlag.DeviceSeparation, FeatureFlag.StreamSignaling);
             var factory = new TalvoToEntitiesControllerFactory(featureFlags);

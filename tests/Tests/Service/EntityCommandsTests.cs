@@ -14,8 +14,8 @@ using Xunit;
 namespace Tests.Service;
 
 /// <summary>
-/// S11 counters, S13 entity commands, S15 system ids, S16 message center, S17 feature flags, S18 firmware
-/// upgrade, S19 offline endpoints, S20 pending operations (issue 10), on the sample network state.
+/// Counters, entity commands, system ids, message center, feature flags, firmware upgrade, offline
+/// endpoints and pending operations, on the sample network state.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class EntityCommandsTests(ServiceFixture service)

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.Service;
 
 /// <summary>
-/// S1 start, S2 network interfaces, S3 interface selection and online state.
+/// The service's start, network interfaces, interface selection and online state.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class NetworkStateTests(ServiceFixture service)

@@ -16,8 +16,8 @@ using Xunit;
 namespace Tests.Service;
 
 /// <summary>
-/// S6 entity-model files, S8 preload and submit, S9 connections, S10 stream info, S12 dynamic mappings,
-/// S14 audio cluster names (issue 9), on the sample network state.
+/// Entity-model files, preload and submit, connections, stream info, dynamic mappings and audio
+/// cluster names, on the sample network state.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class StreamsTests(ServiceFixture service)

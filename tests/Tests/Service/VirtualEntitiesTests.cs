@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests.Service;
 
 /// <summary>
-/// S4 entity discovery and remote controllers, S5 virtual entities from a network-state file, S7 export.
+/// Entity discovery and remote controllers, virtual entities from a network-state file, export.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]
 public class VirtualEntitiesTests(ServiceFixture service)

@@ -37,7 +37,7 @@ using Xunit;
 namespace Tests.UI;
 
 /// <summary>
-/// The app's own jobs (issue 12): the main window as App starts it (App's container pointed at the
+/// The app's own jobs: the main window as App starts it (App's container pointed at the
 /// service started for the tests, its model services started, the window's view model), driven
 /// through the menu bar's view model and the app's services, on the headless platform.
 /// </summary>
@@ -416,7 +416,7 @@ public class AppJobsTests(ServiceFixture service)
             HeadlessApp.WaitUntil(() => list.ItemCount == 0);
             HeadlessApp.WaitUntil(() => services.GetRequiredService<IDevicesService>().GetDevices().Count == 0);
 
-            // A feature flag set with its check box reaches the service (S17), then is set back: the app's
+            // A feature flag set with its check box reaches the service, then is set back: the app's
             // flags change only when the service reports them.
             var signaling = window.GetVisualDescendants().OfType<CheckBox>().Single(c => c.Content as string == "Signaling feature");
             foreach (var on in new[] { true, false })

@@ -21,7 +21,7 @@ using Xunit;
 namespace Tests.UI.Tabs;
 
 /// <summary>
-/// U12 the docked message center and U13 its floating window, on the service's notifications for
+/// The docked message center and its floating window, on the service's notifications for
 /// the sample network state.
 /// </summary>
 [Collection(ServiceFixtureCollection.Name)]

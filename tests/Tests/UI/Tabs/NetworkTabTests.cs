@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests.UI.Tabs;
 
 /// <summary>
-/// U5 Network tab on the sample network state: the diagram laid out by the layout service with a
+/// The Network tab on the sample network state: the diagram laid out by the layout service with a
 /// box per device, its cable length and a line from each to the switch on its gPTP path, find device (found: selected;
 /// not found: the notice), and the vendor table resource the diagram service reads (it holds a registered OUI).
 /// </summary>

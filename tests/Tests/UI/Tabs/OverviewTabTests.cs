@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests.UI.Tabs;
 
 /// <summary>
-/// U2 Overview tab on the sample network state: the talker × listener matrix with the sample's
+/// The Overview tab on the sample network state: the talker × listener matrix with the sample's
 /// connections; a click on a collapsed cross point expands, on a stream cross point disconnects or
 /// connects; the sort order button.
 /// </summary>

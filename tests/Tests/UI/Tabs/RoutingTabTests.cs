@@ -17,7 +17,7 @@ using Xunit;
 namespace Tests.UI.Tabs;
 
 /// <summary>
-/// U4 Routing tab on the sample network state: a listener's connected streams as StreamInput cards
+/// The Routing tab on the sample network state: a listener's connected streams as StreamInput cards
 /// beside its channel matrix (a click expands a block, with labelled channel rows that show the
 /// talker's signal presence, then maps or unmaps a channel; with a listener of another kind, a text
 /// in place of the matrix), and a talker's streams as StreamOutput

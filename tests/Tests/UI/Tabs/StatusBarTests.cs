@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests.UI.Tabs;
 
 /// <summary>
-/// U16 onboarding and the status bar's network-interface view: with no interface known to the app
+/// The onboarding and the status bar's network-interface view: with no interface known to the app
 /// the onboarding opens the interface selection dialog, listing the service's interfaces; Apply
 /// sends the choice and closes it; the onboarding does not ask again.
 /// </summary>
