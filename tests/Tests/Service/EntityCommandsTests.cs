@@ -27,7 +27,7 @@ public class EntityCommandsTests(ServiceFixture service)
         => sample.Discovery.WaitFor(e => e.EntityUpdatedEvent is { } u && u.Id == id && match(u)).EntityUpdatedEvent!;
 
     [Fact]
-    public async Task S11_InputStreamCountersOfTheFileAreObserved()
+    public async Task InputStreamCountersOfTheFileAreObserved()
     {
         await using var sample = await LoadedSample.Load(service);
         using var counters = new EventRecorder<InputStreamCountersReceivedEventArgs>(Adapters.InputStreamCountersAdapter);
@@ -40,7 +40,7 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S13_EntityCommands_AreAppliedAndObserved()
+    public async Task EntityCommands_AreAppliedAndObserved()
     {
         await using var sample = await LoadedSample.Load(service);
         var id = sample["Stage Box 1"];
@@ -66,7 +66,7 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S13_UnknownEntityIsNotDiscovered_AndAnIndexAboveUshortIsInvalid()
+    public async Task UnknownEntityIsNotDiscovered_AndAnIndexAboveUshortIsInvalid()
     {
         await using var sample = await LoadedSample.Load(service);
 
@@ -76,7 +76,7 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S15_SystemIds_AddAssignReplaceRemove()
+    public async Task SystemIds_AddAssignReplaceRemove()
     {
         await using var sample = await LoadedSample.Load(service);
         var id = sample["Stage Box 2"];
@@ -96,7 +96,7 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S16_MessageCenterTellsOfDevicesDebugLogsAndClockDomains()
+    public async Task MessageCenterTellsOfDevicesDebugLogsAndClockDomains()
     {
         using var notifications = new EventRecorder<NotificationReceivedEventArgs>(Adapters.MessageCenterAdapter);
         var sample = await LoadedSample.Load(service);
@@ -118,7 +118,7 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S17_FeatureFlags_AreObservedAndSet_AndRestartTheOnlineController()
+    public async Task FeatureFlags_AreObservedAndSet_AndRestartTheOnlineController()
     {
         service.GoOnline();
         using var flags = new EventRecorder<FeatureFlagsChangedEventArgs>(Adapters.FeatureFlagsAdapter);
@@ -142,7 +142,7 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S18_FirmwareUpgradeReportsProgressToCompletion()
+    public async Task FirmwareUpgradeReportsProgressToCompletion()
     {
         await using var sample = await LoadedSample.Load(service);
         var progress = new Recorded<FirmwareUpdateProgressData>();
@@ -155,7 +155,7 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S19_OfflineEndpointServesItsOwnController_AndABusyPortIsReported()
+    public async Task OfflineEndpointServesItsOwnController_AndABusyPortIsReported()
     {
         var endpoint = await Adapters.NetworkStateAdapter.CreateOfflineEndpoint(false);
         var offline = new AdaptersManager(Adapters.OnlineAddress);
@@ -174,7 +174,7 @@ public class EntityCommandsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S20_SimulatedPendingOperationsAreObserved()
+    public async Task SimulatedPendingOperationsAreObserved()
     {
         using var pending = new EventRecorder<PendingOperationReceivedEventArgs>(Adapters.PendingOperationsAdapter);
 

@@ -18,7 +18,7 @@ public class NetworkStateTests(ServiceFixture service)
     /// The service executable as a user starts it (Program), stopped by Ctrl+C (SIGINT).
     /// </summary>
     [Fact]
-    public void S1_Start_ReadsSettings_ServesGrpc_WritesSettings_AndStopsOnCtrlC_AndASecondOnItsPortExits()
+    public void Start_ReadsSettings_ServesGrpc_WritesSettings_AndStopsOnCtrlC_AndASecondOnItsPortExits()
     {
         var interfaceId = service.FirstEnabledInterface();
         var settingsFile = Path.Combine(Directory.CreateTempSubdirectory("svc").FullName, "settings.json");
@@ -77,7 +77,7 @@ public class NetworkStateTests(ServiceFixture service)
     }
 
     [Fact]
-    public void S2_ListsTheMachinesNetworkInterfaces()
+    public void ListsTheMachinesNetworkInterfaces()
     {
         using var nics = new EventRecorder<NetworkInterfaceEventReceivedEventArgs>(service.Adapters.NetworkInterfaceAdapter);
 
@@ -89,7 +89,7 @@ public class NetworkStateTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S3_SelectInterface_GoesOnlineAndOffline_AndSettingsFollow()
+    public async Task SelectInterface_GoesOnlineAndOffline_AndSettingsFollow()
     {
         var interfaceId = service.FirstEnabledInterface();
         var adapter = service.Adapters.NetworkStateAdapter;

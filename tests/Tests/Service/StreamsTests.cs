@@ -25,7 +25,7 @@ public class StreamsTests(ServiceFixture service)
     private GrpcAdapters.AdaptersManager Adapters => service.Adapters;
 
     [Fact]
-    public async Task S6_EntityModelFileCreatesNamedVirtualEntities()
+    public async Task EntityModelFileCreatesNamedVirtualEntities()
     {
         service.GoOnline();
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Adapters.ControllerAdapter);
@@ -42,7 +42,7 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S8_PreloadPreviewsTheFile_AndSubmitRestoresItsConnections()
+    public async Task PreloadPreviewsTheFile_AndSubmitRestoresItsConnections()
     {
         var bytes = File.ReadAllBytes(ServiceFixture.DataFile("sample-network-state.json"));
         var previews = await Adapters.ControllerAdapter.PreloadNetworkState(bytes);
@@ -60,7 +60,7 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S9_BindAndUnbind_AreObservedAsConnections_AndUnknownEntityIsNotDiscovered()
+    public async Task BindAndUnbind_AreObservedAsConnections_AndUnknownEntityIsNotDiscovered()
     {
         using var log = new LogRecorder();
         await using var sample = await LoadedSample.Load(service);
@@ -79,7 +79,7 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S10_StreamNamesFormatsPresentationTimeAndSignaling_AreObserved()
+    public async Task StreamNamesFormatsPresentationTimeAndSignaling_AreObserved()
     {
         await using var sample = await LoadedSample.Load(service);
         var talker = sample["Stage Box 1"];
@@ -105,7 +105,7 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S10_ClockSyncTalkerOutputWithoutSignalPresence_OtherOutputsAreStillObserved()
+    public async Task ClockSyncTalkerOutputWithoutSignalPresence_OtherOutputsAreStillObserved()
     {
         service.GoOnline();
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Adapters.ControllerAdapter);
@@ -121,7 +121,7 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S10_SamplingRateChangeKeepsA24ChannelOutputAt24Channels()
+    public async Task SamplingRateChangeKeepsA24ChannelOutputAt24Channels()
     {
         service.GoOnline();
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Adapters.ControllerAdapter);
@@ -143,7 +143,7 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S12_DynamicMappings_AddRemoveInput_SetOutput()
+    public async Task DynamicMappings_AddRemoveInput_SetOutput()
     {
         await using var sample = await LoadedSample.Load(service);
         ulong talker = sample["Stage Box 1"], listener = sample["Amp Rack A"];
@@ -161,7 +161,7 @@ public class StreamsTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S14_AudioClusterNames_AreSetAndObserved()
+    public async Task AudioClusterNames_AreSetAndObserved()
     {
         await using var sample = await LoadedSample.Load(service);
         var listener = sample["Amp Rack A"];

@@ -16,7 +16,7 @@ public class VirtualEntitiesTests(ServiceFixture service)
     private IControllerAdapter Controller => service.Adapters.ControllerAdapter;
 
     [Fact]
-    public async Task S4_RemoteControllerComesOnlineAndGoesOffline()
+    public async Task RemoteControllerComesOnlineAndGoesOffline()
     {
         service.GoOnline();
         using var remotes = new EventRecorder<RemoteControllerDiscoveryEventReceivedEventArgs>(service.Adapters.RemoteControllersAdapter);
@@ -30,7 +30,7 @@ public class VirtualEntitiesTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S5_LoadedEntitiesAreDiscoveredWithNamesAndStreams_AndUnloadTakesThemOffline()
+    public async Task LoadedEntitiesAreDiscoveredWithNamesAndStreams_AndUnloadTakesThemOffline()
     {
         service.GoOnline();
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Controller);
@@ -50,7 +50,7 @@ public class VirtualEntitiesTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S5_TalkerWithoutAudioUnitIsDiscovered_AndTakesASamplingRate()
+    public async Task TalkerWithoutAudioUnitIsDiscovered_AndTakesASamplingRate()
     {
         service.GoOnline();
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Controller);
@@ -70,7 +70,7 @@ public class VirtualEntitiesTests(ServiceFixture service)
     }
 
     [Fact]
-    public async Task S7_ExportedNetworkStateLoadsBack()
+    public async Task ExportedNetworkStateLoadsBack()
     {
         service.GoOnline();
         using var discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(Controller);
@@ -92,7 +92,7 @@ public class VirtualEntitiesTests(ServiceFixture service)
     /// response through the generated client).
     /// </summary>
     [Fact]
-    public async Task S5_LoadWhileOfflineAnswersControllerNotOnline_UnparsableFileParseError_AndLoadsNothing()
+    public async Task LoadWhileOfflineAnswersControllerNotOnline_UnparsableFileParseError_AndLoadsNothing()
     {
         var client = new ElleLio.GRPC.Controller.ControllerClient(GrpcChannel.ForAddress(service.Adapters.OnlineAddress));
         await service.Adapters.NetworkStateAdapter.SetNetworkInterfaces(new() { [0] = "" });

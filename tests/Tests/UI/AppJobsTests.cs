@@ -63,7 +63,7 @@ public class AppJobsTests(ServiceFixture service)
         root.GetVisualDescendants().OfType<TextBlock>().Where(t => t.Name == name).Select(t => t.Text);
 
     [AvaloniaFact]
-    public async Task U1_MainWindowOpensWithItsFourTabs_TheOverviewShownFirst()
+    public async Task MainWindowOpensWithItsFourTabs_TheOverviewShownFirst()
     {
         var services = await StartApp();
         try
@@ -87,7 +87,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U3_DevicesTab_ListsTheDevicesLoadedInOfflineMode_OnceAlsoAfterAConfigurationChange()
+    public async Task DevicesTab_ListsTheDevicesLoadedInOfflineMode_OnceAlsoAfterAConfigurationChange()
     {
         var services = await StartApp();
         try
@@ -160,7 +160,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U3_DevicesTab_DropsTheDevicesThatGoOfflineOnlineAndOfflineWithinOneBatch()
+    public async Task DevicesTab_DropsTheDevicesThatGoOfflineOnlineAndOfflineWithinOneBatch()
     {
         var services = await StartApp();
         using var discovery = new EventRecorder<Communication.Interfaces.Controller.EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
@@ -199,7 +199,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U6_OfflineModeAndBack_TheAppFollowsTheServerOfEachMode()
+    public async Task OfflineModeAndBack_TheAppFollowsTheServerOfEachMode()
     {
         var services = await StartApp();
         try
@@ -264,7 +264,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U7_Export_WritesTheNetworkStateToTheChosenFile_WhichLoadsBack()
+    public async Task Export_WritesTheNetworkStateToTheChosenFile_WhichLoadsBack()
     {
         var file = Path.Combine(Directory.CreateTempSubdirectory("ui-export").FullName, "state.json");
         var services = await StartApp();
@@ -287,7 +287,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U8_Import_OpensTheImportDialog_WithTheSavedDevicesMatchedToTheOnlineOnes()
+    public async Task Import_OpensTheImportDialog_WithTheSavedDevicesMatchedToTheOnlineOnes()
     {
         var services = await StartApp();
         PickedFile.Install(TelbeVo.App.Current.MainWindow!, Sample);
@@ -342,7 +342,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U8_Import_ApplyAfterTheFileIsGone_ShowsTheFailureDialog()
+    public async Task Import_ApplyAfterTheFileIsGone_ShowsTheFailureDialog()
     {
         var services = await StartApp();
         var file = Path.Combine(Path.GetTempPath(), $"import-{Guid.NewGuid():N}.json");
@@ -379,7 +379,7 @@ public class AppJobsTests(ServiceFixture service)
         .Count(t => t.IsEffectivelyVisible && (t.Classes.Contains("DifferentDeviceTypeLabel") || t.Classes.Contains("DifferentNetworkModelLabel")));
 
     [AvaloniaFact]
-    public void U23_ColourMode_SwitchesTheAppTheme_AndIsKeptInTheSettings()
+    public void ColourMode_SwitchesTheAppTheme_AndIsKeptInTheSettings()
     {
         using var services = HeadlessApp.Compose();
         services.GetRequiredService<IColorModeService>().Init();
@@ -396,7 +396,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U25_DebugWindow_LoadsAndUnloadsVirtualEntities()
+    public async Task DebugWindow_LoadsAndUnloadsVirtualEntities()
     {
         var services = await StartApp();
         try
@@ -434,7 +434,7 @@ public class AppJobsTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U27_Exit_SavesTheSettings_AndShutsTheAppDown()
+    public async Task Exit_SavesTheSettings_AndShutsTheAppDown()
     {
         var services = await StartApp();
         try

@@ -21,7 +21,7 @@ namespace Tests.UI;
 public class AppStartTests(ServiceFixture service)
 {
     [AvaloniaFact]
-    public async Task U2_DevicesAndInterfaceLoadedBeforeTheAppStartsShow()
+    public async Task DevicesAndInterfaceLoadedBeforeTheAppStartsShow()
     {
         var sample = await Task.Run(() => LoadedSample.Load(service));
         var services = HeadlessApp.Compose($"http://127.0.0.1:{service.Port}");

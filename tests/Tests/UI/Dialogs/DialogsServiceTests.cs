@@ -48,7 +48,7 @@ public class DialogsServiceTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U9_LoadOfflineNetworkState_ListsTheFilesDevices_AndApplyLoadsThem()
+    public async Task LoadOfflineNetworkState_ListsTheFilesDevices_AndApplyLoadsThem()
     {
         var services = await StartApp();
         try
@@ -73,7 +73,7 @@ public class DialogsServiceTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U10_RemoveAllConnections_AsksFirst_ThenUnbindsEveryAudioConnection()
+    public async Task RemoveAllConnections_AsksFirst_ThenUnbindsEveryAudioConnection()
     {
         var services = await StartApp();
         try
@@ -99,7 +99,7 @@ public class DialogsServiceTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U11_OrganiseDevices_AddsASystem_AndAssignsTheSelectedDevicesToIt()
+    public async Task OrganiseDevices_AddsASystem_AndAssignsTheSelectedDevicesToIt()
     {
         var services = await StartApp();
         try
@@ -162,7 +162,7 @@ public class DialogsServiceTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U14_FirmwareUpgrade_RunsForTheChosenDevices_AndEndsWithASummary()
+    public async Task FirmwareUpgrade_RunsForTheChosenDevices_AndEndsWithASummary()
     {
         var services = await StartApp();
         try
@@ -220,7 +220,7 @@ public class DialogsServiceTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U15_EntityModelPicker_OffersTheShippedModels_AndAddsTheChosenOne()
+    public async Task EntityModelPicker_OffersTheShippedModels_AndAddsTheChosenOne()
     {
         var services = await StartApp();
         try
@@ -255,7 +255,7 @@ public class DialogsServiceTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U6_GoingOffline_AsksWhatToDoWithTheDevices_AndKeepTakesThemOffline()
+    public async Task GoingOffline_AsksWhatToDoWithTheDevices_AndKeepTakesThemOffline()
     {
         var services = await StartApp();
         try

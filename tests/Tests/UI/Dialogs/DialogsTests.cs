@@ -30,7 +30,7 @@ namespace Tests.UI.Dialogs;
 public class DialogsTests
 {
     [AvaloniaFact]
-    public void U6_OnlineModeExitPrompt_ListsItsChoices_AndKeepReportsCopy_AndDisconnectionNoticeShows()
+    public void OnlineModeExitPrompt_ListsItsChoices_AndKeepReportsCopy_AndDisconnectionNoticeShows()
     {
         using var services = HeadlessApp.Compose();
         var prompt = services.GetRequiredService<ITorvimexDialogService>().ShowDialog<IOnlineModeExitDialogViewModel>();
@@ -55,7 +55,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U7_ExportingProgress_ShowsThePath_CancelCancelsTheExport_AndTheEndClosesIt()
+    public void ExportingProgress_ShowsThePath_CancelCancelsTheExport_AndTheEndClosesIt()
     {
         using var services = HeadlessApp.Compose();
         var progress = services.GetRequiredService<IExportingProgressDialogService>();
@@ -76,7 +76,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U17_DifferentClockDomainsWarning_ConfirmWithDontShowAgain_IsNotShownAgain()
+    public void DifferentClockDomainsWarning_ConfirmWithDontShowAgain_IsNotShownAgain()
     {
         using var services = HeadlessApp.Compose();
         var warning = services.GetRequiredService<IDifferentClockDomainsDialogService>();
@@ -95,7 +95,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U18_About_ShowsTheAppAndItsLicences_WhichShipWithTheApp()
+    public void About_ShowsTheAppAndItsLicences_WhichShipWithTheApp()
     {
         using var services = HeadlessApp.Compose();
         var shown = HeadlessApp.Menu(services).AboutCommand.ExecuteAsync(null);
@@ -118,7 +118,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public async Task U19_Feedback_TakesTheForm_AndSendingNeedsTheFeedbackEndpoint()
+    public async Task Feedback_TakesTheForm_AndSendingNeedsTheFeedbackEndpoint()
     {
         using var services = HeadlessApp.Compose();
         var shown = HeadlessApp.Menu(services).SendFeedbackCommand.ExecuteAsync(null);
@@ -138,7 +138,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U20_Survey_BadgeShowsWhenDue_AndAcceptingEndsIt()
+    public void Survey_BadgeShowsWhenDue_AndAcceptingEndsIt()
     {
         using var services = HeadlessApp.Compose();
         var survey = services.GetRequiredService<ISurveyService>();
@@ -158,7 +158,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U21_UserGuide_EverySectionOpensAPageThatShipsWithTheApp()
+    public void UserGuide_EverySectionOpensAPageThatShipsWithTheApp()
     {
         using var services = HeadlessApp.Compose();
         var guide = services.GetRequiredService<IUserGuideService>();
@@ -175,7 +175,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U22_TeachingTips_SaveLoadTipShowsOnTheMenu_AndDismissHidesItForGood()
+    public void TeachingTips_SaveLoadTipShowsOnTheMenu_AndDismissHidesItForGood()
     {
         using var services = HeadlessApp.Compose();
         var tips = services.GetRequiredService<ITeachingTipsService>();
@@ -204,7 +204,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U24_AutoUpdate_TheMenusCheckShowsThatItRuns_ThenWhatItFound()
+    public void AutoUpdate_TheMenusCheckShowsThatItRuns_ThenWhatItFound()
     {
         using var services = HeadlessApp.Compose();
         var bar = new AppMenuBar { DataContext = HeadlessApp.Menu(services) };
@@ -228,7 +228,7 @@ public class DialogsTests
     }
 
     [AvaloniaFact]
-    public void U26_MissingLibraryNotice_TheDownloadLinkOpensTheLibrarysAddress()
+    public void MissingLibraryNotice_TheDownloadLinkOpensTheLibrarysAddress()
     {
         using var services = HeadlessApp.Compose();
         var viewModel = new MissingLibDialogViewModel("https://example.org/lib", "A library is missing.", "Download it",

@@ -28,7 +28,7 @@ namespace Tests.UI.Tabs;
 public class MessageCenterTests(ServiceFixture service)
 {
     [AvaloniaFact]
-    public void U12_DockedMessageCenterListsTheDevicesAdded()
+    public void DockedMessageCenterListsTheDevicesAdded()
     {
         using var session = TabsSession.OpenWithSample(service);
         var vm = session.Get<IMessageCenterViewModel>();
@@ -68,7 +68,7 @@ public class MessageCenterTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public async Task U12_ADeviceAddedMessageStaysListed_WhenItsDeviceMovesToASystemNotSelected()
+    public async Task ADeviceAddedMessageStaysListed_WhenItsDeviceMovesToASystemNotSelected()
     {
         using var session = TabsSession.OpenWithSample(service);
         var vm = session.Get<IMessageCenterViewModel>();
@@ -91,7 +91,7 @@ public class MessageCenterTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public void U13_FloatOpensTheMessageCenterWindow_AndItsCloseClosesIt()
+    public void FloatOpensTheMessageCenterWindow_AndItsCloseClosesIt()
     {
         using var session = TabsSession.OpenWithSample(service);
         var display = session.Get<IMessageCenterDisplayService>();

@@ -21,7 +21,7 @@ namespace Tests.UI.Tabs;
 public class NetworkTabTests(ServiceFixture service)
 {
     [AvaloniaFact]
-    public void U5_DiagramShowsTheDevices_AndFindDeviceSelectsOne()
+    public void DiagramShowsTheDevices_AndFindDeviceSelectsOne()
     {
         // The table (built from ieee-data's IEEE MA-L registry) is keyed as ClockId.AsOui24 forms its clock identity's OUI.
         Assert.Contains(new Model.Controller.ClockId(0x001BC5FFFE000001).AsOui24, System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, string>>>(
@@ -56,7 +56,7 @@ public class NetworkTabTests(ServiceFixture service)
     /// the device and its line to that switch.
     /// </summary>
     [AvaloniaFact]
-    public async Task U5_DiagramShowsADeviceWhoseOnlyLinkIsItsGrandmasterSwitch()
+    public async Task DiagramShowsADeviceWhoseOnlyLinkIsItsGrandmasterSwitch()
     {
         using var session = TabsSession.Open(service);
         var diagram = (NetworkDiagramViewModel)session.Get<INetworkDiagramViewModel>();

@@ -22,7 +22,7 @@ namespace Tests.UI.Tabs;
 public class OverviewTabTests(ServiceFixture service)
 {
     [AvaloniaFact]
-    public void U2_MatrixShowsTheSampleConnections_AndAClickDisconnectsAndConnects()
+    public void MatrixShowsTheSampleConnections_AndAClickDisconnectsAndConnects()
     {
         using var session = TabsSession.OpenWithSample(service);
         var vm = (OverviewMainTabViewModel)session.Get<IOverviewMainTabViewModel>();

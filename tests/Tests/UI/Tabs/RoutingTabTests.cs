@@ -27,7 +27,7 @@ namespace Tests.UI.Tabs;
 public class RoutingTabTests(ServiceFixture service)
 {
     [AvaloniaFact]
-    public void U4_ListenerMatrixExpandsAndTogglesAMapping_AndTalkerStreamsShowAsCards()
+    public void ListenerMatrixExpandsAndTogglesAMapping_AndTalkerStreamsShowAsCards()
     {
         using var session = TabsSession.OpenWithSample(service);
         var vm = (RoutingMainTabViewModel)session.Get<IRoutingMainTabViewModel>();

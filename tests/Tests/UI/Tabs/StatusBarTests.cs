@@ -20,7 +20,7 @@ namespace Tests.UI.Tabs;
 public class StatusBarTests(ServiceFixture service)
 {
     [AvaloniaFact]
-    public void U16_OnboardingAsksForTheInterfaceOnce_AndApplySendsIt()
+    public void OnboardingAsksForTheInterfaceOnce_AndApplySendsIt()
     {
         // An interface selection dialog an earlier test's app opened is not this app's.
         foreach (var stale in ((Avalonia.Application.Current!.ApplicationLifetime as Avalonia.Controls.ApplicationLifetimes.IClassicDesktopStyleApplicationLifetime)?.Windows ?? []).OfType<InterfaceSelectionDialog>().ToList())
