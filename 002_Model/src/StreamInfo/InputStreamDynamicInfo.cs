@@ -3,4 +3,4 @@ namespace Model.StreamInfo;
 /// <summary>
 /// The over-limit flag is given separately and is not derived from the latency here.
 /// </summary>
-public record InputStreamDynamicInfo(MsrpLatency MsrpAccumulatedLatency, bool HasMrspOverLatency);
+public record InputStreamDynamicInfo(MsrpLatency MsrpAccumulatedLatency, bool HasMsrpOverLatency);

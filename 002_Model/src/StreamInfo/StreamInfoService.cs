@@ -230,7 +230,7 @@ namespace Model.StreamInfo
             // is stored and raised.
             if (!dictionary.TryGetValue(e.StreamIndex, out var dynamicInfo)
                 || !dynamicInfo.MsrpAccumulatedLatency.Equals(e.MsrpAccumulatedLatency)
-                || dynamicInfo.HasMrspOverLatency != e.HasMsrpOverLatency)
+                || dynamicInfo.HasMsrpOverLatency != e.HasMsrpOverLatency)
             {
                 // A new info object replaces the stored one, so subscribers holding an earlier
                 // instance keep the old values.

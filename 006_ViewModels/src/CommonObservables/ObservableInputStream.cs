@@ -51,6 +51,6 @@ public partial class ObservableInputStream : ObservableStream
         base.Refresh();
         var infos = new[] { InputRawStream.DynamicInfo, RedundantStream?.InputRawStream.DynamicInfo }.OfType<InputStreamDynamicInfo>().ToList();
         MaxRedundantAccumulatedLatency = infos.Count > 0 ? infos.Max(i => i.MsrpAccumulatedLatency) : default;
-        HasRedundantMsrpOverLatency = infos.Any(i => i.HasMrspOverLatency);
+        HasRedundantMsrpOverLatency = infos.Any(i => i.HasMsrpOverLatency);
     }
 }
