@@ -97,13 +97,13 @@ namespace ControllerService
         {
             if (_avbInterfaceInfoProvider != null)
             {
-                _avbInterfaceInfoProvider.AvbInterfaceGrandmasterChananged -= OnAvbInterfaceGrandmasterChananged;
-                _avbInterfaceInfoProvider.AvbInterfaceInfoChananged -= OnAvbInterfaceInfoChanged;
+                _avbInterfaceInfoProvider.AvbInterfaceGrandmasterChanged -= OnAvbInterfaceGrandmasterChanged;
+                _avbInterfaceInfoProvider.AvbInterfaceInfoChanged -= OnAvbInterfaceInfoChanged;
             }
 
             _avbInterfaceInfoProvider = avbInterfaceInfoProvider;
-            avbInterfaceInfoProvider.AvbInterfaceGrandmasterChananged += OnAvbInterfaceGrandmasterChananged;
-            _avbInterfaceInfoProvider.AvbInterfaceInfoChananged += OnAvbInterfaceInfoChanged;
+            avbInterfaceInfoProvider.AvbInterfaceGrandmasterChanged += OnAvbInterfaceGrandmasterChanged;
+            _avbInterfaceInfoProvider.AvbInterfaceInfoChanged += OnAvbInterfaceInfoChanged;
         }
 
         public ICollection<IAvdeccConnection> GetConnections()
@@ -259,7 +259,7 @@ namespace ControllerService
             }
         }
 
-        public void OnAvbInterfaceGrandmasterChananged(object sender, AvbInterfaceGrandmasterStatus status)
+        public void OnAvbInterfaceGrandmasterChanged(object sender, AvbInterfaceGrandmasterStatus status)
         {
             // GetOrAdd plus the indexer on a plain Dictionary is not atomic across threads. These
             // writes are only as consistent as the event sources serialising their callbacks.

@@ -14,11 +14,11 @@ namespace ControllerService
         /// <summary>
         /// Duplicate flags in the initial list collapse into one entry.
         /// </summary>
-        public FeatureFlagsService(bool isDebug, params FeatureFlag[] initalSupport)
+        public FeatureFlagsService(bool isDebug, params FeatureFlag[] initialSupport)
         {
             IsDebug = isDebug;
             var sf = new HashSet<FeatureFlag>();
-            foreach (var f in initalSupport)
+            foreach (var f in initialSupport)
             {
                 sf.Add(f);
             }

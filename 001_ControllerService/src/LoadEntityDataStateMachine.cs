@@ -307,8 +307,8 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
                     {
                         if (discoveredEntities.TryGetValue(entityId, out var onlineDevice))
                         {
-                            DropOrExcendRedundantConnections(entityId, entityData, discoveredEntities);
-                            DropOrExcendStreamNames(entityData, onlineDevice);
+                            DropOrExtendRedundantConnections(entityId, entityData, discoveredEntities);
+                            DropOrExtendStreamNames(entityData, onlineDevice);
                             // With a different model type the saved name is replaced by the
                             // device's own, so only the other settings are imported.
                             if (onlineDevice.ModelType != entityData.Preview.ModelType)
@@ -367,7 +367,7 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
             // One call covers all online entities. A locked or missing entity stops the whole
             // batch, and only that entity is marked to wait. The others stay in
             // ConfigurationApplied until it is freed or rediscovered.
-            _controller.SetSampligRates(_configurations.Where(kvp => _state[kvp.Key] != LoadEntityState.EntityOffline)
+            _controller.SetSamplingRates(_configurations.Where(kvp => _state[kvp.Key] != LoadEntityState.EntityOffline)
                 .ToDictionary(kvp => kvp.Key, kvp => kvp.Value.Preview.CurrentSamplingRate), false);
         }
         catch (EntityLockedException e)
@@ -534,7 +534,7 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
 
     #region Redundant
 
-    private static void DropOrExcendRedundantConnections(ulong entityId, PreloadedEntityData entityData,
+    private static void DropOrExtendRedundantConnections(ulong entityId, PreloadedEntityData entityData,
         Dictionary<ulong, IAvdeccEntity> discoveredEntities)
     {
         if (entityData.EntityConfiguration?.ListenerConfiguration != null &&
@@ -654,7 +654,7 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
         }
     }
 
-    private static void DropOrExcendStreamNames(PreloadedEntityData entityData, IAvdeccEntity onlineDevice)
+    private static void DropOrExtendStreamNames(PreloadedEntityData entityData, IAvdeccEntity onlineDevice)
     {
         if (entityData.Preview.IsRedundant && !onlineDevice.IsRedundant)
         {

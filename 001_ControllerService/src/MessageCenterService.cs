@@ -66,7 +66,7 @@ namespace ControllerService
 
         public void Register(IAvdeccStreamInfoDataStore streamInfoDatastore)
         {
-            streamInfoDatastore.InputStreamMSRPErrorChanged += OnInputStreamMSRPERrorChanged;
+            streamInfoDatastore.InputStreamMSRPErrorChanged += OnInputStreamMSRPErrorChanged;
         }
 
         public void Register(INetworkInterfacesDataStore networkInterfacesDataStore)
@@ -215,7 +215,7 @@ namespace ControllerService
 
             ProcessNotification(new EntityOfflineLog(entityId) { WasStreamingAudio = wasStreamingAudio, WasStreamingCRF = wasStreamingCrf });
         }
-        public void TriggerDummyNotificaitons(uint v)
+        public void TriggerDummyNotifications(uint v)
         {
             for (int i = 0; i < v; i++)
             {
@@ -240,7 +240,7 @@ namespace ControllerService
         /// <summary>
         /// A connection for which the latency has changed
         /// </summary>
-        private void OnInputStreamMSRPERrorChanged(object sender, StreamMsrpLatencyErrorChangedEvent e)
+        private void OnInputStreamMSRPErrorChanged(object sender, StreamMsrpLatencyErrorChangedEvent e)
         {
             if (e.HasError)
             {

@@ -404,9 +404,9 @@ namespace ControllerService
         /// </summary>
         public void SetController(Int32 index, IAvdeccEntitiesController controller)
         {            
-            var oldControler = _controllers[index];
-            oldControler.SetOffline();
-            UnsubscribeController(oldControler);
+            var oldController = _controllers[index];
+            oldController.SetOffline();
+            UnsubscribeController(oldController);
 
             var stateManager = new ControllerOnlineStateManager(controller, _networkInterfacesDataStore, _featureFlagsService);
             base.SetController(index, stateManager);
@@ -1048,7 +1048,7 @@ namespace ControllerService
         {
             // The pending operation is marked for all entities up front and cleared for all in
             // finally, even when unloading stops partway through.
-            ChangeSteteOfPendingOperation(entityIdList, _performUnloadVirtualDevicesOperationName, true);
+            ChangeStateOfPendingOperation(entityIdList, _performUnloadVirtualDevicesOperationName, true);
             try
             {
                 foreach (var entityId in entityIdList)
@@ -1063,7 +1063,7 @@ namespace ControllerService
             }
             finally
             {
-                ChangeSteteOfPendingOperation(entityIdList, _performUnloadVirtualDevicesOperationName, false);                
+                ChangeStateOfPendingOperation(entityIdList, _performUnloadVirtualDevicesOperationName, false);                
             }
         }
 
@@ -1377,7 +1377,7 @@ namespace ControllerService
         /// <summary>
         /// Requests the entities to switch to a new sampling frequency.
         /// </summary>
-        public void SetSampligRates(Dictionary<UInt64, UInt32> samplingRates, Boolean restoreConnections)
+        public void SetSamplingRates(Dictionary<UInt64, UInt32> samplingRates, Boolean restoreConnections)
         {
             var samplingRatesList = String.Join(", ", samplingRates.Select(kvp => $"{Utils.EntityIdToHex(kvp.Key)}: {kvp.Value}kHz"));
             _logger.Debug($"SetSamplingRates {samplingRatesList} restoreConnections={restoreConnections}");
@@ -1440,7 +1440,7 @@ namespace ControllerService
         public void SetSamplingRate(UInt32 samplingRate, IEnumerable<UInt64> entityIdList)
         {
             _logger.Info($"SetSamplingRate {samplingRate}");
-            SetSampligRates(entityIdList.ToDictionary(e => e, e => samplingRate), true);
+            SetSamplingRates(entityIdList.ToDictionary(e => e, e => samplingRate), true);
         }
 
         private void SetSamplingRateAndOutStreamFormat(UInt32 samplingRate, IAvdeccEntity entity, IDictionary<ushort, ulong> currentOutputStreamFormats)
@@ -1584,7 +1584,7 @@ namespace ControllerService
         /// Entries are keyed by entity and operation name, so repeated starts do not stack. One
         /// stop clears the entry, and an event fires on every call.
         /// </summary>
-        private void ChangeSteteOfPendingOperation(IEnumerable<ulong> entityIds, string name, bool isProcessing)
+        private void ChangeStateOfPendingOperation(IEnumerable<ulong> entityIds, string name, bool isProcessing)
         {
             foreach (var entityId in entityIds)
             {
@@ -1603,12 +1603,12 @@ namespace ControllerService
 
         private void StartPerformOnLockedPendingOperation(UInt64 entityId)
         {
-            ChangeSteteOfPendingOperation([entityId], _performOnLockedPendingOperationName, true);
+            ChangeStateOfPendingOperation([entityId], _performOnLockedPendingOperationName, true);
         }
 
         private void StopPerformOnLockedPendingOperation(UInt64 entityId)
         {
-            ChangeSteteOfPendingOperation([entityId], _performOnLockedPendingOperationName, false);
+            ChangeStateOfPendingOperation([entityId], _performOnLockedPendingOperationName, false);
         }
 
         public Dictionary<ulong, PendingOperationState> GetPendingOperationStates()

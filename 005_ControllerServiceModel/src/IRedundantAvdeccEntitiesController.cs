@@ -126,7 +126,7 @@ namespace ControllerServiceModel
         /// Per-entity sampling rates; restoreConnections asks for stream connections to be
         /// reestablished after the change.
         /// </summary>
-        void SetSampligRates(Dictionary<ulong, uint> samplingRates, bool restoreConnections);
+        void SetSamplingRates(Dictionary<ulong, uint> samplingRates, bool restoreConnections);
 
         /// <summary>
         /// appliedCallback defaults to null, so callers may skip notification when the

@@ -12,7 +12,7 @@ public class AvbInterface : ControllerServiceModel.Datastore.Model.IAvbInterface
         MacAddress = MacAddressUtil.ToULong(avbInterface.dynamicModel.macAddress);
         ClockIdentity = avbInterface.dynamicModel.clockIdentity.getValue();
         // With no interface info the delay defaults to 1000.
-        PropagationDeley = avbInterface.dynamicModel.avbInterfaceInfo?.propagationDelay ?? 1000u;
+        PropagationDelay = avbInterface.dynamicModel.avbInterfaceInfo?.propagationDelay ?? 1000u;
         UpdateAsPath(avbInterface.dynamicModel.asPath);
     }
 
@@ -48,6 +48,6 @@ public class AvbInterface : ControllerServiceModel.Datastore.Model.IAvbInterface
     }
 
     public ulong MacAddress { get; }
-    public uint PropagationDeley { get; internal set; }
+    public uint PropagationDelay { get; internal set; }
     public ulong ClockIdentity { get; }
 }

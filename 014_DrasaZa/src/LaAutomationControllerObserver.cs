@@ -21,7 +21,7 @@ internal class LaAutomationControllerObserver : AutomationController.Observer,
     public event EventHandler<EntityConfigurationBlockedEvent>? EntityConfigurationBlockedStateChanged;
     public event EventHandler<EntityConfigurationAppliedEvent>? EntityConfigurationApplied;
 
-    private string toUniqueIndetifierVectorToString(UniqueIdentifierVector vector)
+    private string toUniqueIdentifierVectorToString(UniqueIdentifierVector vector)
     {
         // Each ID keeps a trailing space inside the join, so two IDs A and B print as "[A ,B ]".
         return "[" + string.Join(',', vector.Select(p => Utils.EntityIdToHex(p.getValue()) + " ")) + "]";
@@ -49,10 +49,10 @@ internal class LaAutomationControllerObserver : AutomationController.Observer,
         _logger.Info(
             $"onEntityConfigurationPendingReasonChanged {Utils.EntityIdToHex(entityID.getValue())} " +
             $"{pendingReason} " +
-            $"{toUniqueIndetifierVectorToString(pendingReasonParameters)}");
+            $"{toUniqueIdentifierVectorToString(pendingReasonParameters)}");
         _debugLogger?.DebugLog(entityID.getValue(),
             $"entityConfigurationPendingReasonChanged {pendingReason} " +
-            $"{toUniqueIndetifierVectorToString(pendingReasonParameters)}");
+            $"{toUniqueIdentifierVectorToString(pendingReasonParameters)}");
 
         // Reason parameters are passed on as raw entity IDs, so handlers can tell which entities
         // block the configuration.

@@ -16,8 +16,8 @@ internal class LaAvbInterfaceInfoProvider : ControllerObserver, IAvbInterfaceInf
     private static readonly NLog.Logger _logger = LogManager.GetCurrentClassLogger();
 
     public override NLog.Logger Logger => _logger;
-    public event EventHandler<AvbInterfaceGrandmasterStatus>? AvbInterfaceGrandmasterChananged;
-    public event EventHandler<AvbInterfaceInfoStatus>? AvbInterfaceInfoChananged;
+    public event EventHandler<AvbInterfaceGrandmasterStatus>? AvbInterfaceGrandmasterChanged;
+    public event EventHandler<AvbInterfaceInfoStatus>? AvbInterfaceInfoChanged;
 
     public override void onEntityOnline(Controller controller, ControlledEntity entity)
     {
@@ -50,7 +50,7 @@ internal class LaAvbInterfaceInfoProvider : ControllerObserver, IAvbInterfaceInf
         var entityId = GetEntityId(entity);
         var gm = grandMasterID.getValue();
         _logger.Info($"GM changed {Utils.EntityIdToHex(entityId)} {avbInterfaceIndex} {Utils.EntityIdToHex(gm)}");
-        AvbInterfaceGrandmasterChananged?.Invoke(this, new AvbInterfaceGrandmasterStatus(entityId,
+        AvbInterfaceGrandmasterChanged?.Invoke(this, new AvbInterfaceGrandmasterStatus(entityId,
             avbInterfaceIndex, gm));
     }
 
@@ -73,7 +73,7 @@ internal class LaAvbInterfaceInfoProvider : ControllerObserver, IAvbInterfaceInf
             isInSync = syncSatesChanged > syncSatesLosts;
         }
 
-        AvbInterfaceInfoChananged?.Invoke(this,
+        AvbInterfaceInfoChanged?.Invoke(this,
             new AvbInterfaceInfoStatus(GetEntityId(entity), avbInterfaceIndex, isInSync));
     }
 }

@@ -251,10 +251,10 @@ public class TalvoToEntitiesDataStore(IFeatureFlagsService featureFlags) : Contr
             {
                 if (avdeccEntity.AvbInterfaces.TryGetValue(avbInterfaceIndex, out var avbInterface) && avbInterface is AvbInterface localAvbInterface)
                 {
-                    if (ShouldUpdatePropagationDelay(localAvbInterface.PropagationDeley, info.propagationDelay))
+                    if (ShouldUpdatePropagationDelay(localAvbInterface.PropagationDelay, info.propagationDelay))
                     {
                         _logger.Info($"entity {Utils.EntityIdToHex(entityId)} onAvbInterfaceInfoChanged for avbInterface {avbInterfaceIndex}");
-                        localAvbInterface.PropagationDeley = info.propagationDelay;
+                        localAvbInterface.PropagationDelay = info.propagationDelay;
                         EntityUpdated?.Invoke(this, new EntityUpdatedEventArgs(avdeccEntity, "AvbInterfaces"));
                     }
                 }

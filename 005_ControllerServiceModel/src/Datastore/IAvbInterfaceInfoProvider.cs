@@ -5,8 +5,8 @@ namespace ControllerServiceModel.Datastore
     /// </summary>
     public interface IAvbInterfaceInfoProvider
     {
-        event EventHandler<AvbInterfaceGrandmasterStatus> AvbInterfaceGrandmasterChananged;
+        event EventHandler<AvbInterfaceGrandmasterStatus> AvbInterfaceGrandmasterChanged;
 
-        event EventHandler<AvbInterfaceInfoStatus> AvbInterfaceInfoChananged;
+        event EventHandler<AvbInterfaceInfoStatus> AvbInterfaceInfoChanged;
     }
 }

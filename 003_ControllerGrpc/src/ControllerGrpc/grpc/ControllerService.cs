@@ -831,7 +831,7 @@ class ControllerService : Controller.ControllerBase, IGrpcService
         var v = new AvbInterface
         {
             MacAddress = avbInterface.MacAddress,
-            PropagationDelay = avbInterface.PropagationDeley,
+            PropagationDelay = avbInterface.PropagationDelay,
             ClockIdentity = avbInterface.ClockIdentity,
         };
         v.AsPath.AddRange(avbInterface.AsPath);

@@ -65,7 +65,7 @@ namespace ControllerGrpc.grpc
         {
             // A change whose counters are all in the ignored set publishes nothing. For example, a
             // change of only StreamStart and StreamStop sends no event.
-            if(e.ChangedCounters.Any(conterType => !_ignoredStreamInputCountersType.Contains(conterType)))
+            if(e.ChangedCounters.Any(counterType => !_ignoredStreamInputCountersType.Contains(counterType)))
             {
                 var evt = BuildInputStreamCountersEvent(e);
                 // The event is null when no counter in it could be mapped to a wire key.

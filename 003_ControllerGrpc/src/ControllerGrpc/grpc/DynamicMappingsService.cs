@@ -43,7 +43,7 @@ namespace ControllerGrpc.grpc
             // Both publishers must exist before these handlers are attached, because a change can
             // fire as soon as the handler is attached.
             ChannelMappingsDataStore.OutputMappingsChanged += OnOutputMappingsChanged;
-            ChannelMappingsDataStore.InputMappingsChanged += OnInputMappignsChanged;
+            ChannelMappingsDataStore.InputMappingsChanged += OnInputMappingsChanged;
         }
 
         public override async Task ObserveDynamicInputMappings(DynamicMappingsSubscription request, IServerStreamWriter<DynamicMappingsChangedEvent> responseStream, ServerCallContext context)
@@ -142,7 +142,7 @@ namespace ControllerGrpc.grpc
             }
         }
 
-        private void OnInputMappignsChanged(object? sender, IChannelMappingsDataStore.ChannelMappingsChangedEvent e)
+        private void OnInputMappingsChanged(object? sender, IChannelMappingsDataStore.ChannelMappingsChangedEvent e)
         {
             // Each change event carries the entity's whole mapping collection as given by the data
             // store, not a difference.
@@ -195,7 +195,7 @@ namespace ControllerGrpc.grpc
             // Handlers are removed before the publishers stop, so late changes do not reach a
             // stopped publisher.
             ChannelMappingsDataStore.OutputMappingsChanged -= OnOutputMappingsChanged;
-            ChannelMappingsDataStore.InputMappingsChanged -= OnInputMappignsChanged;
+            ChannelMappingsDataStore.InputMappingsChanged -= OnInputMappingsChanged;
             _inputPublisher.Stop();
             _outputPublisher.Stop();
         }

@@ -275,7 +275,7 @@ namespace ControllerServiceModel.Datastore.Model
         /// </summary>
         List<ulong> AsPath { get; }
 
-        uint PropagationDeley { get; }
+        uint PropagationDelay { get; }
 
         ulong ClockIdentity { get; }
     }
