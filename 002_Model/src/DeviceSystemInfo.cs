@@ -14,7 +14,7 @@ public record DeviceSystemInfo(
         var id = dto.Id.HasValue ? new DeviceSystemId(dto.Id.Value) : DeviceSystemId.DefaultId;
         return new(
             id,
-            id == DeviceSystemId.DefaultId ? DeviceSystem.DefaultSystenName : dto.Name ?? string.Empty,
+            id == DeviceSystemId.DefaultId ? DeviceSystem.DefaultSystemName : dto.Name ?? string.Empty,
             dto.IsSupported
         );
     }

@@ -593,7 +593,7 @@ public class CountlyInfoService : IAnalyticsService
         Segmentation segmentation = new();
         segmentation.Add("Devices in preset file", $"{analyticsData.SavedPresetCount.ToString(_invariantCulture)}");
         segmentation.Add("Devices missing in the network",
-            $"{analyticsData.MissingPhisicalDevicesCount.ToString(_invariantCulture)}");
+            $"{analyticsData.MissingPhysicalDevicesCount.ToString(_invariantCulture)}");
         segmentation.Add("Devices missing in preset file",
             $"{analyticsData.NotSavedOnlineDevicesCount.ToString(_invariantCulture)}");
         segmentation.Add("Devices matched by EntityId",
@@ -710,9 +710,9 @@ public class CountlyInfoService : IAnalyticsService
     public void ReportOverviewSortingChange(string sortingName, bool isAscending)
     {
         // For example, "Name" ascending becomes "Name ASC".
-        string sortyBy = sortingName + (isAscending ? " ASC" : " DESC");
+        string sortBy = sortingName + (isAscending ? " ASC" : " DESC");
         Segmentation segmentation = new();
-        segmentation.Add("Sort by", sortyBy);
+        segmentation.Add("Sort by", sortBy);
         SafeReport("Overview sorting", segmentation);
     }
 
@@ -1059,7 +1059,7 @@ public class CountlyInfoService : IAnalyticsService
         /// taken only at a device's first sighting, so later stream changes in the same session are
         /// not recorded.
         /// </summary>
-        public void CollectDevices(ImmutableList<Device> devices, out ImmutableList<Device> collectedDevces)
+        public void CollectDevices(ImmutableList<Device> devices, out ImmutableList<Device> collectedDevices)
         {
             var collected = new List<Device>();
             foreach (Device device in IsOnlineMode
@@ -1114,7 +1114,7 @@ public class CountlyInfoService : IAnalyticsService
                 }
             }
 
-            collectedDevces = collected.ToImmutableList();
+            collectedDevices = collected.ToImmutableList();
         }
 
         public void CollectPrimaryNetworkDiameter(int primaryNetworkDiameter)
@@ -1144,20 +1144,20 @@ public class CountlyInfoService : IAnalyticsService
         /// </summary>
         public void CollectDeviceNameCharactersDetails(string deviceName)
         {
-            var category = StringUtils.CheckTextCatagory(deviceName);
+            var category = StringUtils.CheckTextCategory(deviceName);
             DeviceNameCharacterDetailsDictionary.AddOrUpdate(category, 1, (c, v) => v + 1);
         }
 
         public void CollectStreamNameCharactersDetails(string streamName)
         {
-            var category = StringUtils.CheckTextCatagory(streamName);
+            var category = StringUtils.CheckTextCategory(streamName);
 
             StreamNameCharacterDetailsDictionary.AddOrUpdate(category, 1, (c, v) => v + 1);
         }
 
         public void CollectClusterNameCharactersDetails(string clusterName)
         {
-            var category = StringUtils.CheckTextCatagory(clusterName);
+            var category = StringUtils.CheckTextCategory(clusterName);
             ClusterNameCharacterDetailsDictionary.AddOrUpdate(category, 1, (c, v) => v + 1);
         }
 

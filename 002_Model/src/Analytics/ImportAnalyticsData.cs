@@ -5,7 +5,7 @@ namespace Model.Analytics
     /// </summary>
     public record ImportAnalyticsData(
         int SavedPresetCount,
-        int MissingPhisicalDevicesCount,
+        int MissingPhysicalDevicesCount,
         int NotSavedOnlineDevicesCount,
         int MatchesByEntityId,
 

@@ -18,21 +18,21 @@ namespace Model.Controller
 
         public List<Freq> SupportedSamplingRates { get; }
 
-        public bool SupportsSamplingRateConvertionForInput { get; }
+        public bool SupportsSamplingRateConversionForInput { get; }
 
-        public bool SupportsSamplingRateConvertionForOutput { get; }
+        public bool SupportsSamplingRateConversionForOutput { get; }
 
         public AudioUnit(Freq currentSamplingRate, List<Freq> supportedSamplingRates, bool supportsSRCForInput, bool supportsSRCForOutput)
         {
             _currentSamplingRate = currentSamplingRate;
             SupportedSamplingRates = supportedSamplingRates;
-            SupportsSamplingRateConvertionForInput = supportsSRCForInput;
-            SupportsSamplingRateConvertionForOutput = supportsSRCForOutput;
+            SupportsSamplingRateConversionForInput = supportsSRCForInput;
+            SupportsSamplingRateConversionForOutput = supportsSRCForOutput;
         }
 
         public override string ToString()
         {
-            return $"AudioUnit {{Current:{_currentSamplingRate.AsKHzString}kHz, Supported:{string.Join(", ", SupportedSamplingRates.Select(sr => sr.AsKHzString))}, SRC_IN:{SupportsSamplingRateConvertionForInput}, SRC_OUT:{SupportsSamplingRateConvertionForOutput}}}";
+            return $"AudioUnit {{Current:{_currentSamplingRate.AsKHzString}kHz, Supported:{string.Join(", ", SupportedSamplingRates.Select(sr => sr.AsKHzString))}, SRC_IN:{SupportsSamplingRateConversionForInput}, SRC_OUT:{SupportsSamplingRateConversionForOutput}}}";
         }
 
         /// <summary>

@@ -9,6 +9,6 @@ public interface IAudioUnit
 {
     Freq CurrentSamplingRate { get; }
     List<Freq> SupportedSamplingRates { get; }
-    bool SupportsSamplingRateConvertionForInput { get; }
-    bool SupportsSamplingRateConvertionForOutput { get; }
+    bool SupportsSamplingRateConversionForInput { get; }
+    bool SupportsSamplingRateConversionForOutput { get; }
 }

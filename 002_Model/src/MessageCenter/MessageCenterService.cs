@@ -27,7 +27,7 @@ public class MessageCenterService : IMessageCenterService, IStartableService
     /// Maps a listener_interface_talker key to the listener stream indexes still reported lost, so
     /// one lost notice and one clear notice cover many streams.
     /// </summary>
-    private readonly Dictionary<string, List<uint>> _listenerConnectionsLostTalkerAgregated = new();
+    private readonly Dictionary<string, List<uint>> _listenerConnectionsLostTalkerAggregated = new();
 
     public MessageCenterService(IAdaptersManager adaptersManager, IAnalyticsService countlyInfoService)
     {
@@ -77,7 +77,7 @@ public class MessageCenterService : IMessageCenterService, IStartableService
         return _messageCenterAdapter.SetupDebugLogs(enabled);
     }
 
-    private string GetListenerConnectionsLostTalkerAgregatedKey(NotificationReceivedEventArgs e)
+    private string GetListenerConnectionsLostTalkerAggregatedKey(NotificationReceivedEventArgs e)
     {
         // Callers pass only lost/clear notifications, whose Connection is expected to be non-null;
         // otherwise this throws.
@@ -138,8 +138,8 @@ public class MessageCenterService : IMessageCenterService, IStartableService
     /// </summary>
     private void ProcessListenerConnectionLostTalkerClear(NotificationReceivedEventArgs e, LogMessage logMessage)
     {
-        string key = GetListenerConnectionsLostTalkerAgregatedKey(e);
-        if (_listenerConnectionsLostTalkerAgregated.TryGetValue(key, out List<uint>? listenerUniqueIds))
+        string key = GetListenerConnectionsLostTalkerAggregatedKey(e);
+        if (_listenerConnectionsLostTalkerAggregated.TryGetValue(key, out List<uint>? listenerUniqueIds))
         {
             listenerUniqueIds.Remove((uint)e.Connection!.listenerStreamIndex);
 
@@ -147,7 +147,7 @@ public class MessageCenterService : IMessageCenterService, IStartableService
             {
                 AddMessage(logMessage);
 
-                _listenerConnectionsLostTalkerAgregated.Remove(key);
+                _listenerConnectionsLostTalkerAggregated.Remove(key);
             }
         }
     }
@@ -158,16 +158,16 @@ public class MessageCenterService : IMessageCenterService, IStartableService
     /// </summary>
     private void ProcessListenerConnectionLostTalkerSet(NotificationReceivedEventArgs e, LogMessage logMessage)
     {
-        string key = GetListenerConnectionsLostTalkerAgregatedKey(e);
+        string key = GetListenerConnectionsLostTalkerAggregatedKey(e);
         uint streamIndex = (uint)e.Connection!.listenerStreamIndex;
-        if (_listenerConnectionsLostTalkerAgregated.TryGetValue(key, out List<uint>? listenerUniqueIds))
+        if (_listenerConnectionsLostTalkerAggregated.TryGetValue(key, out List<uint>? listenerUniqueIds))
         {
             if (!listenerUniqueIds.Contains(streamIndex))
             {
                 listenerUniqueIds.Add(streamIndex);
             }
         }
-        else if (_listenerConnectionsLostTalkerAgregated.TryAdd(key, new List<uint>() { streamIndex }))
+        else if (_listenerConnectionsLostTalkerAggregated.TryAdd(key, new List<uint>() { streamIndex }))
         {
             AddMessage(logMessage);
         }

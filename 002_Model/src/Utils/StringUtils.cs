@@ -13,7 +13,7 @@ public static class StringUtils
         return string.Join(':', hostAndPort);
     }
 
-    public static TextCharactersCategory CheckTextCatagory(string text)
+    public static TextCharactersCategory CheckTextCategory(string text)
     {
         HasEmojiOrSpecialCharacters(text, out var foundSpecialCharacters, out var foundEmojis);
         

@@ -26,7 +26,7 @@ namespace GrpcAdapters
         /// The channel made here from the address belongs to this adapter alone; nothing shown
         /// disposes it.
         /// </summary>
-        public GrpcStreamConnectionsAdapter(string addres) : this(GrpcChannel.ForAddress(addres))
+        public GrpcStreamConnectionsAdapter(string address) : this(GrpcChannel.ForAddress(address))
         {}
 
         public GrpcStreamConnectionsAdapter(GrpcChannel channel)

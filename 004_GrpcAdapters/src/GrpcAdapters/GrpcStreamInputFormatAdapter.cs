@@ -23,7 +23,7 @@ namespace GrpcAdapters
         /// The channel created from the address is owned by this adapter; nothing shown disposes
         /// it.
         /// </summary>
-        public GrpcStreamInputFormatAdapter(String addres) : this(GrpcChannel.ForAddress(addres)) 
+        public GrpcStreamInputFormatAdapter(String address) : this(GrpcChannel.ForAddress(address)) 
         {}
 
         public GrpcStreamInputFormatAdapter(GrpcChannel channel)

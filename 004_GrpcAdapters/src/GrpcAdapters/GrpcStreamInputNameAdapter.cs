@@ -19,7 +19,7 @@ namespace GrpcAdapters
         /// </summary>
         private StreamsInfoClient _client;
 
-        public GrpcStreamInputNameAdapter(String addres) : this(GrpcChannel.ForAddress(addres)) { }
+        public GrpcStreamInputNameAdapter(String address) : this(GrpcChannel.ForAddress(address)) { }
 
         public GrpcStreamInputNameAdapter(GrpcChannel channel)
         {

@@ -23,7 +23,7 @@ namespace GrpcAdapters
         /// The channel created from the address is owned by this adapter; nothing shown disposes
         /// it.
         /// </summary>
-        public GrpcStreamOutputFormatAdapter(String addres) : this(GrpcChannel.ForAddress(addres))
+        public GrpcStreamOutputFormatAdapter(String address) : this(GrpcChannel.ForAddress(address))
         {}
 
         public GrpcStreamOutputFormatAdapter(GrpcChannel channel)

@@ -19,7 +19,7 @@ namespace GrpcAdapters
         /// </summary>
         private StreamsInfoClient _client;
 
-        public GrpcStreamOutputNameAdapter(String addres) : this(GrpcChannel.ForAddress(addres)) { }
+        public GrpcStreamOutputNameAdapter(String address) : this(GrpcChannel.ForAddress(address)) { }
 
         public GrpcStreamOutputNameAdapter(GrpcChannel channel)
         {

@@ -45,8 +45,8 @@ public partial class ObservableDevice : ObservableObject
         ((List<ObservableConfiguration>)_configurations).AddRange(device.Configurations.Values.Select(c => new ObservableConfiguration(c)));
 
         // Only the first audio unit is consulted; with no units both flags are false.
-        HasInputSRC = device.AudioUnits.Count > 0 && device.AudioUnits[0].SupportsSamplingRateConvertionForInput;
-        HasOutputSRC = device.AudioUnits.Count > 0 && device.AudioUnits[0].SupportsSamplingRateConvertionForOutput;
+        HasInputSRC = device.AudioUnits.Count > 0 && device.AudioUnits[0].SupportsSamplingRateConversionForInput;
+        HasOutputSRC = device.AudioUnits.Count > 0 && device.AudioUnits[0].SupportsSamplingRateConversionForOutput;
 
         // Null when no configuration is marked selected.
         _selectedConfiguration = _configurations.FirstOrDefault(c => c.IsSelected);
