@@ -525,7 +525,7 @@ namespace ViewModels.Devices
         {
             var result = Devices
                 .Where(d => d.CalvetroCompliance != CalvetroCompliance.InOperable)
-                .Where(d => d.CheckSamplingRateStateForTargetFreqency(value).IsError);
+                .Where(d => d.CheckSamplingRateStateForTargetFrequency(value).IsError);
 
             return result.ToList();
         }

@@ -24,7 +24,7 @@ public partial class DevicesTabObservableDevice : ObservableDevice, IDisposable
 		: base(device)
 	{
 		_samplingRateService = samplingRateService;
-		_samplingRateStatus = CheckSamplingRateStateForTargetFreqency(samplingRateService.GeneralSamplingRate);
+		_samplingRateStatus = CheckSamplingRateStateForTargetFrequency(samplingRateService.GeneralSamplingRate);
 		samplingRateService.WeakGeneralSamplingRateChanged += SamplingRateService_GeneralSamplingRateChanged;
 	}
 
@@ -32,7 +32,7 @@ public partial class DevicesTabObservableDevice : ObservableDevice, IDisposable
 	/// Complying when every audio stream runs at the rate; otherwise whether all, some or none of
 	/// them support it. An empty rate or a device without audio streams always complies.
 	/// </summary>
-	public DeviceSamplingRateStatus CheckSamplingRateStateForTargetFreqency(Freq targetRate)
+	public DeviceSamplingRateStatus CheckSamplingRateStateForTargetFrequency(Freq targetRate)
 	{
 		var streams = CoreDevice.InputAudioStreams.Cast<IAvbStream>().Concat(CoreDevice.OutputAudioStreams).ToList();
 		if (targetRate == Freq.Empty || streams.Count == 0 || streams.All(s => s.CurrentFormat.Rate == targetRate))
@@ -53,7 +53,7 @@ public partial class DevicesTabObservableDevice : ObservableDevice, IDisposable
 
 	protected override void OnUpdate()
 	{
-		SamplingRateStatus = CheckSamplingRateStateForTargetFreqency(_samplingRateService.GeneralSamplingRate);
+		SamplingRateStatus = CheckSamplingRateStateForTargetFrequency(_samplingRateService.GeneralSamplingRate);
 		OnPropertyChanged(nameof(CanBeALeaderForSelectedFrequency));
 	}
 

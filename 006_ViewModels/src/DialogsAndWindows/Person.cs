@@ -37,7 +37,7 @@ public partial class Person
         "Brussels", "Athens", "Prague", "Bratislava", "Lisbon", "Mantua", "Eylau"
         ];
 
-    private static readonly string[] _ocupations = [
+    private static readonly string[] _occupations = [
         "Baker", "Salesman", "Software developer", "Mechanic", "Cleaner", "Broker", "CEO", "Pilot", "Teacher",
         "Firefighter", "Senior coffe maker", "Influencer", "Jedi Knight", "Actor/Actress", "Politician"
         ];
@@ -54,7 +54,7 @@ public partial class Person
             LastName = _lastNames[Random.Shared.Next(_lastNames.Length)],
             Age = Random.Shared.Next(66),
             City = _cities[Random.Shared.Next(_cities.Length)],
-            Occupation = _ocupations[Random.Shared.Next(_ocupations.Length)]
+            Occupation = _occupations[Random.Shared.Next(_occupations.Length)]
         }; 
     }
 

@@ -171,9 +171,9 @@ public class ConnectionsMap
         return TalkerIsConnected(talker.EntityId);
     }
 
-    public bool TalkerIsConnected(EntityId talkerEnitytId)
+    public bool TalkerIsConnected(EntityId talkerEntityId)
     {
-        return _dictionary.Keys.Any(id => id.Talker.EntityId == talkerEnitytId);
+        return _dictionary.Keys.Any(id => id.Talker.EntityId == talkerEntityId);
     }
 
     public bool HasAnyConnection(EntityId entityId)

@@ -62,7 +62,7 @@ namespace ViewModels.Overview
 
         #region Public methods
 
-        public Comparison<ViewDevice> GetComparation(bool ascending)
+        public Comparison<ViewDevice> GetComparison(bool ascending)
             => (x, y) => Compare(x, y, ascending);
 
         /// <summary>

@@ -294,7 +294,7 @@ public partial class OverviewMainTabViewModel : ObservableObject, IOverviewMainT
 
         // List.Sort is not stable, so devices the comparer treats as equal may swap places between
         // rebuilds, and SequenceEqual then reports a change.
-        filteredCollection.Sort(SelectedSorting.GetComparation(SortingAscending));
+        filteredCollection.Sort(SelectedSorting.GetComparison(SortingAscending));
         
         var result = new ObservableCollection<T>();
         

@@ -9,7 +9,7 @@ public partial class LogicalChannelGroup : ObservableObject
     private readonly List<ChannelItem> _channelItems = [];
 
     public LogicalChannelGroup(IAudioClustersService audioClustersService, IList<ObservableDevice> sharedDevices,
-                               int startIndex, int itemsNumber, int gruppingValue, bool isOutput = false)
+                               int startIndex, int itemsNumber, int groupingValue, bool isOutput = false)
     {
         IsOutput = isOutput;
 
@@ -18,7 +18,7 @@ public partial class LogicalChannelGroup : ObservableObject
         // With zero items EndIndex falls below StartIndex, so HasIndex never matches.
         EndIndex = startIndex + itemsNumber - 1;
 
-        GruppingValue = gruppingValue;
+        GroupingValue = groupingValue;
         HasSingleItem = itemsNumber == 1;
 
         for (int i = 0; i < itemsNumber; ++i)
@@ -34,7 +34,7 @@ public partial class LogicalChannelGroup : ObservableObject
 
     public int EndIndex { get; }
 
-    public int GruppingValue { get; }
+    public int GroupingValue { get; }
 
     public bool HasSingleItem { get; }
 

@@ -347,18 +347,18 @@ namespace ViewModels.Services
         /// </summary>
         private bool CopyDiagramErrors(Dictionary<Model.Controller.ClockId, DiagramDevice> from, Dictionary<Model.Controller.ClockId, DiagramDevice> to)
         {
-            var foundInterconnetion = false;
+            var foundInterconnection = false;
             foreach (var (id, sourceDevice) in from.Where(d => d.Value.Interconnected))
             {
                 if (to.TryGetValue(id, out var destDevice))
                 {
                     destDevice.Interconnected = true;
                     destDevice.ErrorMessage = sourceDevice.ErrorMessage;
-                    foundInterconnetion = true;
+                    foundInterconnection = true;
                 }
             }
 
-            return foundInterconnetion;
+            return foundInterconnection;
         }
 
         /// <summary>

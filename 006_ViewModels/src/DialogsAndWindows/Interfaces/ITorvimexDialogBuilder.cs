@@ -61,7 +61,7 @@ public interface ITorvimexDialogBuilder
 
     ITorvimexDialogBuilder SetPrimaryButtonResourceKey(string primaryButtonResourceKey);
 
-    ITorvimexDialogBuilder SetPrimaryButtonHotKeyDisbaled();
+    ITorvimexDialogBuilder SetPrimaryButtonHotKeyDisabled();
 
     ITorvimexDialogBuilder SetPrimaryButtonDisabled();
 
@@ -95,7 +95,7 @@ public interface ITorvimexDialogBuilder
 
     ITorvimexDialogBuilder SetCancelButtonResourceKey(string cancelButtonResourceKey);
 
-    ITorvimexDialogBuilder SetCancelButtonHotKeyDisbaled();
+    ITorvimexDialogBuilder SetCancelButtonHotKeyDisabled();
 
     ITorvimexDialogBuilder SetCancelButtonDisabled();
 

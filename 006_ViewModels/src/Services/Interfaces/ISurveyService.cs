@@ -7,9 +7,9 @@ public interface ISurveyService
 {
 	public event EventHandler<bool>? ShouldShowSurveyChanged;
 
-	public const string AcceptActionIdentifer = "Accept";
-	public const string RemindLaterActionIdentifer = "Remind later";
-	public const string DoNotShowAgainActionIdentifer = "Do not show again";
+	public const string AcceptActionIdentifier = "Accept";
+	public const string RemindLaterActionIdentifier = "Remind later";
+	public const string DoNotShowAgainActionIdentifier = "Do not show again";
 
 	/// <summary>
 	/// Key used for this survey. Changing it makes the survey count as new.

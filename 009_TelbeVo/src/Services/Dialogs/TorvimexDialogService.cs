@@ -136,9 +136,9 @@ namespace TelbeVo.Services.Dialogs
             private double _minHeight = ITorvimexDialogViewModel.DefaultMinHeight;
             private double _maxHeight = ITorvimexDialogViewModel.DefaultMaxHeight;
             private string? _titleText;
-            private string? _titleRresourceKey;
+            private string? _titleResourceKey;
             private object? _content;
-            private string? _contentRresourceKey;
+            private string? _contentResourceKey;
             private string? _primaryButtonText;
             private string? _primaryButtonResourceKey;
             private string? _secondaryButtonText;
@@ -239,7 +239,7 @@ namespace TelbeVo.Services.Dialogs
                 return this;
             }
 
-            public ITorvimexDialogBuilder SetCancelButtonHotKeyDisbaled()
+            public ITorvimexDialogBuilder SetCancelButtonHotKeyDisabled()
             {
                 _isCancelButtonHotKeyDisabled = true;
                 return this;
@@ -280,7 +280,7 @@ namespace TelbeVo.Services.Dialogs
             {
                 _content = content;
                 _contentFactoryDelegate = null;
-                _contentRresourceKey = null;
+                _contentResourceKey = null;
                 return this;
             }
 
@@ -288,13 +288,13 @@ namespace TelbeVo.Services.Dialogs
             {
                 _contentFactoryDelegate = contentFactoryDelegate;
                 _content = null;
-                _contentRresourceKey = null;
+                _contentResourceKey = null;
                 return this;
             }
 
             public ITorvimexDialogBuilder SetContentResourceKey(string contentResourceKey)
             {
-                _contentRresourceKey = contentResourceKey;
+                _contentResourceKey = contentResourceKey;
                 _content = null;
                 _contentFactoryDelegate = null;
                 return this;
@@ -314,7 +314,7 @@ namespace TelbeVo.Services.Dialogs
                 return this;
             }
 
-            public ITorvimexDialogBuilder SetPrimaryButtonHotKeyDisbaled()
+            public ITorvimexDialogBuilder SetPrimaryButtonHotKeyDisabled()
             {
                 _isPrimaryButtonHotKeyDisabled = true;
                 return this;
@@ -397,13 +397,13 @@ namespace TelbeVo.Services.Dialogs
             public ITorvimexDialogBuilder SetTitle(string title)
             {
                 _titleText = title;
-                _titleRresourceKey = null;
+                _titleResourceKey = null;
                 return this;
             }
 
             public ITorvimexDialogBuilder SetTitleResourceKey(string titleResourceKey)
             {
-                _titleRresourceKey = titleResourceKey;
+                _titleResourceKey = titleResourceKey;
                 _titleText = null;
                 return this;
             }
@@ -477,8 +477,8 @@ namespace TelbeVo.Services.Dialogs
                 if (_titleText != null)
                     return _titleText;
 
-                if (_titleRresourceKey != null)
-                    return _localizationService.RetrieveLocalizedRawString(_titleRresourceKey);
+                if (_titleResourceKey != null)
+                    return _localizationService.RetrieveLocalizedRawString(_titleResourceKey);
 
                 return null;
             }
@@ -492,8 +492,8 @@ namespace TelbeVo.Services.Dialogs
                 if (_content != null)
                     return _content;
 
-                if (_contentRresourceKey != null)
-                    return _localizationService.RetrieveLocalizedRawString(_contentRresourceKey);
+                if (_contentResourceKey != null)
+                    return _localizationService.RetrieveLocalizedRawString(_contentResourceKey);
 
                 if (_contentFactoryDelegate != null)
                     return _contentFactoryDelegate(buildingInstance, _localizationService);

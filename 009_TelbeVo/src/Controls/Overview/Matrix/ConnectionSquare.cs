@@ -155,7 +155,7 @@ public sealed class ConnectionSquare
                     ? _styleData.PointerOverSelectionSquarePen
                     : _styleData.PointerOverEmptySelectionSquarePen;
 
-                context.DrawRectangle(brush, pen, Bounds.Deflate(OverviewMatrixDimensions.CrosspointHoverDefalteThickness));
+                context.DrawRectangle(brush, pen, Bounds.Deflate(OverviewMatrixDimensions.CrosspointHoverDeflateThickness));
             }
         }
     }

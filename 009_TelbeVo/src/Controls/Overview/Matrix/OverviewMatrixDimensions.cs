@@ -17,6 +17,6 @@ public static class OverviewMatrixDimensions
     public const double LocalCrosspointHorizontalOffset = (ListenerStreamItemWidth - CrosspointSize) / 2;
     public const double LocalCrosspointVerticalOffset = (TalkerStreamItemHeight - CrosspointSize) / 2;
     public const double CrosspointMargin = 2;
-    public const double CrosspointHoverDefalteThickness = 3;
+    public const double CrosspointHoverDeflateThickness = 3;
     public const double ConnectionLineOriginMargin = 0;
 }

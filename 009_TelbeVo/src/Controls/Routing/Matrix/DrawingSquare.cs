@@ -59,7 +59,7 @@ public sealed class DrawingSquare
         // Indices are inclusive at both ends, so a group from 4 to 7 gives a count of 4.
         ClusterCount = ClusterEndIndex - ClusterStartIndex + 1;
         ClusterIndex = ClusterStartIndex + LocalHorizontalIndex;
-        GruppingValue = parent.DrawingGroup.CoreGroup.GruppingValue;
+        GroupingValue = parent.DrawingGroup.CoreGroup.GroupingValue;
     }
 
     public DrawingPair Parent { get; }
@@ -70,7 +70,7 @@ public sealed class DrawingSquare
     public int LocalVerticalIndex { get; }
     public bool IsExpandedHorizontally { get; }
     public bool IsExpandedVertically { get; }
-    public int GruppingValue { get; }
+    public int GroupingValue { get; }
     public int ClusterStartIndex { get; }
     public int ClusterEndIndex { get; }
     public int ClusterCount { get; }
@@ -281,7 +281,7 @@ public sealed class DrawingSquare
         {
             // Only this square's column is filled, at its position within the group taken modulo
             // the grouping value.
-            var localX = ClusterIndex % GruppingValue;
+            var localX = ClusterIndex % GroupingValue;
             
             for (var localY = 0; localY < StreamChannelsCount; localY++)
             {
