@@ -361,10 +361,10 @@ namespace ViewModels.DialogsAndWindows
             // The current system is saved first so it can be selected again after the loop. Each
             // pass takes about 100 ms per available system, and this repeats 50 times.
             var current = _deviceSystemService.SelectedSystem;
-            var syss = _deviceSystemService.AvailableSystems;
+            var systems = _deviceSystemService.AvailableSystems;
             for (int i = 0; i < 50; i++)
             {
-                foreach (var sys in syss)
+                foreach (var sys in systems)
                 {
                     _deviceSystemService.SelectSystem(sys);
                     // With i running from 0 to 49, the label goes from "0%" to "98%". It never

@@ -107,11 +107,11 @@ namespace ViewModels.MessageCenter
 
                     // The redundant stream is looked up again at this point, so it is detached
                     // only if GetRedundantStream still returns it.
-                    var inputter = InputAudioStream.GetRedundantStream();
+                    var redundantStream = InputAudioStream.GetRedundantStream();
 
-                    if ( inputter != null )
+                    if ( redundantStream != null )
                     {
-                        inputter.PropertyChanged -= StreamPropertyUpdated;
+                        redundantStream.PropertyChanged -= StreamPropertyUpdated;
                     }
                 }
 
@@ -126,11 +126,11 @@ namespace ViewModels.MessageCenter
                     InputAudioStream.PropertyChanged += StreamPropertyUpdated;
 
                     // Renames of the redundant stream also refresh the message.
-                    var inputter = InputAudioStream.GetRedundantStream();
+                    var redundantStream = InputAudioStream.GetRedundantStream();
 
-                    if ( inputter != null )
+                    if ( redundantStream != null )
                     {
-                        inputter.PropertyChanged += StreamPropertyUpdated;
+                        redundantStream.PropertyChanged += StreamPropertyUpdated;
                     }
                 }
             }

@@ -15,11 +15,11 @@ public partial class DebugWindow : Window
         TransparencyLevelHint = new[] { WindowTransparencyLevel.AcrylicBlur, WindowTransparencyLevel.None };
         // The brush shown behind the content when the requested transparency is unavailable.
         TransparencyBackgroundFallback = Avalonia.Media.Brush.Parse("#FF0000FF");
-        AddHandler(DragDrop.DropEvent, Droped);
+        AddHandler(DragDrop.DropEvent, Dropped);
         AddHandler(DragDrop.DragOverEvent, DraggedOver);
     }
 
-    private void Droped(object? sender, DragEventArgs e)
+    private void Dropped(object? sender, DragEventArgs e)
     {
         var files = e.DataTransfer.TryGetFiles()!;
         // Only a single dropped file is loaded. Its URI path is percent-encoded (a space arrives
