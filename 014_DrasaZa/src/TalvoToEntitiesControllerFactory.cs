@@ -23,15 +23,13 @@ namespace DrasaZa
         #region IAvdeccEntitiesControllerFactory
         public ControllerService.IAvdeccEntitiesController CreateAvdeccEntitiesController(ushort progId)
         {
-            var result = new TalvoToEntitiesController(new LaEthController(progId, new VirtualControllerInterfaceDelegate(), _featureFlagsService), _featureFlagsService);
-            return result;
+            return new TalvoToEntitiesController(new LaEthController(progId, new VirtualControllerInterfaceDelegate(), _featureFlagsService), _featureFlagsService);
 
         }
 
         public ControllerService.IAvdeccEntitiesController CreateOfflineAvdeccEntitiesController(ushort progId)
         {
-            var result = new TalvoToEntitiesController(new LaOfflineController(progId, new VirtualControllerInterfaceDelegate(),_featureFlagsService),_featureFlagsService);
-            return result;
+            return new TalvoToEntitiesController(new LaOfflineController(progId, new VirtualControllerInterfaceDelegate(),_featureFlagsService),_featureFlagsService);
         }
         #endregion
     }

@@ -49,8 +49,7 @@ internal class RoutingMatrixStateContainer
     {
         // ToList fixes the set of devices now, and GetOrCreate adds an empty entry for any id not
         // seen before.
-        var aggState = new AggregateExpandStates(ids.Select(GetExpandStatesFor).ToList());
-        return aggState;
+        return new AggregateExpandStates(ids.Select(GetExpandStatesFor).ToList());
     }
 
     public IRoutingMatrixExpandedStates GetExpandStatesFor(ObservableDevice device)
