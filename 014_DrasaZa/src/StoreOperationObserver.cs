@@ -33,10 +33,10 @@ public class StoreOperationObserver : ControllerObserver
         la.avdecc.controller.ControlledEntity entity, la.avdecc.entity.model.DescriptorType descriptorType,
         ushort descriptorIndex, ushort operationID, float percentComplete)
     {
-        Logger.Debug($"onOperationProgress {Utils.EntityIdToHex((UInt64)GetEntityId(entity))} {percentComplete}%");
+        Logger.Debug($"onOperationProgress {Utils.EntityIdToHex(GetEntityId(entity))} {percentComplete}%");
         // Callbacks arrive for every entity and operation, so both the operation id and the entity
         // id must match before progress is forwarded.
-        if (operationID == OperationId && _entityId == (UInt64)GetEntityId(entity))
+        if (operationID == OperationId && _entityId == GetEntityId(entity))
         {
             ProgressUpdated?.Invoke(this, percentComplete);
         }
@@ -46,9 +46,9 @@ public class StoreOperationObserver : ControllerObserver
         la.avdecc.controller.ControlledEntity entity, la.avdecc.entity.model.DescriptorType descriptorType,
         ushort descriptorIndex, ushort operationID, bool failed)
     {
-        Logger.Debug("onOperationCompleted " + Utils.EntityIdToHex((UInt64)GetEntityId(entity)) + " " +
+        Logger.Debug("onOperationCompleted " + Utils.EntityIdToHex(GetEntityId(entity)) + " " +
                      (failed ? "failed" : "success"));
-        if (operationID == OperationId && _entityId == (UInt64)GetEntityId(entity))
+        if (operationID == OperationId && _entityId == GetEntityId(entity))
         {
             // Marked before raising Finished so that a later offline callback for this entity does
             // not report a second, failed result.
@@ -61,8 +61,8 @@ public class StoreOperationObserver : ControllerObserver
     public override void onEntityOffline(la.avdecc.controller.Controller controller,
         la.avdecc.controller.ControlledEntity entity)
     {
-        Logger.Debug("onEntityOffline " + Utils.EntityIdToHex((UInt64)GetEntityId(entity)));
-        if (_entityId == (UInt64)GetEntityId(entity))
+        Logger.Debug("onEntityOffline " + Utils.EntityIdToHex(GetEntityId(entity)));
+        if (_entityId == GetEntityId(entity))
         {
             // If the device goes offline before completion, the operation is reported as failed;
             // after completion, going offline is ignored.

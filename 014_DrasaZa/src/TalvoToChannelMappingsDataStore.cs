@@ -240,7 +240,7 @@ namespace DrasaZa
             return vector.ToList().ConvertAll(m =>
             {
                 var streamGlobalIndex = globalIndexOffset + m.clusterOffset;
-                return new ChannelMapping((ushort)m.streamIndex, (ushort)m.streamChannel, (ushort)streamGlobalIndex, (ushort)(m.clusterOffset + baseCluster));
+                return new ChannelMapping(m.streamIndex, m.streamChannel, (ushort)streamGlobalIndex, (ushort)(m.clusterOffset + baseCluster));
             });
         }
     }

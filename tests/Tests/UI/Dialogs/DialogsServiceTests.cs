@@ -195,7 +195,7 @@ public class DialogsServiceTests(ServiceFixture service)
             Press(rows[0], MouseButton.Left);
             Press(rows[1], MouseButton.Left, RawInputModifiers.Control);
             Press(rows[0], MouseButton.Right);
-            var menu = (ContextMenu)rows[0].ContextMenu!;
+            var menu = rows[0].ContextMenu!;
             HeadlessApp.WaitUntil(() => menu.IsOpen);
             Assert.Equal(2, devicesTab.SelectedItems.Count);
             var upgrade = menu.Items.OfType<MenuItem>().Single(i => (string?)i.Header == "Firmware upgrade");
