@@ -96,7 +96,7 @@ public class RoutingTabTests(ServiceFixture service)
     }
 
     [AvaloniaFact]
-    public void U4_TalkerEditRemovingAMapping_UnlinksItsStreamChannel()
+    public void TalkerEditRemovingAMapping_UnlinksItsStreamChannel()
     {
         using var session = TabsSession.OpenWithSample(service);
         var vm = (RoutingMainTabViewModel)session.Get<IRoutingMainTabViewModel>();
