@@ -7,7 +7,7 @@ import re, sys, glob, os, collections
 root = sys.argv[1]
 here = os.path.dirname(os.path.abspath(__file__))
 decl = {}
-for f in glob.glob(root + '/0*/src/**/*PINVOKE*.cs', recursive=True):
+for f in sorted(sum((glob.glob(root + '/' + d + '/**/*PINVOKE*.cs', recursive=True) for d in ('atdeccAutomation', 'avdecc', 'avdeccController', 'avdeccEntityModel')), [])):
     txt = open(f).read()
     for m in re.finditer(r'EntryPoint="(\w+)"\)\]\s*public static extern ([^;]*);', txt):
         s = m.group(2).replace('global::System.Runtime.InteropServices.HandleRef', 'HR').replace('global::System.IntPtr', 'IntPtr').replace('System.IntPtr', 'IntPtr').replace('global::', '')
