@@ -134,18 +134,19 @@ public partial class ObservableDevice : ObservableObject
         return CoreDevice.SelectAsClockDomainLeader(frequency);
     }
 
-    public Task SelectClockSource(ClockSource clockSource, Freq frequency)
+    public async Task SelectClockSource(ClockSource clockSource, Freq frequency)
     {
         if (clockSource.Type == ClockSourceType.ClockInputStream &&
             ClockDomainState.IsLockedToMediaStream)
         {
             // Moving to a TSN clock source while this device leads a media-locked domain is
-            // followed by selecting it again as leader at the given frequency.
-            return CoreDevice.SelectClockSource(clockSource)
-                .ContinueWith(_ => SelectAsClockDomainLeader(frequency));
+            // followed, once that succeeds, by selecting it again as leader at the given frequency.
+            await CoreDevice.SelectClockSource(clockSource);
+            await SelectAsClockDomainLeader(frequency);
+            return;
         }
 
-        return CoreDevice.SelectClockSource(clockSource);
+        await CoreDevice.SelectClockSource(clockSource);
     }
 
     public Task SetConfiguration(IConfiguration configuration) => CoreDevice.SelectConfiguration(configuration);

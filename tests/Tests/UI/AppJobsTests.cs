@@ -373,6 +373,41 @@ public class AppJobsTests(ServiceFixture service)
         }
     }
 
+    [AvaloniaFact]
+    public async Task DevicesTab_AStreamClockSourceForAMediaLockedDeviceGoneOffline_ShowsTheFailureDialog()
+    {
+        var services = await StartApp();
+        try
+        {
+            // Amp Rack A's first input is a clock (CRF) stream, the clock source it runs on.
+            var devices = services.GetRequiredService<IDevicesService>();
+            await devices.LoadVirtualEntities(ServiceFixture.SampleWith(state =>
+            {
+                var input = state["entities"]![2]!["configurations"]![0]!["streamInputs"]![0]!;
+                input["formats"] = new System.Text.Json.Nodes.JsonArray("0x041060010000BB80");
+                input["currentFormat"] = "0x041060010000BB80";
+            }));
+            var devicesTab = (ViewModels.Devices.DevicesMainTabViewModel)((MainWindowViewModel)TelbeVo.App.Current.MainWindow!.DataContext!).Tabs.Single(t => t is ViewModels.Devices.IDevicesMainTabViewModel);
+            HeadlessApp.WaitUntil(() => devicesTab.Devices.Count == 4);
+            var ampRack = devicesTab.Devices.Single(d => d.Name == "Amp Rack A");
+            HeadlessApp.WaitUntil(() => ampRack.ClockDomainState.IsLockedToMediaStream);
+            var streamInput = ampRack.DefaultClockDomain!.ClockSources.Single(s => s.Type == ClockSourceType.ClockInputStream);
+
+            // The device goes offline while its menu is open; the service refuses the selection.
+            await devices.UnloadVirtualEntities([ampRack.EntityId]);
+            HeadlessApp.WaitUntil(() => !devicesTab.Devices.Contains(ampRack));
+            devicesTab.SelectClockSourceCommand.Execute(new ViewModels.CommandArgs.SelectClockSourceCommandArgs(ampRack, streamInput));
+            var failure = HeadlessApp.WaitForWindow<TorvimexDialog>();
+            Assert.Equal("Operation failed", ((ITorvimexDialogViewModel)failure.DataContext!).Title);
+            failure.Click("xe_ButtonCancel");
+            HeadlessApp.WaitUntil(() => !devicesTab.SelectClockSourceCommand.IsRunning);
+        }
+        finally
+        {
+            await HeadlessApp.Stop(services);
+        }
+    }
+
     private static Rect Bounds(Visual v, Visual root) => new(v.TranslatePoint(default, root)!.Value, v.Bounds.Size);
 
     private static int Warnings(Visual root) => root.GetVisualDescendants().OfType<TextBlock>()
