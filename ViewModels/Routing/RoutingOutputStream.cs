@@ -91,16 +91,22 @@ namespace ViewModels.Routing
             // Only connections from this stream's index or its redundant index are kept. Listeners
             // whose device or matching input stream cannot be resolved are dropped. DistinctBy
             // folds the primary and redundant connections to the same listener stream into one
-            // row.
-            ListenerStreamPairs = new(
-                _connectionsService
+            // row; the pairs it drops are already subscribed, so they are disposed.
+            var createdPairs = _connectionsService
                 .GetAvailableConnectionsForTalker(EntityId, StreamConnectionType.Audio)
                 .Where(c => IsIndexOrRedundantIndex(c.TalkerStreamIndex))
                 .Select(c => TryCreateRoutingListenerStreamPair(c.ListenerEntityId, c.ListenerStreamIndex))
                 .OfType<RoutingListenerStreamPair>()
+                .ToList();
+            ListenerStreamPairs = new(
+                createdPairs
                 .DistinctBy(sp => new ListenerStreamId(sp.Listener.EntityId, sp.ListenerStream.Index))
                 .ToList()
             );
+            foreach (var droppedPair in createdPairs.Except<RoutingListenerStreamPair>(ListenerStreamPairs, ReferenceEqualityComparer.Instance))
+            {
+                droppedPair.Dispose();
+            }
 
             connectionsService.StreamConnectionUpdated += ConnectionsService_ConnectionUpdated;
 

@@ -2,6 +2,10 @@ using Avalonia.Controls;
 using Avalonia.Headless.XUnit;
 using Avalonia.Interactivity;
 using Avalonia.VisualTree;
+using System.Reflection;
+using System.Text.Json.Nodes;
+using Model.StreamConnections;
+using Model.SystemId;
 using Model.StreamInfo;
 using TelbeVo.Controls.Common;
 using TelbeVo.Controls.Routing;
@@ -118,5 +122,37 @@ public class RoutingTabTests(ServiceFixture service)
         Assert.False(talkers.OutputChannelMappings.HasMapping(mapping, out _));
         Assert.Null(channel.ChannelItem);
         talkers.CancelEditCommand.Execute(null);
+    }
+
+    [AvaloniaFact]
+    public void TalkerWithARedundantConnection_ShowsItOnce_AndLeavesNoPairSubscribedWhenDeselected()
+    {
+        // Stage Box 1's outputs 0 and 1 and Amp Rack A's inputs 0 and 1, connected 0 to 0 and 1 to 1,
+        // become redundant pairs: one listener stream reached over both talker indexes.
+        var file = ServiceFixture.SampleWith(state =>
+        {
+            foreach (var (entity, kind) in new[] { (0, "streamOutputs"), (2, "streamInputs") })
+            {
+                var streams = state["entities"]![entity]!["configurations"]![0]![kind]!;
+                streams[0]!["redundantStreams"] = new JsonArray(1);
+                streams[1]!["redundantStreams"] = new JsonArray(0);
+            }
+        });
+        using var session = TabsSession.OpenWithSample(service, file);
+        var vm = (RoutingMainTabViewModel)session.Get<IRoutingMainTabViewModel>();
+        var devices = (RoutingDevicesSectionViewModel)vm.DevicesSectionViewModel;
+        HeadlessApp.WaitUntil(() => devices.Listeners.Count == 2 && devices.Talkers.Count == 2);
+        var talker = devices.Talkers.Single(d => d.Name == "Stage Box 1");
+        HeadlessApp.WaitUntil(() => session.Get<IStreamConnectionsService>().GetAvailableConnectionsForTalker(talker.EntityId).Count == 2);
+
+        var talkers = (TalkersRoutingMatrixViewModel)vm.MatrixSectionViewModel.TalkersMatrixViewModel;
+        devices.SelectedTalker = talker;
+        HeadlessApp.WaitUntil(() => talkers.StreamOutputs.Any());
+        Assert.All(talkers.StreamOutputs, s => Assert.Single(((RoutingOutputStream)s).ListenerStreamPairs));
+        // Deselecting disposes the talker's streams, which must take every pair they built with them.
+        devices.SelectedTalker = null;
+        HeadlessApp.WaitUntil(() => !talkers.StreamOutputs.Any());
+        var handlers = (Delegate)typeof(DeviceSystemService).GetField(nameof(DeviceSystemService.SelectedSystemChanged), BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(session.Get<IDeviceSystemService>())!;
+        Assert.DoesNotContain(handlers.GetInvocationList(), h => h.Target is RoutingListenerStreamPair);
     }
 }

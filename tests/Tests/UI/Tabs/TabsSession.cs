@@ -49,12 +49,15 @@ public sealed class TabsSession : IDisposable
     /// </summary>
     public static TabsSession OpenWithoutInterface(ServiceFixture service) => new(service, online: false);
 
-    public static TabsSession OpenWithSample(ServiceFixture service)
+    /// <summary>
+    /// file, if given, is an edited copy of the sample (ServiceFixture.SampleWith) loaded in its place.
+    /// </summary>
+    public static TabsSession OpenWithSample(ServiceFixture service, string? file = null)
     {
         var session = new TabsSession(service);
         session.WaitForMessageCenterSubscription();
         session._discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
-        var entities = WithoutUiContext(() => service.LoadSample(session._discovery).Result);
+        var entities = WithoutUiContext(() => (file is null ? service.LoadSample(session._discovery) : service.Load(session._discovery, file, ServiceFixture.SampleEntityNames.Length)).Result);
         session._entities.AddRange(entities);
         return session;
     }
