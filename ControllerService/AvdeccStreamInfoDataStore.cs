@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using ControllerServiceModel.Datastore;
 
 namespace ControllerService;
@@ -13,8 +14,8 @@ internal class AvdeccStreamInfoDataStore : IAvdeccStreamInfoDataStore
   /// <returns>A collection of entity IDs.</returns>
   public virtual ICollection<ulong> GetEntityIds()
   {
-    // The returned collection is the live key view of the internal dictionary, so it reflects
-    // later online and offline events and enumerating it while one arrives can throw.
+    // The returned collection is a copy of the keys, so later online and offline events do not
+    // change it.
     return _entitiesStreamInfo.Keys;
   }
 
@@ -40,26 +41,26 @@ internal class AvdeccStreamInfoDataStore : IAvdeccStreamInfoDataStore
   /// </summary>
   private sealed class StreamInfo
   {
-    public Dictionary<ushort, StreamInputDynamicInfo> InputStreamDynamicInfo { get; } = new();
-    public Dictionary<ushort, StreamOutputDynamicInfo> OutputStreamDynamicInfo { get; } = new();
-    public Dictionary<ushort, string> InputStreamNames { get; } = new();
-    public Dictionary<ushort, string> OutputStreamNames { get; } = new();
-    public Dictionary<ushort, ulong> InputStreamFormat { get; } = new();
-    public Dictionary<ushort, ulong> OutputStreamFormat { get; } = new();
-    public Dictionary<ushort, bool> HasMSRPError { get; } = new();
+    public ConcurrentDictionary<ushort, StreamInputDynamicInfo> InputStreamDynamicInfo { get; } = new();
+    public ConcurrentDictionary<ushort, StreamOutputDynamicInfo> OutputStreamDynamicInfo { get; } = new();
+    public ConcurrentDictionary<ushort, string> InputStreamNames { get; } = new();
+    public ConcurrentDictionary<ushort, string> OutputStreamNames { get; } = new();
+    public ConcurrentDictionary<ushort, ulong> InputStreamFormat { get; } = new();
+    public ConcurrentDictionary<ushort, ulong> OutputStreamFormat { get; } = new();
+    public ConcurrentDictionary<ushort, bool> HasMSRPError { get; } = new();
 
     /// <summary>
     /// Inner dictionary is stored as received from the event, not copied.
     /// </summary>
-    public Dictionary<ushort, IReadOnlyDictionary<ushort, bool>> OutputStreamSignalingInfo =
+    public ConcurrentDictionary<ushort, IReadOnlyDictionary<ushort, bool>> OutputStreamSignalingInfo =
       new();
   }
 
   /// <summary>
-  /// Not synchronized. All provider events and getters are expected on one thread or externally
-  /// serialized.
+  /// Concurrent, as are the per-entity dictionaries: the gRPC services enumerate them for a new
+  /// subscriber on its own thread while provider events write them.
   /// </summary>
-  private readonly Dictionary<ulong, StreamInfo> _entitiesStreamInfo = new();
+  private readonly ConcurrentDictionary<ulong, StreamInfo> _entitiesStreamInfo = new();
 
   /// <summary>
   /// Subscribes for the lifetime of the provider. There is no unsubscribe, so the provider keeps
@@ -174,7 +175,7 @@ internal class AvdeccStreamInfoDataStore : IAvdeccStreamInfoDataStore
   private void OnEntityOffline(object? sender, EntityOfflineEventArgs args)
   {
     // Removing an unknown id is a no-op, but the offline event is still forwarded.
-    _entitiesStreamInfo.Remove(args.EntityId);
+    _entitiesStreamInfo.TryRemove(args.EntityId, out _);
     EntityOffline?.Invoke(this, args);
   }
 

@@ -52,6 +52,8 @@ public class StreamsTests(ServiceFixture service)
 
         await using var sample = await LoadedSample.Load(service);
         using var connections = new EventRecorder<StreamConnectionReceivedEventArgs>(Adapters.StreamConnectionsAdapter);
+        // The service's snapshot for the new subscription: it is registered before the unbind, so it sees the unbind.
+        connections.WaitFor(e => e.Connection.listenerEntityId == ampRackB.Id && e.Type == StreamConnectionEventType.Connected);
         await Adapters.ControllerAdapter.UnbindStream(ampRackB.Id, 0);
         connections.WaitFor(e => e.Connection.listenerEntityId == ampRackB.Id && e.Type == StreamConnectionEventType.Destroyed);
 
