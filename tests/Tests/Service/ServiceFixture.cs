@@ -99,8 +99,11 @@ public sealed class ServiceFixture : IDisposable
         return file;
     }
 
-    public Task<List<EntityOnlineEventDto>> LoadSample(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery)
-        => Load(discovery, DataFile("sample-network-state.json"), SampleEntityNames.Length);
+    /// <summary>
+    /// file, if given, is an edited copy of the sample (SampleWith) loaded in its place.
+    /// </summary>
+    public Task<List<EntityOnlineEventDto>> LoadSample(EventRecorder<EntityDiscoveryEventReceivedEventArgs> discovery, string? file = null)
+        => Load(discovery, file ?? DataFile("sample-network-state.json"), SampleEntityNames.Length);
 
     /// <summary>
     /// Loads a network-state file as the UI does (through the main server's controller unless another is

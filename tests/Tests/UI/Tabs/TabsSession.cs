@@ -49,15 +49,12 @@ public sealed class TabsSession : IDisposable
     /// </summary>
     public static TabsSession OpenWithoutInterface(ServiceFixture service) => new(service, online: false);
 
-    /// <summary>
-    /// file, if given, is an edited copy of the sample (ServiceFixture.SampleWith) loaded in its place.
-    /// </summary>
     public static TabsSession OpenWithSample(ServiceFixture service, string? file = null)
     {
         var session = new TabsSession(service);
         session.WaitForMessageCenterSubscription();
         session._discovery = new EventRecorder<EntityDiscoveryEventReceivedEventArgs>(service.Adapters.ControllerAdapter);
-        var entities = WithoutUiContext(() => (file is null ? service.LoadSample(session._discovery) : service.Load(session._discovery, file, ServiceFixture.SampleEntityNames.Length)).Result);
+        var entities = WithoutUiContext(() => service.LoadSample(session._discovery, file).Result);
         session._entities.AddRange(entities);
         return session;
     }
